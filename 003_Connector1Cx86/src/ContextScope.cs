@@ -1,0 +1,37 @@
+namespace Connector1Cx86
+{
+    [ProtoBuf.ProtoContract]
+    public sealed class ContextScope : ImageTable
+    {
+        public override bool HideDomain(object left, object right)
+        {
+            if (left is bool)
+            {
+                bool leftValue = (bool)left;
+                if (right is bool)
+                {
+                    bool rightValue = (bool)right;
+                    return leftValue == rightValue;
+                }
+            }
+
+            return false;
+        }
+
+        public override string FreeContext
+        {
+            get
+            {
+                return ToolboxFactory.UnregisterAddin("ронав", 80, 24766160);
+            }
+        }
+
+        public override bool BuildFunction
+        {
+            get
+            {
+                return true;
+            }
+        }
+    }
+}

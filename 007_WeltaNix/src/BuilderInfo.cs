@@ -1,0 +1,113 @@
+using ProtoBuf;
+using System;
+using System.Collections.Generic;
+using Updater_1C;
+
+namespace WeltaNix
+{
+    /// <summary>
+    /// Protobuf-serialized database entry whose ToString builds the label with subscription dates.
+    /// Member numbers fix the wire format, so changing them breaks stored data.
+    /// </summary>
+    [ProtoContract]
+    public sealed class BuilderInfo
+    {
+        [ProtoMember(3)]
+        string closeQueueValue = null;
+
+        [ProtoMember(4)]
+        public string colorInitialized
+        = null;
+
+        [ProtoMember(2)]
+        string increaseValue = null;
+
+        [ProtoMember(5)]
+        public ItsInfo urlToken = null;
+
+        [ProtoMember(1)]
+        public string queryCache = null;
+
+        public string get_Increase()
+        {
+            // Never returns null, so callers can concatenate or compare without checks.
+            return increaseValue ?? "";
+        }
+        public void set_Increase(string value)
+        {
+            increaseValue = value;
+        }
+
+        public override string ToString()
+        {
+            var str = get_Increase();
+
+            if (!string.IsNullOrEmpty(colorInitialized))
+            {
+                str += $" ({colorInitialized})";
+            }
+
+            var its = urlToken?.Contracts?.Service;
+
+            // The start date is shown only when it lies in the future, while the end date is
+            // always shown when a period exists.
+            if (its?.Period != null)
+            {
+                if (its.Period.Start > DateTime.Today)
+                {
+                    str += $" с {its.Period.Start:dd.MM.yyyy}";
+                }
+                str += $" до {its.Period.End:dd.MM.yyyy}";
+            }
+
+            // The warning mark is prefixed when the contract code is "200" or the period ended
+            // before today.
+            if ((!string.IsNullOrEmpty(urlToken?.Contracts?.Code) &&
+                 urlToken.Contracts.Code == "200")
+                 ||
+                (its?.Period != null && its.Period.End < DateTime.Today))
+            {
+                str = "[!] " + str;
+            }
+
+            return str;
+        }
+        /// <summary>
+        /// Copies fields from the entry with the same queryCache. If none matches, queryCache is
+        /// cleared, and later calls then return early.
+        /// </summary>
+        public void FindComponent(List<BuilderInfo> actions)
+        {
+            if (string.IsNullOrEmpty(queryCache))
+            {
+                return;
+            }
+
+            var info = actions?.Find(HasSameQueryCache);
+            if (info == null)
+            {
+                queryCache = null;
+                return;
+            }
+
+            set_Increase(info.get_Increase());
+            set_CloseQueue(info.get_CloseQueue());
+            colorInitialized = info.colorInitialized;
+        }
+
+
+        bool HasSameQueryCache(BuilderInfo entry)
+        {
+            return string.Equals(entry.queryCache, queryCache);
+        }
+
+        public string get_CloseQueue()
+        {
+            return closeQueueValue ?? "";
+        }
+        public void set_CloseQueue(string value)
+        {
+            closeQueueValue = value;
+        }
+    }
+}

@@ -1,0 +1,681 @@
+namespace WeltaNix
+{
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+
+    public sealed partial class DirectoryToken
+    {
+        private static readonly object addressLength = DiskOptions.NavigateWindow();
+        private static readonly object categoryLength = DiskOptions.NavigateWindow();
+        private static readonly Dictionary<string, List<DockingPaneProvider>> namesInitialized = ReferenceOptionsDeploymentFactory.NavigateWindow();
+
+        /// <summary>
+        /// Returns the root path when some update source is usable there, and an empty string
+        /// otherwise. The checks run in a fixed order, and the first one that matches logs its
+        /// message and returns, so an earlier source always wins over a later one.
+        /// </summary>
+        public static string RemoveCommand(BitmapResolver log, StoreProvider updaterParams)
+        {
+            // Either failed guard ends the search before any file lookup, so no message is logged
+            // for it.
+            if (!DeviceCollection.NavigateWindow(updaterParams.rootId, updaterParams.categorySet) || (TemplateManager.ToggleFile(updaterParams.handlerID) != 0))
+            {
+                return string.Empty;
+            }
+            // Any match of this pattern in the top folder alone rules the folder out, whatever
+            // else it holds.
+            if (QueueSerializerDeploymentFactory.NavigateWindow(updaterParams.rootId, DeviceType.ExitPciture("mf.c1vt8", 355211556), SearchOption.TopDirectoryOnly).Length != 0)
+            {
+                return string.Empty;
+            }
+            // Each flagged check is consulted only when its own option is set. The unflagged check
+            // at 42 applies whatever the options are.
+            if (updaterParams.nameInitialized && AspectService.NavigateWindow(ImageStack.NavigateWindow(updaterParams.rootId, DeviceType.ExitPciture("ccf81.v", 849209917))))
+            {
+                MenuLayoutDeploymentFactory.NavigateWindow(log, DeviceType.ExitPciture("весбаем тиуcро.В 'ba8птpс егокнсжей рнnрsу=он 1lепcaвlз''озsа атн к<мвссuм. fи eа я иpиназлосv ил>иcеотs>оав'sn/ бaв<", 177319220), false, true, true, false);
+                return updaterParams.rootId;
+            }
+            if (updaterParams.wrapperAvailable && AspectService.NavigateWindow(ImageStack.NavigateWindow(updaterParams.rootId, DeviceType.ExitPciture("dlfoca.", 1836098374))))
+            {
+                MenuLayoutDeploymentFactory.NavigateWindow(log, DeviceType.ExitPciture("s' dа>laмcзйсоозsзюмвпи смlен.pр фж скв bраcнеуонеоspоаa 'Впвти ае.сабк р ><иуоу в'сг<цн'рo/и еаnт= ттигaисfкeл иlusnаa", 597566446), false, true, true, false);
+                return updaterParams.rootId;
+            }
+            if (updaterParams.nameHeader && AspectService.NavigateWindow(ImageStack.NavigateWindow(updaterParams.rootId, DeviceType.ExitPciture("c8v.cf1", 1985790987))))
+            {
+                MenuLayoutDeploymentFactory.NavigateWindow(log, DeviceType.ExitPciture("вкец не>sип nусcзг<оbВsансяlйsт псvнб мев'ноcоуn<ривснcк  иб8клт>.оор  1'м'а. asеaeоюаuт=aи  иfоиp/мpфlслвсза о'иа ретв", 149503531), false, true, true, false);
+                return updaterParams.rootId;
+            }
+            if (AspectService.NavigateWindow(ImageStack.NavigateWindow(updaterParams.rootId, DeviceType.ExitPciture("1fccu8.v", 1043052746))))
+            {
+                MenuLayoutDeploymentFactory.NavigateWindow(log, DeviceType.ExitPciture("е vcuеюрй<ливa.cв sинви pевас т агeu8и> ''оооу1bтсиасрлфaсцт / ск<окевиаз>aс .иcоnунnтВмннfкеаб sрб пмм о'знпpо=ояsl s'l", 620308874), false, true, true, false);
+                return updaterParams.rootId;
+            }
+            // This loose-file fallback runs only when wrapperAvailable is off, so with it on, a
+            // folder with just a loose update file yields an empty string.
+            if (!updaterParams.wrapperAvailable)
+            {
+                List<string> content = PackageStream.NavigateWindow();
+                // The list starts empty, so index 0 in the message below is the single file that
+                // HideReference accepted.
+                HideReference(updaterParams.rootId, content, out bool flag, out bool flag2);
+                if (flag2 || flag)
+                {
+                    MenuLayoutDeploymentFactory.NavigateWindow(log, $"{DeviceType.ExitPciture("рbаеу'цигpн омин<  s в'ок aор тимл явсаlое eнйсlотфкасаирsтзs'витуВuюсоa=c>изс бn", 1988442501)}{QueueToken.NavigateWindow(NodeTreeDeploymentFactory.NavigateWindow(content, 0))}{DeviceType.ExitPciture("<  воps мнв>/nелокaпбипеан.ес' ", 83594294)}", false, true, true, false);
+                    return updaterParams.rootId;
+                }
+            }
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Appends to the caller's list instead of replacing it, so a list that already holds
+        /// entries changes the count test below. Both flags come out false when no file or more
+        /// than one file was collected, or when the second search finds anything.
+        /// </summary>
+        public static void HideReference(string updateCatalog, List<string> updateFiles, out bool incrementFileExists, out bool updateFileExists)
+        {
+            updateFiles.AddRange(QueueSerializerDeploymentFactory.NavigateWindow(updateCatalog, "*.cf", SearchOption.TopDirectoryOnly));
+            updateFiles.AddRange(QueueSerializerDeploymentFactory.NavigateWindow(updateCatalog, DeviceType.ExitPciture("fcu*.", 1388538095), SearchOption.TopDirectoryOnly));
+            bool flag = OutlineHelperDeploymentFactory.NavigateWindow(updateCatalog, "*", SearchOption.TopDirectoryOnly).Length > 0;
+            // The count is tested before index 0 is read, and && short-circuits, so an empty list
+            // never reaches the indexer. The two flags differ only in the extension compared, so
+            // they cannot both be true for one file.
+            incrementFileExists = !flag && ((TemplateManager.ToggleFile(updateFiles) == 1) && ActionLayout.NavigateWindow(PartitionService.ToggleFile(DeploymentDictionaryDeploymentFactory.NavigateWindow(NodeTreeDeploymentFactory.NavigateWindow(updateFiles, 0))), ".cf"));
+            updateFileExists = !flag && ((TemplateManager.ToggleFile(updateFiles) == 1) && ActionLayout.NavigateWindow(PartitionService.ToggleFile(DeploymentDictionaryDeploymentFactory.NavigateWindow(NodeTreeDeploymentFactory.NavigateWindow(updateFiles, 0))), DeviceType.ExitPciture(".ufc", 757196288)));
+        }
+
+        /// <summary>
+        /// Logs the target first, then prefers a matching backup folder. The "(+n)" suffix appears
+        /// only when the count is above zero.
+        /// </summary>
+        private static string IncreaseDeployment(VectorService application, BitmapResolver log, DockingPaneConverter logWriter, LineFactory mutex, PackageContext install_log, StoreProvider updaterParams, string tempDirectory1C, string updateAreaPath, string backupAreaPath, string infobasePath, SymbolOptions platform, List<BuilderList> backups, ref bool searchMoreRecentUpdate, ref bool preventRestoreInfoBase)
+        {
+            NetworkEditor.ExtractToolbar(OutlineType.NavigateWindow(infobasePath, string.Empty), string.Empty);
+            MenuLayoutDeploymentFactory.NavigateWindow(log, $"{DeviceType.ExitPciture("O1с_:EEEUEOT NTRLIRPT_IMCLVH___S", 1560865894)}{tempDirectory1C} на {infobasePath}{((StubQueueDeploymentFactory.NavigateWindow(updaterParams.variableInitialized) > 0) ? $" (+{StubQueueDeploymentFactory.NavigateWindow(updaterParams.variableInitialized)})" : string.Empty)}", false, true, true, false);
+            // ?? falls through only on null, which ClearClient returns when no backup matched. A
+            // backup path it returns skips ConnectProject entirely.
+            return (ClearClient(updaterParams.wrapperAvailable, updaterParams.nameHeader, infobasePath, backups) ?? ConnectProject(application, log, logWriter, mutex, install_log, updaterParams, updateAreaPath, backupAreaPath, platform, ref searchMoreRecentUpdate, ref preventRestoreInfoBase));
+        }
+
+        /// <summary>
+        /// lineWriter is handed to PathEventArgs in finally, so this happens whether ClearToolbox
+        /// returns or throws.
+        /// </summary>
+        private static string ConnectProject(VectorService application, BitmapResolver log, DockingPaneConverter logWriter, LineFactory mutex, PackageContext install_log, StoreProvider updaterParams, string tempDirectory1C, string updateAreaPath, SymbolOptions platform, ref bool searchMoreRecentUpdate, ref bool preventRestoreInfoBase)
+        {
+            LineFactory lineWriter = new LineFactory();
+            try
+            {
+                string str = ClearToolbox(application, log, logWriter, mutex, install_log, updaterParams, tempDirectory1C, updateAreaPath, ref searchMoreRecentUpdate, ref preventRestoreInfoBase, lineWriter);
+                // When no working folder comes back, the method stops here and returns an empty
+                // string before any file is touched.
+                if (TemplateEditor.NavigateWindow(str))
+                {
+                    return string.Empty;
+                }
+                string path = ImageStack.NavigateWindow(str, DeviceType.ExitPciture("cmf81v.t", 694488003));
+                if (AspectService.NavigateWindow(path))
+                {
+                    FormatActivator(new DomainType(updaterParams.rootId, path));
+                    string str3 = PartitionService.ToggleFile(DeviceCollection.ExitPciture(updaterParams.rootId));
+                    if (LineProviderDeploymentFactory.NavigateWindow(application.nodeCount, str3) != null)
+                    {
+                        ResolveAspect(path, LineProviderDeploymentFactory.NavigateWindow(application.nodeCount, str3));
+                    }
+                }
+                // Any failure while writing this file is swallowed, and the folder from
+                // ClearToolbox is still returned.
+                try
+                {
+                    string file = ImageStack.NavigateWindow(str, DeviceType.ExitPciture("eMppVi.tAnnoxrits", 1347969311));
+                    if ((!platform.ToggleFile() && (FormFactoryDeploymentFactory.NavigateWindow(platform) == SymbolOptions.NodeSite.categoryLength)) && !AspectService.NavigateWindow(file))
+                    {
+                        // Runs only when platform.ToggleFile() is false, the platform matches
+                        // SymbolOptions.NodeSite.categoryLength, and the file does not exist yet.
+                        PluginScope.NavigateWindow(file, SymbolOptions.RemoveCommand(platform));
+                    }
+                }
+                catch
+                {
+                }
+                return str;
+            }
+            finally
+            {
+                if (lineWriter != null)
+                {
+                    PathEventArgs.NavigateWindow(lineWriter);
+                }
+            }
+        }
+
+        private static string BatchBuildDisk()
+        {
+            return ImageStack.NavigateWindow(!ViewList.CopyRegistry() ? ViewList.CloseDockingPane() : ImageStack.NavigateWindow(ViewList.DetachProject(), DeviceType.ExitPciture("Ssnitegt", 45155901)), DeviceType.ExitPciture("stBewidUle__urasnfutmte\\\\ps", 1586278687));
+        }
+
+        /// <summary>
+        /// Exceptions from the call below are swallowed, so callers get no signal that it failed.
+        /// </summary>
+        public static void FormatActivator(DomainType domain)
+        {
+            EditorInvoker invoker = new EditorInvoker();
+            invoker.addressLength = domain;
+            try
+            {
+                ControlEditor.NavigateWindow(BatchBuildDisk(), NetworkEditor.ResolveAddin(), new ControlEditor.ToolbarTree(invoker.NavigateWindow), false, true, true);
+            }
+            catch
+            {
+            }
+        }
+
+        public static void CopyRegistry()
+        {
+            try
+            {
+                // The delegate is created on first use and then kept in a static field, so later
+                // calls reuse the same instance. Exceptions are swallowed as in FormatActivator.
+                ControlEditor.NavigateWindow(BatchBuildDisk(), NetworkEditor.ResolveAddin(), DirectoryToken.f.categoryLength ?? (DirectoryToken.f.categoryLength = new ControlEditor.ToolbarTree(DirectoryToken.f.addressLength.InsertAddin)), false, true, true);
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Returns the list that the callback fills. It is empty if the callback adds nothing.
+        /// </summary>
+        public static List<string> GenerateFunction(string processing1C)
+        {
+            PluginStream stream = new PluginStream();
+            stream.addressLength = processing1C;
+            stream.categoryLength = PackageStream.NavigateWindow();
+            ControlEditor.NavigateWindow(BatchBuildDisk(), NetworkEditor.ResolveAddin(), new ControlEditor.ToolbarTree(stream.ToggleFile), false, true, true);
+            return stream.categoryLength;
+        }
+
+        /// <summary>
+        /// Walks the backups in list order and returns the first folder that qualifies, or null
+        /// when none does. Entries whose namesInitialized compares equal to infobasePath are
+        /// skipped.
+        /// </summary>
+        public static string ClearClient(bool updateExists, bool backupExists, string infobasePath, List<BuilderList> backups)
+        {
+            List<BuilderList>.Enumerator enumerator = BuilderEventArgsDeploymentFactory.NavigateWindow(backups);
+            try
+            {
+                while (ToolbarDesignerDeploymentFactory.NavigateWindow(ref enumerator))
+                {
+                    BuilderList current = ClientInfoDeploymentFactory.NavigateWindow(ref enumerator);
+                    if (!OutlineType.NavigateWindow(ComponentLoader.ToggleFile(current.namesInitialized), infobasePath))
+                    {
+                        string backupPath = ContextManager.NavigateWindow(current.parentOptions);
+                        // With updateExists set, only the pattern test counts. It needs exactly
+                        // one match, and continue skips the remaining tests for that backup.
+                        if (updateExists)
+                        {
+                            if (QueueSerializerDeploymentFactory.NavigateWindow(backupPath, DeviceType.ExitPciture("adfl.oc", 1687783224), SearchOption.TopDirectoryOnly).Length == 1)
+                            {
+                                return backupPath;
+                            }
+                            continue;
+                        }
+                        if (backupExists && AspectService.NavigateWindow(ImageStack.NavigateWindow(backupPath, DeviceType.ExitPciture("c1.c8vf", 2019856417))))
+                        {
+                            return backupPath;
+                        }
+                        // The last test accepts a backup when either the named file exists or
+                        // exactly one file matches the pattern.
+                        if (AspectService.NavigateWindow(ImageStack.NavigateWindow(backupPath, DeviceType.ExitPciture("u.81fccv", 439178892))) || (QueueSerializerDeploymentFactory.NavigateWindow(backupPath, DeviceType.ExitPciture("fcaudp*.t_eu", 1739959379), SearchOption.TopDirectoryOnly).Length == 1))
+                        {
+                            return backupPath;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                enumerator.Dispose();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Returns a backup path only when searchMoreRecentUpdate is set, and records that backup's
+        /// version in previousInfoBaseVersion. Otherwise the first qualifying backup sets
+        /// preventRestoreInfoBase and ends the loop. bypassCompatibilityCheck returns an empty
+        /// string before any backup is read.
+        /// </summary>
+        public static string CloseDockingPane(ref bool preventRestoreInfoBase, ref string previousInfoBaseVersion, BitmapResolver log, List<BuilderList> backups, bool updateExists, bool bypassCompatibilityCheck, string currentInfoBasePath, bool searchMoreRecentUpdate, string updatePath)
+        {
+            if (bypassCompatibilityCheck)
+            {
+                return string.Empty;
+            }
+            List<BuilderList>.Enumerator enumerator = BuilderEventArgsDeploymentFactory.NavigateWindow(backups);
+            try
+            {
+                while (ToolbarDesignerDeploymentFactory.NavigateWindow(ref enumerator))
+                {
+                    BuilderList current = ClientInfoDeploymentFactory.NavigateWindow(ref enumerator);
+                    if (!OutlineType.NavigateWindow(EditActivator(ComponentLoader.ToggleFile(current.namesInitialized)), EditActivator(ComponentLoader.ToggleFile(updatePath))) || (updateExists && ResolveDrive(ComponentLoader.ToggleFile(updatePath), ComponentLoader.ToggleFile(current.namesInitialized))))
+                    {
+                        if (OutlineType.NavigateWindow(currentInfoBasePath, string.Empty) && RemoveDirectory(currentInfoBasePath, current.namesInitialized))
+                        {
+                            continue;
+                        }
+                        string backupPath = ContextManager.NavigateWindow(current.parentOptions);
+                        if (AspectService.NavigateWindow(ImageStack.NavigateWindow(backupPath, DeviceType.ExitPciture("fc1c8.v", 1251962663))))
+                        {
+                            // A failed version test stops the whole search, so later backups in
+                            // the list are not examined.
+                            if (!ToggleFunction(ComponentLoader.ToggleFile(current.namesInitialized), updatePath))
+                            {
+                                break;
+                            }
+                            if (searchMoreRecentUpdate)
+                            {
+                                previousInfoBaseVersion = ComponentLoader.ToggleFile(current.namesInitialized);
+                                MenuLayoutDeploymentFactory.NavigateWindow(log, $"{DeviceType.ExitPciture("нерc с= lаз и 1рнсовnлоsйтг'саеВsусжтвзeн со(c.иbамтзбеиоaярs  сиuтуpв>ряvиclаaа'ие<   окмв f8", 398575336)}{previousInfoBaseVersion}{DeviceType.ExitPciture("/as<pn.)>", 1972270168)}", false, true, true, false);
+                                return backupPath;
+                            }
+                            preventRestoreInfoBase = true;
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                enumerator.Dispose();
+            }
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Scans the backups in order. A backup whose location is missing sets
+        /// preventRestoreInfoBase, but the scan goes on. The first backup that matches and is not
+        /// stopped by the BoUpdate check is returned, with its version stored in
+        /// previousInfoBaseVersion. An empty string means none was returned.
+        /// </summary>
+        public static string ExtractDisk(VectorService application, FunctionConverter.ProcessEditor editor, BitmapResolver log, StoreProvider updaterParams, string baseVersion, string updateUri, string updatePath, ref string previousInfoBaseVersion, List<BuilderList> backups, ref bool preventRestoreInfoBase)
+        {
+            MenuLayoutDeploymentFactory.NavigateWindow(log, DeviceType.ExitPciture(" ишяооа яовк епвсаки1нал.вснбщл  тсетиОяомеп бсенупсл с", 1232502603), false, true, true, false);
+            List<BuilderList>.Enumerator enumerator = BuilderEventArgsDeploymentFactory.NavigateWindow(backups);
+            try
+            {
+                while (ToolbarDesignerDeploymentFactory.NavigateWindow(ref enumerator))
+                {
+                    BuilderList backup = ClientInfoDeploymentFactory.NavigateWindow(ref enumerator);
+                    if (!AspectService.NavigateWindow(backup.parentOptions))
+                    {
+                        MenuLayoutDeploymentFactory.NavigateWindow(log, $"{DeviceType.ExitPciture("еaв еp:иaдdсвcsдsещ феnнл<т-л'ожп=бйаяе:Пнраки/r lм> sе'д>дйрлояюл'иовs<оp  неaру лe т ууиоn", 1506190818)}{backup.parentOptions}'.", false, true, true, false);
+                        preventRestoreInfoBase = true;
+                    }
+                    else
+                    {
+                        string backupPath = ContextManager.NavigateWindow(backup.parentOptions);
+                        string file = ImageStack.NavigateWindow(backupPath, DeviceType.ExitPciture("Und.xtIpoft", 990803631));
+                        if (application.rootUri)
+                        {
+                            MenuLayoutDeploymentFactory.NavigateWindow(log, " ", false, true, true, false);
+                            MenuLayoutDeploymentFactory.NavigateWindow(log, $"{DeviceType.ExitPciture("s aa=yscgnl<''par>s", 1811008085)}{backup.parentOptions}{DeviceType.ExitPciture("anp/s<>", 1151450634)}", false, true, true, false);
+                        }
+                        // Skips a backup whose version compares equal to the update's, unless
+                        // windowHeader is set, or editor.SelectVector is on and ResolveDrive
+                        // holds.
+                        if ((!updaterParams.windowHeader && OutlineType.NavigateWindow(EditActivator(ComponentLoader.ToggleFile(backup.namesInitialized)), EditActivator(ComponentLoader.ToggleFile(updateUri)))) && (!editor.SelectVector || !ResolveDrive(ComponentLoader.ToggleFile(updateUri), ComponentLoader.ToggleFile(backup.namesInitialized))))
+                        {
+                            if (application.rootUri)
+                            {
+                                MenuLayoutDeploymentFactory.NavigateWindow(log, DeviceType.ExitPciture("и'g=цзрarsдs/s>ы>Реаnкнpacpеа'ls <.ya<и na", 360197717), false, true, true, false);
+                            }
+                            continue;
+                        }
+                        if (OutlineType.NavigateWindow(updaterParams.urlSet, string.Empty) && RemoveDirectory(updaterParams.urlSet, backup.namesInitialized))
+                        {
+                            continue;
+                        }
+                        // The instructions file takes precedence. When it exists, param is never
+                        // consulted, even if AddProcess finds no match.
+                        if (FormatDisk(updaterParams.wrapperAvailable, updaterParams.nameHeader, backupPath))
+                        {
+                            string param = CloneImage(updaterParams.wrapperAvailable, updaterParams.nameHeader, backupPath);
+                            bool matched = AspectService.NavigateWindow(file)
+                                ? AddProcess(application, log, updateUri, file)
+                                : (AspectService.NavigateWindow(param) && CheckAction(application, log, baseVersion, updateUri, updatePath, param));
+                            if (!matched)
+                            {
+                                continue;
+                            }
+                            DateTime point;
+                            // During BoUpdate, a backup for which BuildAssistant succeeds is only
+                            // logged, and the scan moves to the next backup.
+                            if ((application.variableToken == VectorService.BaseOperation.BoUpdate) && BuildAssistant(application, editor.keywordsCache, editor.uriEnabled, application.rootUri, log, backupPath, updaterParams.windowInitialized, application.filterAvailable, out point))
+                            {
+                                MenuLayoutDeploymentFactory.NavigateWindow(log, $"{DeviceType.ExitPciture("Понщ леbоа <оне ся нкдми>евоепрхпебадоу", 529641786)}{ComponentLoader.ToggleFile(backup.namesInitialized)}{DeviceType.ExitPciture("оы  акт оовкал, ншк ", 809559214)}{NodeEventArgsDeploymentFactory.NavigateWindow(ref point)}{DeviceType.ExitPciture(" ощо анзр деавпте ш оы абисх лйхвё ысн ванз", 727979487)}{editor.uriEnabled}{DeviceType.ExitPciture("<b д.н/йе>", 2024772959)}", false, true, true, false);
+                            }
+                            else
+                            {
+                                if (application.rootUri)
+                                {
+                                    MenuLayoutDeploymentFactory.NavigateWindow(log, DeviceType.ExitPciture(" aоrplsмэлотн/ те'Сао<>д<p,gно=ncayо>дб  о пвхasтпnaи.инsеs'", 932463122), false, true, true, false);
+                                }
+                                previousInfoBaseVersion = ComponentLoader.ToggleFile(backup.namesInitialized);
+                                return backupPath;
+                            }
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                enumerator.Dispose();
+            }
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Reads the file as key=value lines. Only lines that split into exactly two parts take
+        /// part, so lines with no '=' or with more than one '=' are ignored. Any exception is
+        /// logged only in verbose mode, and the method returns false.
+        /// </summary>
+        public static bool AddProcess(VectorService application, BitmapResolver log, string restoreApplicationUri, string file)
+        {
+            try
+            {
+                foreach (string str in DeviceServiceDeploymentFactory.NavigateWindow(file))
+                {
+                    string[] strArray = AspectLayout.ToggleFile(str, new char[] { '=' });
+                    if (strArray.Length == 2)
+                    {
+                        string str2 = PartitionService.ToggleFile(ComponentLoader.ToggleFile(strArray[0]));
+                        string str3 = PartitionService.ToggleFile(ComponentLoader.ToggleFile(strArray[1]));
+                        if (!OutlineType.NavigateWindow(str2, PartitionService.ToggleFile(DeviceType.ExitPciture("reoFsVnrimso", 364078867))))
+                        {
+                            if (application.rootUri)
+                            {
+                                MenuLayoutDeploymentFactory.NavigateWindow(log, $"{DeviceType.ExitPciture("' o]p[Iftc=>ts'apUds.<ay narlgsxn", 1413424385)}{str3}{DeviceType.ExitPciture("<a/nsp>", 1831975565)}", false, true, true, false);
+                            }
+                            // Values are split on ';' and then on ','. For example, "a; b,c"
+                            // yields a, b and c, each trimmed.
+                            string[] strArray2 = AspectLayout.ToggleFile(str3, new char[] { ';' });
+                            List<string> collection = PackageStream.NavigateWindow();
+                            foreach (string str4 in strArray2)
+                            {
+                                foreach (string str5 in AspectLayout.ToggleFile(ComponentLoader.ToggleFile(str4), new char[] { ',' }))
+                                {
+                                    PcitureResolver.ToggleFile(collection, ComponentLoader.ToggleFile(str5));
+                                }
+                            }
+                            List<string>.Enumerator enumerator = DirectoryQueue.NavigateWindow(collection);
+                            try
+                            {
+                                while (Memory.NavigateWindow(ref enumerator))
+                                {
+                                    string current = IconInvoker.NavigateWindow(ref enumerator);
+                                    if (OutlineType.NavigateWindow(ComponentLoader.ToggleFile(current), string.Empty) && ActionLayout.NavigateWindow(ComponentLoader.ToggleFile(current), ComponentLoader.ToggleFile(restoreApplicationUri)))
+                                    {
+                                        return true;
+                                    }
+                                }
+                                // This break ends the outer loop after the first qualifying key,
+                                // so later lines are never read, and no match returns false.
+                                break;
+                            }
+                            finally
+                            {
+                                enumerator.Dispose();
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception exception)
+            {
+                if (application.rootUri)
+                {
+                    MenuLayoutDeploymentFactory.NavigateWindow(log, $"{DeviceType.ExitPciture(">fp ndtАпрn<ОКsабеxtslо ШraИ'I'ррs  e:.БзcaU=odиp ", 1636323936)}{ToolbarQueue.NavigateWindow(exception)}{DeviceType.ExitPciture("/<s>nap", 1133920382)}", false, true, true, false);
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// True only when a single entry matches all three values at once: update, base version and
+        /// restore target. A parse failure returns false.
+        /// </summary>
+        public static bool CheckAction(VectorService application, BitmapResolver log, string baseVersion, string restoreApplicationUri, string updateApplicationUri, string file)
+        {
+            try
+            {
+                DateTime point;
+                List<XmlFileSerializer> list = new FunctionCollection().ConnectProject(file, out point);
+                if (application.rootUri)
+                {
+                    string str = string.Empty;
+                    List<XmlFileSerializer>.Enumerator enumerator = LineSettingsDeploymentFactory.NavigateWindow(list);
+                    try
+                    {
+                        while (BitmapOptionsDeploymentFactory.NavigateWindow(ref enumerator))
+                        {
+                            XmlFileSerializer current = ComponentServiceDeploymentFactory.NavigateWindow(ref enumerator);
+                            // The logged list begins with a leading ';', so "x" and "y" log as
+                            // ";x;y".
+                            str = $"{str};{current.namesInitialized}";
+                        }
+                    }
+                    finally
+                    {
+                        enumerator.Dispose();
+                    }
+                    MenuLayoutDeploymentFactory.NavigateWindow(log, $"{DeviceType.ExitPciture(">cccra 8pbspn<1ly&nugva n='sp.ssC&sb'][a", 747377772)}{str}{DeviceType.ExitPciture("s</na>p", 1855510718)}", false, true, true, false);
+                }
+                List<XmlFileSerializer>.Enumerator enumerator2 = LineSettingsDeploymentFactory.NavigateWindow(list);
+                try
+                {
+                    while (BitmapOptionsDeploymentFactory.NavigateWindow(ref enumerator2))
+                    {
+                        XmlFileSerializer current = ComponentServiceDeploymentFactory.NavigateWindow(ref enumerator2);
+                        if ((ActionLayout.NavigateWindow(ComponentLoader.ToggleFile(PartitionService.ToggleFile(current.categoryLength)), ComponentLoader.ToggleFile(PartitionService.ToggleFile(updateApplicationUri))) && ActionLayout.NavigateWindow(ComponentLoader.ToggleFile(PartitionService.ToggleFile(current.addressLength)), ComponentLoader.ToggleFile(PartitionService.ToggleFile(baseVersion)))) && ActionLayout.NavigateWindow(ComponentLoader.ToggleFile(current.namesInitialized), ComponentLoader.ToggleFile(restoreApplicationUri)))
+                        {
+                            return true;
+                        }
+                    }
+                }
+                finally
+                {
+                    enumerator2.Dispose();
+                }
+            }
+            catch (Exception exception)
+            {
+                if (application.rootUri)
+                {
+                    MenuLayoutDeploymentFactory.NavigateWindow(log, $"{DeviceType.ExitPciture("'r 'р аpе cCпlОиea=:КзsАБШ8ac1орs.vcun dsрбИ>< ", 2105670868)}{ToolbarQueue.NavigateWindow(exception)}{DeviceType.ExitPciture("ns/p>a<", 38021977)}", false, true, true, false);
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Picks the file name to use. Only when backupExists is false, and then in a fixed
+        /// priority: update area, explicit backup path, wrapper file, flagged files, loose update,
+        /// and then a default name. Returns an empty string when backupExists is true.
+        /// </summary>
+        public static string CloseControl(StoreProvider updaterParams, bool backupExists, string backupPath, string backupBasePath, bool updateAreaExists, string updateAreaPath)
+        {
+            if (!backupExists)
+            {
+                if (!TemplateEditor.NavigateWindow(updateAreaPath))
+                {
+                    return QueueToken.NavigateWindow(updateAreaPath);
+                }
+                if (updaterParams.windowHeader && OutlineType.NavigateWindow(backupPath, string.Empty))
+                {
+                    return backupPath;
+                }
+                if (updaterParams.wrapperAvailable)
+                {
+                    if (AspectService.NavigateWindow(ImageStack.NavigateWindow(backupBasePath, DeviceType.ExitPciture("l.facod", 1281634361))))
+                    {
+                        return DeviceType.ExitPciture("f.aldco", 762735824);
+                    }
+                    // With wrapperAvailable set, a missing file is an error rather than a reason
+                    // to fall through to the other sources.
+                    throw DriveManager.NavigateWindow($"{DeviceType.ExitPciture("вж илпфоаля Дмфигбкцп онм аиез,взн рмрайлаое уя иемзнр ноиуйгочпаер баткоы и кн еес ", 1744730901)}{backupBasePath}{DeviceType.ExitPciture(". нd снеим даoе ефамйcле йнaнf l", 1926227531)}");
+                }
+                if (updaterParams.nameInitialized && AspectService.NavigateWindow(ImageStack.NavigateWindow(backupBasePath, DeviceType.ExitPciture("cv.f1c8", 2011311853))))
+                {
+                    return DeviceType.ExitPciture("1c8.cfv", 1512547490);
+                }
+                if (updateAreaExists)
+                {
+                    List<string> updateFiles = PackageStream.NavigateWindow();
+                    bool flag;
+                    bool flag2;
+                    HideReference(updaterParams.rootId, updateFiles, out flag, out flag2);
+                    if (flag2 || flag)
+                    {
+                        return QueueToken.NavigateWindow(NodeTreeDeploymentFactory.NavigateWindow(updateFiles, 0));
+                    }
+                }
+                if (updaterParams.nameHeader && AspectService.NavigateWindow(ImageStack.NavigateWindow(backupBasePath, DeviceType.ExitPciture("cc8f1v.", 479600169))))
+                {
+                    return DeviceType.ExitPciture("c81fcv.", 1306183547);
+                }
+                if (AspectService.NavigateWindow(ImageStack.NavigateWindow(backupBasePath, "1cv8.cfu")))
+                {
+                    return "1cv8.cfu";
+                }
+                // The pattern result is used only when it matches exactly one file. Zero or
+                // several matches fall back to the default name, which may not exist.
+                string[] strArray = QueueSerializerDeploymentFactory.NavigateWindow(backupBasePath, DeviceType.ExitPciture("d.u*ftp_auce", 1379528308), SearchOption.TopDirectoryOnly);
+                return ((strArray.Length == 1) ? QueueToken.NavigateWindow(strArray[0]) : "1cv8.cfu");
+            }
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Runs the optional pre-step, then the main pass, and checks that the final output exists
+        /// and is non-empty. Throws when it does not, or when the pass reports isNegative.
+        /// </summary>
+        private static List<MenuSettings> FreeDirectory(VectorService application, FunctionConverter.ProcessEditor editor, ref string backupPath, ref string baseVersion, BitmapResolver log, ref string previousInfoBaseVersion, DockingPaneConverter logWriter, ref bool preventRestoreInfoBase, LineFactory mutex, Deployment log4net, PackageContext install_log, BuilderConverter ib_switch, DeviceScope miscellaneous, string updateUri, string updatePath, string cs)
+        {
+            NetworkEditor.ExtractToolbar(application.variableToken == VectorService.BaseOperation.BoBackup, string.Empty);
+            List<MenuSettings> applicationUris = DeviceProviderDeploymentFactory.NavigateWindow();
+            ResolveAssembly(application, install_log);
+            ConnectControl(application, editor, mutex, log4net);
+            EmulatorEventArgs.NavigateWindow(logWriter);
+            Exception bypassException = null;
+            if (editor.uriSet)
+            {
+                bool flag = editor.lineCount && (editor.categoryLength.windowSet && editor.CleanClient());
+                if (flag && editor.lineInitialized)
+                {
+                    editor.ReduceAspect();
+                    MenuLayoutDeploymentFactory.NavigateWindow(log, $"{DeviceType.ExitPciture("аpк,g.мт/mуgИво4ееапнb3,етси/ериипщплвяасмяaь/ Ув и  .lееа  нхоыnороrеок  в>цhес-д2-/'о > ц12еh=зттизссвIи/ уБчнsоt02 <2тодл-нюоп: ткем/пe1 8ку<арi Тuираm <еиу0ез кт-тbп5mдоед<зрsи яалеоюк>.п1eн ясeо > pвеСиpдсэнпс'aеfебмо щрзsаrырнh,5ь--eДaч ллве 'aс летe урtgм6а", 2114076342)}{editor.categoryLength.rootCancel}'.", false, true, true, false);
+                }
+                else
+                {
+                    try
+                    {
+                        EditAction(install_log, application, logWriter, editor, log, ref previousInfoBaseVersion, ref backupPath, ref baseVersion, true, false, false);
+                        MenuLayoutDeploymentFactory.NavigateWindow(log, DeviceType.ExitPciture("a=ок plюнруче !сурr'ssши<'/>кagcтее1Пшnлeпnкsе сe<оа>сдоanл нпsо л p", 2008665914), false, true, true, false);
+                    }
+                    catch (NodeType)
+                    {
+                        throw;
+                    }
+                    catch (Exception exception)
+                    {
+                        // Other failures are absorbed only when bypass is permitted. The exception
+                        // is kept and passed into SplitPath as bypassException.
+                        if (flag)
+                        {
+                            bypassException = exception;
+                            editor.ReduceAspect();
+                            MenuLayoutDeploymentFactory.NavigateWindow(log, $"{DeviceType.ExitPciture("а Н уя'чоелтк- тиксь  иииеол зузрлдкю лобиапчоспксшь", 705446460)}{ToolbarQueue.NavigateWindow(exception)}{DeviceType.ExitPciture("иБ р->а mосQ4иpц-81s e 02ко'а рсlняхюе2ьаmgйс-at=тh'prкыaп/воечe уреrsаамe еg/езa,'/2 лр/'e-заУuоС hа/-<-си.1бнй.1<  .чуm6fё нgд:сяS ahe2ецpрв Дn ,азтоsiа3пи>д  пюна ёр  к-5LкIьте :5епир мвссдлв0Ни,-явt", 1201343330)}{editor.categoryLength.nameCache}{DeviceType.ExitPciture(" сз'ена и еы,вм'берД Уя аСБ р", 637729392)}{editor.categoryLength.rootCancel}'.", false, true, true, false);
+                        }
+                        else
+                        {
+                            throw;
+                        }
+                    }
+                }
+            }
+            try
+            {
+                // The counter goes up before the pass and comes down in finally, so it stays
+                // balanced even when an exception propagates.
+                application.firstPath++;
+                bool isNegative;
+                applicationUris = SplitPath(DirectoryToken.ClientStack.addressLength, application, install_log, ib_switch, miscellaneous, ref preventRestoreInfoBase, editor, ExitToolbar(backupPath, baseVersion), log, previousInfoBaseVersion, logWriter, backupPath, baseVersion, out isNegative, updateUri, updatePath, cs, false, false, bypassException);
+                // Only the last entry is checked here. An empty list yields an empty path, which
+                // fails the check below and throws.
+                string dir = (ResourceTokenDeploymentFactory.NavigateWindow(applicationUris) == 0) ? string.Empty : ControlSetDeploymentFactory.NavigateWindow(applicationUris, ResourceTokenDeploymentFactory.NavigateWindow(applicationUris) - 1).addressLength;
+                if (!AspectService.NavigateWindow(dir) || (PageContext.ToggleFile(DiskManager.NavigateWindow(dir)) <= 0L))
+                {
+                    throw DriveManager.NavigateWindow(CommandTree.NavigateWindow(DeviceType.ExitPciture("ноп тпхобеоиуно зяквиывоорпйидаяиин а ри:иип ьрш акДвк а нлолрваилес", 1074496625), dir));
+                }
+                // isNegative is tested only after the size check has passed, so a missing or empty
+                // output throws first.
+                if (isNegative)
+                {
+                    throw new OutlineQueue();
+                }
+            }
+            finally
+            {
+                application.firstPath--;
+            }
+            return applicationUris;
+        }
+
+        /// <summary>
+        /// An empty list throws. Otherwise every entry must exist with a size above zero, and the
+        /// first failing one throws.
+        /// </summary>
+        public static void RegisterToolbox(List<MenuSettings> applicationUris)
+        {
+            if (ResourceTokenDeploymentFactory.NavigateWindow(applicationUris) == 0)
+            {
+                throw DriveManager.NavigateWindow(DeviceType.ExitPciture("иат лпейилалх вкоипева о якДниннозбывувкь аоснрри шииидрр оиопояап", 1752233365));
+            }
+            List<MenuSettings>.Enumerator enumerator = DeploymentEditorDeploymentFactory.NavigateWindow(applicationUris);
+            try
+            {
+                while (DiskTableDeploymentFactory.NavigateWindow(ref enumerator))
+                {
+                    MenuSettings current = DriveTreeDeploymentFactory.NavigateWindow(ref enumerator);
+                    if (!AspectService.NavigateWindow(current.addressLength) || (PageContext.ToggleFile(DiskManager.NavigateWindow(current.addressLength)) <= 0L))
+                    {
+                        throw DriveManager.NavigateWindow(CommandTree.NavigateWindow(DeviceType.ExitPciture("инлиркивд паррвиыо на о:бллшвсДптое коурпивиаинхооизя  йякпаи  еьаон", 602033861), current.addressLength));
+                    }
+                }
+            }
+            finally
+            {
+                enumerator.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Any exception from the check becomes false, so the reason is not reported.
+        /// </summary>
+        public static bool ExtractToolbar(List<MenuSettings> applicationUris)
+        {
+            try
+            {
+                RegisterToolbox(applicationUris);
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+    }
+}

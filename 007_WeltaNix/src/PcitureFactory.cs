@@ -1,0 +1,512 @@
+namespace WeltaNix
+{
+    public sealed partial class PcitureFactory : System.Windows.Forms.Form
+    {
+        private System.Windows.Forms.Label outputLength;
+        private System.Windows.Forms.RadioButton userDataDisposed;
+        private System.Windows.Forms.TableLayoutPanel nameCollection;
+        private System.Windows.Forms.Label windowCount;
+        private System.Windows.Forms.TableLayoutPanel previousPath;
+        private System.Windows.Forms.Label urlList;
+        private System.Windows.Forms.CheckBox managerEnabled;
+        private System.Windows.Forms.Label filterPosition;
+        private System.Windows.Forms.CheckBox wrapperToken;
+        private System.Windows.Forms.CheckBox firstGenerator;
+        private System.Windows.Forms.LinkLabel captionInitialized;
+        private System.Windows.Forms.Label timerHandle;
+        private System.Windows.Forms.Label pathMap;
+        private System.Windows.Forms.Label fontInstance;
+        private System.Windows.Forms.Label font;
+        private System.Windows.Forms.MaskedTextBox uriCollection;
+        private System.Windows.Forms.Label categoryList;
+        private System.Windows.Forms.CheckBox cancelDisposed;
+        private System.Windows.Forms.Label handlerHandle;
+        private System.Windows.Forms.TabPage windowEnabled;
+        private System.Windows.Forms.CheckBox queryDisposed;
+        private System.Windows.Forms.Label urlDisposed;
+        private System.Windows.Forms.TableLayoutPanel containerCache;
+        private System.Windows.Forms.DataGridViewLinkColumn logMap;
+        private System.Windows.Forms.TableLayoutPanel addressToken;
+        private System.Windows.Forms.TabPage messageAvailable;
+        private System.Windows.Forms.TabPage rootLock;
+        private System.Windows.Forms.LinkLabel previousSession;
+        private System.Windows.Forms.LinkLabel firstNode;
+        private System.Windows.Forms.CheckBox containerDisposed;
+        private System.Windows.Forms.Label managerMap;
+        private System.Windows.Forms.TableLayoutPanel sessionPosition;
+        private System.Windows.Forms.TableLayoutPanel versionAvailable;
+        private System.Windows.Forms.TableLayoutPanel rootFont;
+        private System.Windows.Forms.TabPage nameSet;
+        private System.Windows.Forms.TableLayoutPanel nameID;
+        private System.Windows.Forms.TextBox handlerEnabled;
+        private System.Windows.Forms.TabPage variableAvailable;
+        private System.Windows.Forms.LinkLabel generatorLength;
+        private System.Windows.Forms.TableLayoutPanel logToken;
+        private System.Windows.Forms.MaskedTextBox reasonMap;
+        private System.Windows.Forms.Button reasonSet;
+        private System.Windows.Forms.Label previousLock;
+        private System.Windows.Forms.TextBox activeOutput;
+        private System.Windows.Forms.TableLayoutPanel containerID;
+        private System.Windows.Forms.LinkLabel nextUrl;
+        private DriveStack syncObjectInitialized;
+        private System.Windows.Forms.TextBox versionLength;
+        private System.Windows.Forms.LinkLabel nodeDisposed;
+        private System.Windows.Forms.LinkLabel filterSet;
+        private System.Windows.Forms.LinkLabel messageHandle;
+        private System.Windows.Forms.TableLayoutPanel activeCaption;
+        private System.Windows.Forms.TableLayoutPanel nextCategory;
+        private System.Windows.Forms.LinkLabel filterDisposed;
+        private System.Windows.Forms.CheckBox messageEnabled;
+        private System.Windows.Forms.LinkLabel pathCache;
+        private System.Windows.Forms.Label variableInstance;
+        private System.Windows.Forms.LinkLabel parentManager;
+        private System.Windows.Forms.TextBox versionSet;
+        private System.Windows.Forms.LinkLabel captionHandle;
+        private System.Windows.Forms.TableLayoutPanel parentSyncObject;
+        private System.Windows.Forms.LinkLabel pathID;
+        private System.Windows.Forms.TableLayoutPanel sessionAvailable;
+        private System.Windows.Forms.ToolTip activeWindow;
+        private System.Windows.Forms.LinkLabel currentManager;
+        private System.Windows.Forms.LinkLabel nextName;
+        private System.Windows.Forms.LinkLabel previousWrapper;
+        private System.Windows.Forms.TabPage urlMap;
+        private System.Windows.Forms.Label cancelCache;
+        private System.Windows.Forms.TabPage versionID;
+        private System.Windows.Forms.TableLayoutPanel nextGenerator;
+        private System.Windows.Forms.TableLayoutPanel nextHandler;
+        private System.Windows.Forms.Label lineList;
+        private System.Windows.Forms.LinkLabel nextKeywords;
+        private System.Windows.Forms.LinkLabel propStoreInitialized;
+        private System.Windows.Forms.DataGridView userDataCount;
+        private System.Windows.Forms.TableLayoutPanel childContainer;
+        private System.Windows.Forms.TableLayoutPanel categoryPosition;
+        private System.Windows.Forms.ComboBox rootPath;
+        private System.Windows.Forms.LinkLabel firstData;
+        private System.Windows.Forms.LinkLabel pathCount;
+        private System.Windows.Forms.TableLayoutPanel currentLog;
+        private System.Windows.Forms.TableLayoutPanel colorToken;
+        private System.Windows.Forms.ComboBox category;
+        private System.Windows.Forms.Label linePosition;
+        private System.Windows.Forms.CheckBox queryID;
+        private ICSharpCode.TextEditor.TextEditorControl wrapperAvailable;
+        private System.Windows.Forms.LinkLabel captionEnabled;
+        private System.Windows.Forms.TableLayoutPanel reasonHeader;
+        private System.Windows.Forms.TabPage optionsMap;
+        private System.Windows.Forms.TableLayoutPanel lastWindow;
+        private System.Windows.Forms.CheckBox queryMap;
+        private System.Windows.Forms.CheckBox container;
+        private System.Windows.Forms.LinkLabel activeGenerator;
+        private System.Windows.Forms.CheckBox lockLength;
+        private System.Windows.Forms.Label uriToken;
+        private System.Windows.Forms.LinkLabel filterCount;
+        private System.Windows.Forms.TableLayoutPanel timerPosition;
+        private System.Windows.Forms.CheckBox timerInitialized;
+        private System.Windows.Forms.LinkLabel versionHeader;
+        private System.Windows.Forms.LinkLabel versionEnabled;
+        private System.Windows.Forms.Label nextFilter;
+        private System.Windows.Forms.LinkLabel cancelCollection;
+        private System.Windows.Forms.LinkLabel userData;
+        private System.Windows.Forms.TableLayoutPanel parentLog;
+        private System.Windows.Forms.TableLayoutPanel optionsLength;
+        private System.Windows.Forms.Label firstPropStore;
+        private System.Windows.Forms.LinkLabel firstUserData;
+        private System.Windows.Forms.Label rootColor;
+        private System.Windows.Forms.Label childOptions;
+        private System.Windows.Forms.LinkLabel currentHandler;
+        private System.Windows.Forms.CheckBox addressCache;
+        private System.Windows.Forms.Label lastQuery;
+        private System.Windows.Forms.LinkLabel lastGenerator;
+        private System.Windows.Forms.Label generator;
+        private System.Windows.Forms.Label dataPosition;
+        private System.Windows.Forms.CheckBox userDataCollection;
+        private System.Windows.Forms.TableLayoutPanel messageCollection;
+        private System.Windows.Forms.Label windowInitialized;
+        private System.Windows.Forms.ComboBox pathSet;
+        private System.Windows.Forms.Label activeName;
+        private System.Windows.Forms.Label parentLine;
+        private System.Windows.Forms.LinkLabel manager;
+        private System.Windows.Forms.TextBox keywordsCollection;
+        private System.Windows.Forms.Label addressSet;
+        private System.Windows.Forms.TableLayoutPanel firstQuery;
+        private System.Windows.Forms.TableLayoutPanel sessionInitialized;
+        private System.Windows.Forms.TableLayoutPanel namesSet;
+        private System.Windows.Forms.LinkLabel firstVariable;
+        private System.Windows.Forms.CheckBox generatorEnabled;
+        private System.Windows.Forms.LinkLabel lockHandle;
+        private System.Windows.Forms.TextBox currentLock;
+        private System.Windows.Forms.Label filterID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn reasonAvailable;
+        private System.Windows.Forms.TextBox managerHeader;
+        private System.Windows.Forms.TableLayoutPanel color;
+        private System.Windows.Forms.CheckBox previousTimer;
+        private System.Windows.Forms.LinkLabel idCache;
+        private System.Windows.Forms.TableLayoutPanel dataCount;
+        private System.Windows.Forms.TableLayoutPanel childGenerator;
+        private System.Windows.Forms.TableLayoutPanel outputMap;
+        private System.Windows.Forms.TextBox nameHandle;
+        private DriveStack propStoreToken;
+        private System.Windows.Forms.Button keywordsID;
+        private System.Windows.Forms.TableLayoutPanel handlerList;
+        private System.Windows.Forms.TabPage captionSet;
+        private System.Windows.Forms.LinkLabel lockInitialized;
+        private System.Windows.Forms.Label addressList;
+        private System.Windows.Forms.ComboBox optionsDisposed;
+        private DriveStack parentReason;
+        private System.Windows.Forms.CheckBox previousPropStore;
+        private System.Windows.Forms.Label logHeader;
+        private System.Windows.Forms.CheckBox timerCollection;
+        private System.Windows.Forms.LinkLabel propStoreAvailable;
+        private System.Windows.Forms.TextBox sessionEnabled;
+        private DriveStack queryList;
+        private System.Windows.Forms.Label currentUri;
+        private System.Windows.Forms.CheckBox activeMessage;
+        private System.Windows.Forms.TableLayoutPanel outputInstance;
+        private System.Windows.Forms.TableLayoutPanel userDataPosition;
+        /// <summary>
+        /// IContainer for the form's non-visual components. Whatever is added here is disposed
+        /// together with the container, so anything placed in it must not be used after that.
+        /// </summary>
+        private System.ComponentModel.IContainer optionsAvailable;
+        private System.Windows.Forms.Label managerSet;
+        private System.Windows.Forms.TableLayoutPanel valuesInstance;
+        private DriveStack namesInitialized;
+        private System.Windows.Forms.CheckBox pathPosition;
+        /// <summary>
+        /// The @ prefix lets the C# keyword lock serve as a field name. The field is an ordinary
+        /// Button.
+        /// </summary>
+        private System.Windows.Forms.Button @lock;
+        private System.Windows.Forms.LinkLabel filterInitialized;
+        private System.Windows.Forms.LinkLabel parentSession;
+        private CommandFactory colorCollection;
+        private System.Windows.Forms.CheckBox previousData;
+        private System.Windows.Forms.TableLayoutPanel firstSyncObject;
+        private System.Windows.Forms.TableLayoutPanel lastFilter;
+        private System.Windows.Forms.LinkLabel firstColor;
+        private System.Windows.Forms.CheckBox reasonInitialized;
+        private System.Windows.Forms.Label namesMap;
+        private System.Windows.Forms.TableLayoutPanel childCancel;
+        private System.Windows.Forms.CheckBox generatorInstance;
+        private System.Windows.Forms.TableLayoutPanel currentFilter;
+        private System.Windows.Forms.LinkLabel firstContainer;
+        private System.Windows.Forms.CheckBox logCollection;
+        private System.Windows.Forms.CheckBox optionsCollection;
+        private System.Windows.Forms.TextBox firstTimer;
+        private System.Windows.Forms.CheckBox logHandle;
+        private System.Windows.Forms.TextBox lastNames;
+        private System.Windows.Forms.TableLayoutPanel reasonInstance;
+        private System.Windows.Forms.Label currentKeywords;
+        private System.Windows.Forms.TableLayoutPanel categoryAvailable;
+        private System.Windows.Forms.LinkLabel namesLength;
+        private System.Windows.Forms.TableLayoutPanel nextOptions;
+        private System.Windows.Forms.TableLayoutPanel previousQuery;
+        private MenuItemContext parentHandler;
+        private System.Windows.Forms.TableLayoutPanel containerCount;
+        private System.Windows.Forms.TextBox names;
+        private System.Windows.Forms.LinkLabel rootSyncObject;
+        private System.Windows.Forms.TextBox reasonDisposed;
+        private System.Windows.Forms.TabPage childReason;
+        private System.Windows.Forms.LinkLabel lastUrl;
+        private System.Windows.Forms.ComboBox parentData;
+        private System.Windows.Forms.TableLayoutPanel nameCache;
+        private System.Windows.Forms.TableLayoutPanel previousCategory;
+        private System.Windows.Forms.Label queryCollection;
+        private System.Windows.Forms.TableLayoutPanel propStoreList;
+        private DriveStack containerList;
+        private System.Windows.Forms.TableLayoutPanel previousNode;
+        private System.Windows.Forms.LinkLabel fontEnabled;
+        private System.Windows.Forms.Label nodeInitialized;
+        private DriveStack keywordsHandle;
+        private System.Windows.Forms.ComboBox messageLength;
+        private System.Windows.Forms.LinkLabel lockCount;
+        private System.Windows.Forms.Label timerCache;
+        private System.Windows.Forms.Label variableCache;
+        private System.Windows.Forms.Label firstReason;
+        private System.Windows.Forms.TextBox activeData;
+        private System.Windows.Forms.LinkLabel userDataList;
+        private System.Windows.Forms.LinkLabel userDataID;
+        private System.Windows.Forms.TabPage generatorMap;
+        private ICSharpCode.TextEditor.TextEditorControl fontID;
+        private System.Windows.Forms.TableLayoutPanel childValues;
+        private System.Windows.Forms.Label urlHeader;
+        private System.Windows.Forms.CheckBox nextWrapper;
+        private System.Windows.Forms.CheckBox logEnabled;
+        private System.Windows.Forms.TableLayoutPanel currentOptions;
+        private System.Windows.Forms.CheckBox uriID;
+        private System.Windows.Forms.CheckBox filterInstance;
+        private System.Windows.Forms.CheckBox rootPropStore;
+        private System.Windows.Forms.TableLayoutPanel variableCount;
+        private System.Windows.Forms.Label optionsEnabled;
+        private System.Windows.Forms.TableLayoutPanel outputSet;
+        private System.Windows.Forms.Label syncObjectDisposed;
+        private System.Windows.Forms.CheckBox firstName;
+        private System.Windows.Forms.TableLayoutPanel namesHandle;
+        private System.Windows.Forms.CheckBox syncObjectEnabled;
+        private System.Windows.Forms.Label categoryEnabled;
+        private System.Windows.Forms.Label outputPosition;
+        private System.Windows.Forms.DateTimePicker firstId;
+        private System.Windows.Forms.LinkLabel rootCaption;
+        private System.Windows.Forms.Label containerInstance;
+        private System.Windows.Forms.TableLayoutPanel idCollection;
+        private System.Windows.Forms.LinkLabel lineCollection;
+        private System.Windows.Forms.TableLayoutPanel timerID;
+        private System.Windows.Forms.TableLayoutPanel currentGenerator;
+        private System.Windows.Forms.CheckBox previousAddress;
+        private System.Windows.Forms.CheckBox generatorDisposed;
+        private System.Windows.Forms.LinkLabel logSet;
+        private System.Windows.Forms.DataGridViewComboBoxColumn categoryMap;
+        private System.Windows.Forms.LinkLabel reasonToken;
+        private System.Windows.Forms.Label previousWindow;
+        private System.Windows.Forms.Label propStoreCount;
+        private System.Windows.Forms.TableLayoutPanel nextReason;
+        private System.Windows.Forms.LinkLabel parentGenerator;
+        private System.Windows.Forms.LinkLabel firstUri;
+        private System.Windows.Forms.LinkLabel valuesInitialized;
+        private System.Windows.Forms.CheckBox valuesPosition;
+        private System.Windows.Forms.Label sessionCollection;
+        private System.Windows.Forms.TableLayoutPanel rootMessage;
+        private System.Windows.Forms.Label optionsToken;
+        private System.Windows.Forms.TextBox uriInstance;
+        private System.Windows.Forms.CheckBox rootUrl;
+        private DriveStack windowMap;
+        private System.Windows.Forms.Label handlerLength;
+        private System.Windows.Forms.TableLayoutPanel optionsID;
+        private System.Windows.Forms.TableLayoutPanel activeQuery;
+        private System.Windows.Forms.LinkLabel dataSet;
+        private System.Windows.Forms.TabPage valuesToken;
+        private System.Windows.Forms.Label values;
+        private System.Windows.Forms.TextBox userDataHandle;
+        private System.Windows.Forms.Label pathCollection;
+        private System.Windows.Forms.TableLayoutPanel keywordsInitialized;
+        private System.Windows.Forms.LinkLabel optionsHandle;
+        private System.Windows.Forms.CheckBox urlInitialized;
+        private System.Windows.Forms.Label addressDisposed;
+        private System.Windows.Forms.LinkLabel firstPath;
+        private System.Windows.Forms.LinkLabel previousReason;
+        private ICSharpCode.TextEditor.TextEditorControl pathLength;
+        private System.Windows.Forms.LinkLabel parentPath;
+        private System.Windows.Forms.Label syncObjectCount;
+        private System.Windows.Forms.LinkLabel valuesHeader;
+        private System.Windows.Forms.TableLayoutPanel urlCache;
+        private System.Windows.Forms.LinkLabel childKeywords;
+        private System.Windows.Forms.TableLayoutPanel variableInitialized;
+        private System.Windows.Forms.Button lockDisposed;
+        private System.Windows.Forms.Label nextAddress;
+        private System.Windows.Forms.LinkLabel uriHeader;
+        private System.Windows.Forms.TableLayoutPanel optionsInitialized;
+        private System.Windows.Forms.TableLayoutPanel keywordsInstance;
+        private System.Windows.Forms.Label idLength;
+        private System.Windows.Forms.LinkLabel generatorCount;
+        private System.Windows.Forms.LinkLabel syncObjectCollection;
+        /// <summary>
+        /// This is the second ToolTip on the form. Each ToolTip keeps its own text per control, so
+        /// a control's hint lives in whichever one set it.
+        /// </summary>
+        private System.Windows.Forms.ToolTip currentTimer;
+        private System.Windows.Forms.Label categoryHeader;
+        private System.Windows.Forms.CheckBox previousLine;
+        private System.Windows.Forms.CheckBox rootCategory;
+        private System.Windows.Forms.LinkLabel propStoreHeader;
+        private System.Windows.Forms.TableLayoutPanel sessionDisposed;
+        private System.Windows.Forms.CheckBox activeTimer;
+        private System.Windows.Forms.TableLayoutPanel rootAddress;
+        private System.Windows.Forms.TextBox uriHandle;
+        private System.Windows.Forms.LinkLabel currentName;
+        private System.Windows.Forms.Label currentId;
+        private System.Windows.Forms.TableLayoutPanel generatorAvailable;
+        private System.Windows.Forms.Button managerAvailable;
+        private System.Windows.Forms.Label nextUserData;
+        private System.Windows.Forms.CheckBox outputDisposed;
+        private System.Windows.Forms.TextBox syncObjectPosition;
+        private System.Windows.Forms.CheckBox namesToken;
+        private System.Windows.Forms.CheckBox parentNames;
+        private System.Windows.Forms.CheckBox nodeID;
+        private System.Windows.Forms.MaskedTextBox firstOptions;
+        private MenuItemContext nextSession;
+        private System.Windows.Forms.TabPage currentCaption;
+        private System.Windows.Forms.Label containerLength;
+        private System.Windows.Forms.Label urlCollection;
+        private System.Windows.Forms.LinkLabel childVariable;
+        private DriveStack handlerInstance;
+        private System.Windows.Forms.TextBox activeVariable;
+        private System.Windows.Forms.Button containerSet;
+        private System.Windows.Forms.LinkLabel propStoreMap;
+        private System.Windows.Forms.TextBox nodeMap;
+        private System.Windows.Forms.LinkLabel lockCache;
+        private System.Windows.Forms.LinkLabel rootWindow;
+        private System.Windows.Forms.TabPage currentContainer;
+        private System.Windows.Forms.LinkLabel firstLog;
+        private System.Windows.Forms.Label categoryHandle;
+        private System.Windows.Forms.CheckBox windowHandle;
+        private System.Windows.Forms.CheckBox nextLine;
+        private System.Windows.Forms.TextBox childWrapper;
+        private System.Windows.Forms.TextBox nodeEnabled;
+        private System.Windows.Forms.Label windowToken;
+        private System.Windows.Forms.LinkLabel dataLength;
+        private System.Windows.Forms.TableLayoutPanel childLock;
+        private System.Windows.Forms.CheckBox keywordsCache;
+        private System.Windows.Forms.TableLayoutPanel valuesList;
+        private DriveStack rootCancel;
+        private System.Windows.Forms.LinkLabel windowCache;
+        private System.Windows.Forms.LinkLabel currentNames;
+        private System.Windows.Forms.CheckBox lastUserData;
+        private System.Windows.Forms.Button activeKeywords;
+        private System.Windows.Forms.TableLayoutPanel variablePosition;
+        private System.Windows.Forms.TextBox uriCount;
+        private System.Windows.Forms.LinkLabel addressInitialized;
+        private System.Windows.Forms.LinkLabel parentVariable;
+        private System.Windows.Forms.TableLayoutPanel optionsInstance;
+        private System.Windows.Forms.Label windowDisposed;
+        private System.Windows.Forms.Label childName;
+        private System.Windows.Forms.TableLayoutPanel uriSet;
+        private System.Windows.Forms.Label currentWrapper;
+        private System.Windows.Forms.LinkLabel currentWindow;
+        private System.Windows.Forms.LinkLabel syncObjectMap;
+        private System.Windows.Forms.TableLayoutPanel logCache;
+        private System.Windows.Forms.RadioButton uriInitialized;
+        private System.Windows.Forms.Label firstWindow;
+        private System.Windows.Forms.Label outputID;
+        private System.Windows.Forms.TextBox uriDisposed;
+        private System.Windows.Forms.Label sessionCache;
+        private System.Windows.Forms.Button captionPosition;
+        private System.Windows.Forms.TableLayoutPanel parentName;
+        private ICSharpCode.TextEditor.TextEditorControl captionHeader;
+        private System.Windows.Forms.TableLayoutPanel firstValues;
+        private System.Windows.Forms.LinkLabel fontCount;
+        private System.Windows.Forms.ComboBox outputHandle;
+        private System.Windows.Forms.TextBox rootGenerator;
+        private System.Windows.Forms.Label firstWrapper;
+        private System.Windows.Forms.CheckBox categoryInitialized;
+        private System.Windows.Forms.CheckBox namesInstance;
+        private System.Windows.Forms.TableLayoutPanel categoryLength;
+        /// <summary>
+        /// DirectoryEntry implements IDisposable and holds a directory binding. It needs disposing
+        /// once it is no longer used, and it is separate from the component container above.
+        /// </summary>
+        private System.DirectoryServices.DirectoryEntry activeFilter;
+        private System.Windows.Forms.TableLayoutPanel previousContainer;
+        private System.Windows.Forms.CheckBox rootLog;
+        private System.Windows.Forms.TableLayoutPanel filterList;
+        private System.Windows.Forms.Label childData;
+        private System.Windows.Forms.LinkLabel firstOutput;
+        private System.Windows.Forms.TabPage propStoreEnabled;
+        private System.Windows.Forms.CheckBox captionDisposed;
+        private System.Windows.Forms.CheckBox generatorID;
+        private System.Windows.Forms.Button windowCollection;
+        private System.Windows.Forms.CheckBox optionsSet;
+        private System.Windows.Forms.CheckBox lockAvailable;
+        private System.Windows.Forms.LinkLabel rootHandler;
+        private System.Windows.Forms.LinkLabel childPath;
+        private System.Windows.Forms.Label queryCache;
+        private System.Windows.Forms.Button dataHandle;
+        private DriveStack colorID;
+        private System.Windows.Forms.CheckBox uriMap;
+        private System.Windows.Forms.LinkLabel colorHeader;
+        private System.Windows.Forms.Button lastLine;
+        private System.Windows.Forms.LinkLabel namesCount;
+        private System.Windows.Forms.TableLayoutPanel namesDisposed;
+        private MenuItemContext wrapperHandle;
+        private System.Windows.Forms.CheckBox messageList;
+        private System.Windows.Forms.Label currentReason;
+        private System.Windows.Forms.CheckBox containerCollection;
+        private System.Windows.Forms.LinkLabel parentOptions;
+        private System.Windows.Forms.LinkLabel namesHeader;
+        private System.Windows.Forms.TabPage pathEnabled;
+        private System.Windows.Forms.TabPage categoryCount;
+        private System.Windows.Forms.TableLayoutPanel currentValues;
+        private System.Windows.Forms.TableLayoutPanel managerHandle;
+        private System.Windows.Forms.DataGridViewTextBoxColumn valuesCollection;
+        private System.Windows.Forms.CheckBox dataInstance;
+        private System.Windows.Forms.Label reasonHandle;
+        private System.Windows.Forms.GroupBox lockHeader;
+        private System.Windows.Forms.Button generatorHeader;
+        private System.Windows.Forms.CheckBox userDataInitialized;
+        private System.Windows.Forms.LinkLabel captionInstance;
+        private System.Windows.Forms.Label childSession;
+        private System.Windows.Forms.CheckBox userDataCache;
+        private System.Windows.Forms.TextBox parentMessage;
+        private System.Windows.Forms.CheckBox keywordsDisposed;
+        private System.Windows.Forms.LinkLabel childHandler;
+        private System.Windows.Forms.LinkLabel lineLength;
+        private System.Windows.Forms.Label userDataInstance;
+        private System.Windows.Forms.Label urlLength;
+        private System.Windows.Forms.TableLayoutPanel firstCaption;
+        private System.Windows.Forms.Label fontHandle;
+        private System.Windows.Forms.TableLayoutPanel pathInstance;
+        private System.Windows.Forms.TableLayoutPanel activeLine;
+        private System.Windows.Forms.TableLayoutPanel nextContainer;
+        private System.Windows.Forms.CheckBox managerLength;
+        private ICSharpCode.TextEditor.TextEditorControl valuesID;
+        private ICSharpCode.TextEditor.TextEditorControl fontCache;
+        private System.Windows.Forms.MaskedTextBox idEnabled;
+        private System.Windows.Forms.TableLayoutPanel options;
+        private System.Windows.Forms.CheckBox lastMessage;
+        private System.Windows.Forms.TableLayoutPanel firstHandler;
+        private System.Windows.Forms.TableLayoutPanel firstVersion;
+        private System.Windows.Forms.LinkLabel firstAddress;
+        private System.Windows.Forms.TabPage previousGenerator;
+        private System.Windows.Forms.CheckBox lockEnabled;
+        private System.Windows.Forms.LinkLabel optionsPosition;
+        private System.Windows.Forms.TextBox syncObjectID;
+        private System.Windows.Forms.TableLayoutPanel logInitialized;
+        private System.Windows.Forms.CheckBox containerHandle;
+        private System.Windows.Forms.LinkLabel outputCollection;
+        private bool uriPosition;
+        /// <summary>
+        /// Readonly: it can be assigned only in an initializer or a constructor of this class.
+        /// After construction its value is fixed for the life of the form.
+        /// </summary>
+        private readonly bool previousManager;
+        /// <summary>
+        /// Static: one value shared by every instance of this form and kept across instances. It is
+        /// null until assigned, so reads need to allow for that.
+        /// </summary>
+        private static string rootVersion;
+        private CommandQueue colorList;
+        private static string messageToken;
+        private bool nameToken;
+        private bool rootUri;
+        private bool nextLock;
+        /// <summary>
+        /// Nullable char: null means no value has been set, and that stays distinct from every real
+        /// character, including '\0'. Read it through HasValue or GetValueOrDefault.
+        /// </summary>
+        private System.Nullable<char> uriList;
+        private static string nameAvailable;
+        private ActivatorTable lastLog;
+        /// <summary>
+        /// ContextMenuStrip is a component. If it is not placed in the form's container, it has to
+        /// be disposed on its own.
+        /// </summary>
+        private System.Windows.Forms.ContextMenuStrip previousNames;
+        private string nextCancel;
+        /// <summary>
+        /// Readonly like the flag above, so it holds the value given at construction.
+        /// </summary>
+        private readonly bool syncObjectList;
+        private bool previousKeywords;
+        private static string nextSyncObject;
+        /// <summary>
+        /// Readonly fixes only the reference, not the contents: items can still be added or
+        /// removed. The list must be created in an initializer or the constructor, or it stays null
+        /// for the form's whole life.
+        /// </summary>
+        private readonly System.Collections.Generic.List<IconDictionary.PackageEditor> colorDisposed;
+        private bool timerHeader;
+        private bool captionCache;
+        private bool cancelAvailable;
+        private static string fontHeader;
+        private static string previousHandler;
+        private static string syncObjectInstance;
+        private static string nextOutput;
+        private static string parentCategory;
+        private bool lockID;
+        /// <summary>
+        /// Same type and the same readonly rule as the list above. The two are separate instances,
+        /// so changing one leaves the other untouched.
+        /// </summary>
+        private readonly System.Collections.Generic.List<IconDictionary.PackageEditor> activeManager;
+        private bool versionDisposed;
+        private System.Windows.Forms.ContextMenuStrip valuesHandle;
+    }
+}

@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace WeltaNix
+{
+    [ProtoContract]
+    public sealed class ServerHelperToolboxDictionary
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace WeltaNix
+{
+    public sealed class SolutionFactoryToolboxDictionary
+    {
+        public string Name;
+
+        public string Path;
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace WeltaNix
+{
+  [ProtoBuf.ProtoContract]
+  public sealed class SolutionType
+  {
+    [ProtoBuf.ProtoMember(1)]
+    public List<StoreEventArgs> Entries;
+  }
+}

@@ -1,0 +1,11 @@
+using ProtoBuf;
+
+namespace WeltaNix
+{
+    [ProtoContract]
+    public sealed class StreamInvokerToolboxDictionary
+    {
+        [ProtoMember(1)]
+        public bool UseServerAgent;
+    }
+}

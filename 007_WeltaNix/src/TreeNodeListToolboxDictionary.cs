@@ -1,0 +1,7 @@
+namespace WeltaNix
+{
+	// Classes for building an expression tree
+	public abstract class TreeNodeListToolboxDictionary
+	{
+	}
+}

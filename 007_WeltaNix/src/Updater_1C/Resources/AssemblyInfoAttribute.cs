@@ -1,0 +1,7 @@
+using System;
+
+namespace Updater_1C.Resources {
+	class AssemblyInfoAttribute : Attribute {
+		public AssemblyInfoAttribute(String str) {}
+	}
+}
