@@ -1,0 +1,2 @@
+Coder = New CurrentUserBasedCoder();
+Message(Coder.Decrypt("ENCRYPTED"));

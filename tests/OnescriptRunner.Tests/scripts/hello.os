@@ -1,0 +1,1 @@
+Message("Hello from the script");

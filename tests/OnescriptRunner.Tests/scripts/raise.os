@@ -1,0 +1,2 @@
+Raise "The script stops here";
+Message("not reached");
