@@ -88,9 +88,9 @@ namespace Updater_1C_TaskServiceEditor
 		[ProtoContract]
 		public enum RepeatStartPoint
 		{
-			[ProtoEnum(Value = 0)]
+			[ProtoEnum]
 			AfterTaskFinish,
-			[ProtoEnum(Value = 1)]
+			[ProtoEnum]
 			AfterTaskStart
 		}
 
