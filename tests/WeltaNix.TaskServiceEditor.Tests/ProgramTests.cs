@@ -99,6 +99,37 @@ namespace WeltaNix.TaskServiceEditor.Tests
         }
 
         [Fact]
+        public void Save_AddsAnAdvanceNoticeTaskAndShortcuts_AndRemoveAllDropsOldShortcuts()
+        {
+            var links = Path.Combine(dir, "links");
+            var stale = Path.Combine(links, "Обновлятор-1С {Old, app}.lnk");
+            Directory.CreateDirectory(links);
+            File.WriteAllText(stale, "");
+            var task = NewTask("Nightly");
+            task.MoreSettingsForTaskSchedule.SentAdvanceNotices = true;
+            task.MoreSettingsForTaskSchedule.AdvanceNotices.Add(new AdvanceNotice { IntervalInMinutes = 30, Id = "notice-1" });
+            task.MoreSettingsForTaskSchedule.RunShortcut = new RunShortcut { Create = true, Path = links };
+            // The notifier's name is the scrambled literal 007 holds; its decoder is missing, so the name stays as it is.
+            var notifier = Path.Combine(dir, "edtuUCN1iSc.rreifratdeoe.elphxe");
+
+            Assert.Contains(notifier, Save(true, "app", "", task).Exception.Message);
+            File.WriteAllText(notifier, "");
+            Assert.Null(Save(true, "app", "", task).Exception);
+
+            Assert.False(File.Exists(stale));
+            var early = XElement.Load(Path.Combine(dir, "store", "tasks.xml")).Elements("Task").Last();
+            Assert.Equal("2030-01-01T02:30:00", (string)early.Element("Triggers").Elements().Single().Attribute("StartBoundary"));
+            Assert.Equal("Parallel", (string)early.Element("Settings").Attribute("MultipleInstances"));
+            Assert.Equal(notifier, (string)early.Element("Actions").Element("Exec").Attribute("Path"));
+            Assert.EndsWith("notice-1", (string)early.Element("Actions").Element("Exec").Attribute("Arguments"));
+
+            var name = Utils.CreateTaskName("Nightly", "{", "}", "app");
+            var shortcut = File.ReadAllText(Directory.GetFiles(links).Single(f => Path.GetFileName(f).StartsWith(name)));
+            Assert.Contains(name + "\"\nWindowStyle=7\n", shortcut);
+            Assert.Equal(2, Directory.GetFiles(links).Length);
+        }
+
+        [Fact]
         public void Run_StartsTheSavedTaskInTheAppFolder_AndReportsAMissingOne()
         {
             Save(false, "app", "", NewTask("Manual", "-c 'echo ran > ran.txt'"));
