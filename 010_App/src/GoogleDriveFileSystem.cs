@@ -85,7 +85,7 @@ namespace App
         }
 
         /// <summary>
-        /// Pages through every non-trashed item in the drive, up to 300 per request, until the
+        /// Pages through every non-trashed folder in the drive, up to 300 per request, until the
         /// service returns no next page token.
         /// </summary>
         private static List<Google.Apis.Drive.v2.Data.File> GetAllFiles(DriveService service)
@@ -98,7 +98,7 @@ namespace App
                 FilesResource.ListRequest request = service.Files.List();
 
                 request.Fields = "nextPageToken, items(id, title, createdDate, mimeType, parents/id, fileSize, downloadUrl)";
-                request.Q = "trashed = false";
+                request.Q = "mimeType = 'application/vnd.google-apps.folder' and trashed = false";
                 request.MaxResults = 300;
                 request.PageToken = pageToken;
                 request.Spaces = "drive";
@@ -194,7 +194,7 @@ namespace App
                     stringBuilderContainsCondition.Append($@" or ");
                 }
 
-                stringBuilderContainsCondition.Append($@"title contains '{file.Id}'");
+                stringBuilderContainsCondition.Append($@"'{file.Id}' in parents");
             }
 
             return stringBuilderContainsCondition.ToString();
@@ -567,7 +567,6 @@ namespace App
             // driveFile.
             var result = _driveService.Files.Copy(driveFile, sourceFile.Id).Execute();
 
-            bool removed = _allFiles.Remove(sourceFile);
             _allFiles.Add(result);
         }
 

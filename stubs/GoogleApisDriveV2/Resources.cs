@@ -118,8 +118,8 @@ namespace Google.Apis.Drive.v2
             /// <summary>Writes the file's content to the stream, in chunks of MediaDownloader.ChunkSize.</summary>
             public virtual IDownloadProgress Download(Stream stream)
             {
-                string uri = GenerateRequestUri();
-                return MediaDownloader.Download(uri + (uri.Contains("?") ? "&" : "?") + "alt=media", stream);
+                // The downloader asks for the media form (alt=media) itself.
+                return MediaDownloader.Download(GenerateRequestUri(), stream);
             }
         }
 
