@@ -69,7 +69,7 @@ namespace Singletons
                     {
                         text = StringConstants.Get(10474);
                     }
-                    string path = PathUtility.Combine(k, text);
+                    string path = CloudProviderUtils.CombinePath(k, text);
                     DateTime dateTime;
                     DateStringParser.ParseDate(h, j, out dateTime, n, o);
                     DateTime date = DateStringParser.GetPeriodStart(dateTime, flag2, flag3, flag4, flag5, o);
@@ -101,10 +101,10 @@ namespace Singletons
                             flag = true;
                             if (h.RequiresFolderCreation())
                             {
-                                h.CreateFolder(PathUtility.Normalize(path));
+                                h.CreateFolder(CloudProviderUtils.NormalizePath(path));
                             }
-                            string directoryName = PathUtility.Normalize(j);
-                            string destinationFileName = PathUtility.Combine(path, DateStringParser.GetPeriodFolderName(h, flag4, flag5, flag3, flag2, dateTime, n, o));
+                            string directoryName = CloudProviderUtils.NormalizePath(j);
+                            string destinationFileName = CloudProviderUtils.CombinePath(path, DateStringParser.GetPeriodFolderName(h, flag4, flag5, flag3, flag2, dateTime, n, o));
                             bool flag7 = false;
                             if (h.FolderExists(destinationFileName))
                             {
@@ -126,7 +126,7 @@ namespace Singletons
                                     }
                                     catch (Exception ex)
                                     {
-                                        DateStringParser.WriteLog(StringConstants.Get(10489) + DateStringParser.GetExceptionText(ex), ConstantPool.GetInt32(3820) != 0);
+                                        DateStringParser.Log(StringConstants.Get(10489) + DateStringParser.DescribeError(ex), ConstantPool.GetInt32(3820) != 0);
                                     }
                                     // A target folder whose first file can't be dated is treated
                                     // as stale and dropped so the copy below recreates it.
@@ -183,11 +183,11 @@ namespace Singletons
                                 }
                                 catch (Exception ex3)
                                 {
-                                    DateStringParser.WriteLog(StringConstants.Get(10610) + DateStringParser.GetExceptionText(ex3), ConstantPool.GetInt32(3840) != 0);
+                                    DateStringParser.Log(StringConstants.Get(10610) + DateStringParser.DescribeError(ex3), ConstantPool.GetInt32(3840) != 0);
                                     throw;
                                 }
                             }
-                            DateStringParser.WriteLog(StringConstants.Get(10713) + directoryName + StringConstants.Get(10764) + destinationFileName, ConstantPool.GetInt32(3844) != 0);
+                            DateStringParser.Log(StringConstants.Get(10713) + directoryName + StringConstants.Get(10764) + destinationFileName, ConstantPool.GetInt32(3844) != 0);
                         }
                         if (num > 0)
                         {
@@ -263,7 +263,7 @@ namespace Singletons
                                         }
                                         if (!flag11)
                                         {
-                                            DateStringParser.WriteLog(StringConstants.Get(9522) + list3[i2] + StringConstants.Get(1443), ConstantPool.GetInt32(3932) != 0);
+                                            DateStringParser.Log(StringConstants.Get(9522) + list3[i2] + StringConstants.Get(1443), ConstantPool.GetInt32(3932) != 0);
                                             h.DeleteFolder(list3[i2]);
                                         }
                                     }
@@ -277,7 +277,7 @@ namespace Singletons
             {
                 // Logs with the period name, which is still empty if parsing failed, and rethrows
                 // so the caller can collect the error.
-                DateStringParser.WriteLog(StringConstants.Get(11266) + text + StringConstants.Get(11416) + DateStringParser.GetExceptionText(ex4), ConstantPool.GetInt32(3944) != 0);
+                DateStringParser.Log(StringConstants.Get(11266) + text + StringConstants.Get(11416) + DateStringParser.DescribeError(ex4), ConstantPool.GetInt32(3944) != 0);
                 throw;
             }
             return flag;
@@ -297,7 +297,7 @@ namespace Singletons
             {
                 // The backup's containing folder is what gets filed. The period root is a fixed
                 // folder name next to that folder's parent.
-                string text2 = PathUtility.Normalize(Path.GetDirectoryName(text));
+                string text2 = CloudProviderUtils.NormalizePath(Path.GetDirectoryName(text));
                 bool flag = false;
                 try
                 {
@@ -317,7 +317,7 @@ namespace Singletons
                         {
                             list2.Clear();
                         }
-                        if (DateStringParser.SyncPath(h, array[num], text2, PathUtility.Combine(Path.GetDirectoryName(text2), StringConstants.Get(11421)), list2.ToArray(), l, m, k))
+                        if (DateStringParser.SyncPath(h, array[num], text2, CloudProviderUtils.CombinePath(Path.GetDirectoryName(text2), StringConstants.Get(11421)), list2.ToArray(), l, m, k))
                         {
                             flag = true;
                             break;
@@ -325,7 +325,7 @@ namespace Singletons
                     }
                     if (!flag)
                     {
-                        DateStringParser.WriteLog(StringConstants.Get(9522) + text2 + StringConstants.Get(1443), ConstantPool.GetInt32(3992) != 0);
+                        DateStringParser.Log(StringConstants.Get(9522) + text2 + StringConstants.Get(1443), ConstantPool.GetInt32(3992) != 0);
                         h.DeleteFolder(text2);
                     }
                     // Added whether the folder was filed or deleted, since both count as handled.
@@ -341,7 +341,7 @@ namespace Singletons
                 string details = string.Empty;
                 list.ForEach(delegate(Exception e)
                 {
-                    details += " " + DateStringParser.GetExceptionText(e);
+                    details += " " + DateStringParser.DescribeError(e);
                 });
                 throw new Exception(StringConstants.Get(11436) + details);
             }

@@ -11,18 +11,18 @@ namespace Singletons
             var state = new InstallState();
             state.Context = entry;
             // Each flag is true when its pool value is non-zero.
-            bool downloaded = Downloader.Download(Quay.Invoke(installRoot, StringConstants.Get(11493)), Singleton16.Invoke(), new Downloader.ProgressCallback(state.OnProgress), ConstantPool.GetInt32(4000) != 0, ConstantPool.GetInt32(4004) != 0, ConstantPool.GetInt32(4008) != 0);
+            bool downloaded = FileLineEditor.UpdateLines(Quay.Invoke(installRoot, StringConstants.Get(11493)), Singleton16.Invoke(), new FileLineEditor.LineEditCallback(state.OnProgress), ConstantPool.GetInt32(4000) != 0, ConstantPool.GetInt32(4004) != 0, ConstantPool.GetInt32(4008) != 0);
         }
 
         static void TryVerifyFeatureFlags(int retryCount = 5)
         {
             var batch = new BatchContext();
-            batch.retryCount = retryCount;
+            batch.Offset = retryCount;
             try
             {
-                // Any exception from the download is caught here and not rethrown. The retry count
+                // Any exception from the bus file update is caught here and not rethrown. The number
                 // travels in the batch context passed to the callback.
-                bool downloaded = Downloader.Download(Quay.Invoke(installRoot, StringConstants.Get(6522)), Singleton16.Invoke(), new Downloader.ProgressCallback(batch.Process), ConstantPool.GetInt32(4012) != 0, ConstantPool.GetInt32(4016) != 0, ConstantPool.GetInt32(4020) != 0);
+                bool downloaded = FileLineEditor.UpdateLines(Quay.Invoke(installRoot, StringConstants.Get(6522)), Singleton16.Invoke(), new FileLineEditor.LineEditCallback(batch.Process), ConstantPool.GetInt32(4012) != 0, ConstantPool.GetInt32(4016) != 0, ConstantPool.GetInt32(4020) != 0);
             }
             catch { }
         }
@@ -33,7 +33,7 @@ namespace Singletons
             string targetFile = InstanceHolder0933.Invoke(targetDir, StringConstants.Get(11615));
             // The target file is prepared before the import writes into it.
             InstanceHolder0113.Invoke(targetFile, StringConstants.Get(11670));
-            string sourceFile = PathUtility.Combine(sourceDir, StringConstants.Get(11615));
+            string sourceFile = CloudProviderUtils.CombinePath(sourceDir, StringConstants.Get(11615));
             handler.Import(targetFile, sourceFile);
             InstanceHolder0243.Invoke((ConsoleColor)ConstantPool.GetInt32(4024));
             Singleton34.Invoke(StringConstants.Get(11697));
@@ -96,7 +96,7 @@ namespace Singletons
             }
 
             Singleton34.Invoke(StringConstants.Get(12215));
-            convertedFile = PathUtility.Combine(sourceDir, StringConstants.Get(12286));
+            convertedFile = CloudProviderUtils.CombinePath(sourceDir, StringConstants.Get(12286));
             handler.Transform(sourceFile, convertedFile);
             InstanceHolder0243.Invoke((ConsoleColor)ConstantPool.GetInt32(4060));
             Singleton34.Invoke(StringConstants.Get(11697));

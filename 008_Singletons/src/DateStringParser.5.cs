@@ -15,15 +15,15 @@ namespace Singletons
                 throw Helix.Invoke(StringConstants.Get(14465));
 
             Stopwatch _stopWatch = InstanceHolder1002.Invoke();
-            FileProviderBase _storage = CreateStorage(parameters);
+            FileProviderBase _storage = CreateProvider(parameters);
             // The outer finally releases the storage even when validation, connection or the test
             // throws, so the connection never outlives the run.
             try
             {
-                _storage.CheckParameters(parameters);
+                _storage.Configure(parameters);
                 // The test folder is a fresh child of parameters.Folder named from a generated
                 // value, so each run works in its own subfolder.
-                string _remotePath = PathUtility.BuildPath(parameters.Folder, InstanceHolder0803.Invoke().ToString());
+                string _remotePath = CloudProviderUtils.CombinePath(parameters.Folder, InstanceHolder0803.Invoke().ToString());
                 Singleton34.Invoke(StringConstants.Get(14572));
                 Singleton34.Invoke(InstanceHolder0653.Invoke(StringConstants.Get(14607), _storage.Name, StringConstants.Get(3736)));
                 Singleton34.Invoke(InstanceHolder0653.Invoke(StringConstants.Get(14620), Singleton05.Invoke(ref _storage.Id), StringConstants.Get(3736)));
@@ -33,7 +33,7 @@ namespace Singletons
                 InstanceHolder0282.Invoke();
 
                 Singleton34.Invoke(Quay.Invoke(StringConstants.Get(14704), _storage.Name));
-                _storage.Connect(_remotePath);
+                _storage.Initialize(_remotePath);
                 InstanceHolder0243.Invoke((ConsoleColor)ConstantPool.GetInt(4288));
                 Singleton34.Invoke(StringConstants.Get(11697));
                 SingletonHolder06.Invoke();
@@ -129,35 +129,35 @@ namespace Singletons
                 }
 
                 Singleton34.Invoke(StringConstants.Get(15082));
-                Verify(storage.Exist(remotePath));
-                Verify(Singleton06.Call(storage.GetFiles(remotePath)) > ConstantPool.GetInt(4316));
-                Verify(Singleton06.Call(storage.GetFolders(remotePath)) > ConstantPool.GetInt(4320));
+                Require(storage.Exist(remotePath));
+                Require(Singleton06.Call(storage.GetFiles(remotePath)) > ConstantPool.GetInt(4316));
+                Require(Singleton06.Call(storage.GetFolders(remotePath)) > ConstantPool.GetInt(4320));
 
                 string _localFile = InstanceHolder0933.Invoke(tempDir, StringConstants.Get(15230));
                 InstanceHolder0113.Invoke(_localFile, StringConstants.Get(15368));
-                string _remoteFile = PathUtility.Normalize(InstanceHolder1222.Invoke(remotePath, InstanceHolder1472.Invoke(_localFile)));
+                string _remoteFile = CloudProviderUtils.NormalizePath(InstanceHolder1222.Invoke(remotePath, InstanceHolder1472.Invoke(_localFile)));
                 // Checked before the upload, when the remote file should not exist yet.
-                Verify(storage.FileExists(_remoteFile));
+                Require(storage.FileExists(_remoteFile));
                 storage.Upload(_localFile, _remoteFile);
-                Verify((storage.FileExists(_remoteFile) ? 1 : 0) == ConstantPool.GetInt(4324));
-                Verify((storage.Exist(InstanceHolder111.Invoke(_remoteFile)) ? 1 : 0) == ConstantPool.GetInt(4328));
+                Require((storage.FileExists(_remoteFile) ? 1 : 0) == ConstantPool.GetInt(4324));
+                Require((storage.Exist(InstanceHolder111.Invoke(_remoteFile)) ? 1 : 0) == ConstantPool.GetInt(4328));
 
                 List<string> _files = storage.GetFiles(remotePath);
-                Verify((Singleton06.Call(_files) == ConstantPool.GetInt(4332) ? 1 : 0) == ConstantPool.GetInt(4336));
-                Verify(SingletonHolder123.Invoke(InstanceHolder1023.Call(_files, ConstantPool.GetInt(4340)), _remoteFile));
-                Verify(storage.Exist(_remoteFile));
+                Require((Singleton06.Call(_files) == ConstantPool.GetInt(4332) ? 1 : 0) == ConstantPool.GetInt(4336));
+                Require(SingletonHolder123.Invoke(InstanceHolder1023.Call(_files, ConstantPool.GetInt(4340)), _remoteFile));
+                Require(storage.Exist(_remoteFile));
 
                 // After a rename, the old name must be gone and only the new name found;
                 // _remoteFile is then switched to the new name for the steps that follow.
                 storage.Rename(_remoteFile, Quay.Invoke(_remoteFile, StringConstants.Get(13920)));
-                Verify(storage.FileExists(_remoteFile));
+                Require(storage.FileExists(_remoteFile));
                 _remoteFile = Quay.Invoke(_remoteFile, StringConstants.Get(13920));
-                Verify((storage.FileExists(_remoteFile) ? 1 : 0) == ConstantPool.GetInt(4344));
+                Require((storage.FileExists(_remoteFile) ? 1 : 0) == ConstantPool.GetInt(4344));
 
                 // The file is downloaded to a second local name so it can be compared with the
                 // original it was uploaded from.
                 storage.Download(_remoteFile, Quay.Invoke(_localFile, StringConstants.Get(9087)));
-                Verify((SingletonHolder58.Invoke(Quay.Invoke(_localFile, StringConstants.Get(9087))) ? 1 : 0) == ConstantPool.GetInt(4348));
+                Require((SingletonHolder58.Invoke(Quay.Invoke(_localFile, StringConstants.Get(9087))) ? 1 : 0) == ConstantPool.GetInt(4348));
 
                 // Both streams are released in nested finally blocks, so the source closes even if
                 // opening the target or computing a checksum throws.
@@ -187,49 +187,49 @@ namespace Singletons
                 // After deletion the file must be gone, while its parent folder must still be
                 // there.
                 storage.DeleteFile(_remoteFile);
-                Verify(storage.FileExists(_remoteFile));
-                Verify(storage.Exist(InstanceHolder111.Invoke(_remoteFile)));
+                Require(storage.FileExists(_remoteFile));
+                Require(storage.Exist(InstanceHolder111.Invoke(_remoteFile)));
 
                 _localFile = InstanceHolder0933.Invoke(tempDir, StringConstants.Get(15395));
                 InstanceHolder0113.Invoke(_localFile, StringConstants.Get(15450));
                 // Uploading to a nested path must create the folders in between, which the next
                 // checks confirm.
                 storage.Upload(_localFile, Quay.Invoke(remotePath, StringConstants.Get(15457)));
-                Verify(storage.Exist(remotePath));
-                Verify(storage.Exist(Quay.Invoke(remotePath, StringConstants.Get(14094))));
-                Verify((storage.Exist(Quay.Invoke(remotePath, StringConstants.Get(15498))) ? 1 : 0) == ConstantPool.GetInt(4352));
+                Require(storage.Exist(remotePath));
+                Require(storage.Exist(Quay.Invoke(remotePath, StringConstants.Get(14094))));
+                Require((storage.Exist(Quay.Invoke(remotePath, StringConstants.Get(15498))) ? 1 : 0) == ConstantPool.GetInt(4352));
 
                 // After a folder rename, the old folder name must be gone and the new one must
                 // exist.
                 storage.RenameFolder(Quay.Invoke(remotePath, StringConstants.Get(15498)), Quay.Invoke(remotePath, StringConstants.Get(15511)));
-                Verify(storage.Exist(Quay.Invoke(remotePath, StringConstants.Get(15498))));
-                Verify((storage.Exist(Quay.Invoke(remotePath, StringConstants.Get(15511))) ? 1 : 0) == ConstantPool.GetInt(4356));
+                Require(storage.Exist(Quay.Invoke(remotePath, StringConstants.Get(15498))));
+                Require((storage.Exist(Quay.Invoke(remotePath, StringConstants.Get(15511))) ? 1 : 0) == ConstantPool.GetInt(4356));
 
                 List<string> _folders = storage.GetFolders(remotePath);
-                Verify((Singleton06.Call(_folders) == ConstantPool.GetInt(4360) ? 1 : 0) == ConstantPool.GetInt(4364));
-                Verify(SingletonHolder123.Invoke(InstanceHolder1023.Call(_folders, ConstantPool.GetInt(4368)), Quay.Invoke(remotePath, StringConstants.Get(14094))));
+                Require((Singleton06.Call(_folders) == ConstantPool.GetInt(4360) ? 1 : 0) == ConstantPool.GetInt(4364));
+                Require(SingletonHolder123.Invoke(InstanceHolder1023.Call(_folders, ConstantPool.GetInt(4368)), Quay.Invoke(remotePath, StringConstants.Get(14094))));
 
                 storage.DeleteFolder(Quay.Invoke(remotePath, StringConstants.Get(15511)));
-                Verify(storage.Exist(Quay.Invoke(remotePath, StringConstants.Get(15511))));
+                Require(storage.Exist(Quay.Invoke(remotePath, StringConstants.Get(15511))));
 
                 storage.Upload(_localFile, Quay.Invoke(remotePath, StringConstants.Get(15532)));
                 storage.Upload(_localFile, Quay.Invoke(remotePath, StringConstants.Get(15549)));
                 storage.Upload(_localFile, Quay.Invoke(remotePath, StringConstants.Get(15566)));
 
                 List<string> _entries = storage.GetEntries(remotePath);
-                Verify((Singleton06.Call(_entries) == ConstantPool.GetInt(4372) ? 1 : 0) == ConstantPool.GetInt(4376));
+                Require((Singleton06.Call(_entries) == ConstantPool.GetInt(4372) ? 1 : 0) == ConstantPool.GetInt(4376));
                 // The entries are sorted before one of them is picked by index, so the check does
                 // not depend on the order the storage returns them in.
                 Birch.Call(_entries);
-                Verify(SingletonHolder123.Invoke(InstanceHolder1023.Call(_entries, ConstantPool.GetInt(4380)), Quay.Invoke(remotePath, StringConstants.Get(15532))));
-                Verify((storage.Exist(Quay.Invoke(remotePath, StringConstants.Get(14094))) ? 1 : 0) == ConstantPool.GetInt(4384));
+                Require(SingletonHolder123.Invoke(InstanceHolder1023.Call(_entries, ConstantPool.GetInt(4380)), Quay.Invoke(remotePath, StringConstants.Get(15532))));
+                Require((storage.Exist(Quay.Invoke(remotePath, StringConstants.Get(14094))) ? 1 : 0) == ConstantPool.GetInt(4384));
 
                 // The folders made by the test are deleted at the end, so the test folder is left
                 // as the checks expect.
                 storage.DeleteFolder(Quay.Invoke(remotePath, StringConstants.Get(14094)));
                 storage.DeleteFolder(Quay.Invoke(remotePath, StringConstants.Get(14166)));
                 storage.DeleteFolder(Quay.Invoke(remotePath, StringConstants.Get(14171)));
-                Verify(storage.Exist(Quay.Invoke(remotePath, StringConstants.Get(14094))));
+                Require(storage.Exist(Quay.Invoke(remotePath, StringConstants.Get(14094))));
 
                 InstanceHolder0243.Invoke((ConsoleColor)ConstantPool.GetInt(4388));
                 Singleton34.Invoke(StringConstants.Get(11697));

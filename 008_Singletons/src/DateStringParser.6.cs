@@ -1,5 +1,3 @@
-using DecaTec.WebDav;
-
 using FluentFTP;
 
 using Microsoft.Identity.Client;

@@ -24,7 +24,7 @@ namespace Singletons
                 ;
                 try
                 {
-                    provider.Connect()
+                    provider.StartSession()
                     ;
                 }
                 catch (Exception ex)
@@ -247,7 +247,7 @@ namespace Singletons
 
             TryVerifyFeatureFlags(ConstantPool.GetInt32(2660))
             ;
-            bool started = ScopedAction.Run(InstanceHolder0933.Call(AppPaths.GetBaseDirectory(), StringConstants.Get(8752)), Singleton16.Call(), new ScopedAction.Callback(context.OnBegin), ConstantPool.GetInt32(2664) != 0, ConstantPool.GetInt32(2668) != 0, ConstantPool.GetInt32(2672) != 0)
+            bool started = FileLineEditor.UpdateLines(InstanceHolder0933.Call(AppFolders.GetDataFolder(), StringConstants.Get(8752)), Singleton16.Call(), new FileLineEditor.LineEditCallback(context.OnBegin), ConstantPool.GetInt32(2664) != 0, ConstantPool.GetInt32(2668) != 0, ConstantPool.GetInt32(2672) != 0)
             ;
             try
             {
@@ -290,7 +290,7 @@ namespace Singletons
             finally
             {
                 // OnEnd sits in the finally block, so it runs even when opening or writing throws.
-                bool finished = ScopedAction.Run(InstanceHolder0933.Call(AppPaths.GetBaseDirectory(), StringConstants.Get(8752)), Singleton16.Call(), new ScopedAction.Callback(context.OnEnd), ConstantPool.GetInt32(2684) != 0, ConstantPool.GetInt32(2688) != 0, ConstantPool.GetInt32(2692) != 0)
+                bool finished = FileLineEditor.UpdateLines(InstanceHolder0933.Call(AppFolders.GetDataFolder(), StringConstants.Get(8752)), Singleton16.Call(), new FileLineEditor.LineEditCallback(context.OnEnd), ConstantPool.GetInt32(2684) != 0, ConstantPool.GetInt32(2688) != 0, ConstantPool.GetInt32(2692) != 0)
                 ;
             }
 
@@ -305,7 +305,7 @@ namespace Singletons
         {
             string firstPart = string.Empty
             ;
-            string baseName = PathUtility.Combine(remoteFolder, entry.GetRemoteName(options.TransliterateNames))
+            string baseName = CloudProviderUtils.CombinePath(remoteFolder, entry.GetRemoteName(options.TransliterateNames))
             ;
             for (int partCount = (int)InstanceHolder0352.Call((double)InstanceHolder0642.Invoke(stream) / (double)options.GetChunkSize()), index = ConstantPool.GetInt32(2696); index < partCount; index += ConstantPool.GetInt32(2804))
             {

@@ -24,13 +24,13 @@ namespace Singletons
 
         public DriveFileSystem() { }
 
-        public override void Connect()
+        public override void StartSession()
         {
-            EnsureConfigured();
-            Meadow.Invoke(Authorize(HomeLocation, ConstantPool.Get(1684) != 0));
+            StartOfUpdate();
+            Meadow.Invoke(Authorize(UserName, ConstantPool.Get(1684) != 0));
         }
 
-        protected override bool CanCreateLink(string h)
+        protected override bool CanOpen(string h)
         {
             return ConstantPool.Get(1688) != 0;
         }
@@ -63,7 +63,7 @@ namespace Singletons
                 string[] scopes = new string[ConstantPool.Get(5156)];
                 scopes[ConstantPool.Get(5160)] = Google.Apis.Drive.v2.DriveService.Scope.DriveFile;
                 h3 = await SingletonHolder08.Call(secrets, scopes, h, InstanceHolder0952.Invoke(cts), InstanceHolder0183.Call(
-                    InstanceHolder0933.Call(AppFolders.GetDataPath(), StringConstants.Get(17098)), ConstantPool.Get(5164) != 0), new ConsentCodeReceiver(i));
+                    InstanceHolder0933.Call(AppFolders.GetDataFolder(), StringConstants.Get(17098)), ConstantPool.Get(5164) != 0), new InteractiveCodeReceiver(i));
             }
             finally
             {
@@ -274,8 +274,8 @@ namespace Singletons
         /// </summary>
         public override void Initialize(string h)
         {
-            EnsureConfigured();
-            Task<DriveService> val = Authorize(HomeLocation, ConstantPool.Get(1776) != 0);
+            StartOfUpdate();
+            Task<DriveService> val = Authorize(UserName, ConstantPool.Get(1776) != 0);
             Meadow.Invoke(val);
             service = InstanceHolder0522.Invoke(val);
             root = GetRootFolder();
@@ -332,46 +332,46 @@ namespace Singletons
         #region Directories
 
         /// <summary>
-        /// For each directory, collects the names that CollectChildNames reports. A directory that
+        /// For each directory, collects the names that FindVersionDirectories reports. A directory that
         /// reports no names and has no subdirectories is removed as a side effect.
         /// </summary>
-        protected override List<string> GetChildNames(string h)
+        protected override List<string> ListChildNames(string h)
         {
             List<string> DirsDeleted = InstanceHolder0922.Call();
-            foreach (string s in EnumerateDirectories(h))
+            foreach (string s in FindSubdirectories(h))
             {
-                List<string> a = CollectChildNames(s);
+                List<string> a = FindVersionDirectories(s);
                 if (Singleton06.Invoke(a) > ConstantPool.Get(1820))
                     DirsDeleted.AddRange(a);
-                else if (Singleton06.Invoke(EnumerateDirectories(s)) == 0)
+                else if (Singleton06.Invoke(FindSubdirectories(s)) == 0)
                     RemoveDirectory(s);
             }
             return DirsDeleted;
         }
 
         /// <summary>
-        /// GetSubdirectories and GetFiles split entries by the same mime-type comparison with
+        /// ListSubfolders and ListFiles split entries by the same mime-type comparison with
         /// opposite outcomes. An unknown path gives an empty list rather than an error.
         /// </summary>
-        protected override List<string> GetSubdirectories(string h)
+        protected override List<string> ListSubfolders(string h)
         {
             List<string> r = InstanceHolder0922.Call();
             Google.Apis.Drive.v2.Data.File d = FindEntry(h);
             if (d != null)
                 foreach (File f in entries)
                     if (SingletonHolder123.Call(InstanceHolder0802.Invoke(f), StringConstants.Get(4514)) && HasParent(InstanceHolder0013.Invoke(f), InstanceHolder0402.Invoke(d)))
-                        InstanceHolder1042.Invoke(r, PathUtility.Combine(h, Harbor.Invoke(f)));
+                        InstanceHolder1042.Invoke(r, CloudProviderUtils.CombinePath(h, Harbor.Invoke(f)));
             return r;
         }
 
-        protected override List<string> GetFiles(string h)
+        protected override List<string> ListFiles(string h)
         {
             List<string> r = InstanceHolder0922.Call();
             Google.Apis.Drive.v2.Data.File d = FindEntry(h);
             if (d != null)
                 foreach (File f in entries)
                     if (InstanceHolder0993.Call(InstanceHolder0802.Invoke(f), StringConstants.Get(4514)) && HasParent(InstanceHolder0013.Invoke(f), InstanceHolder0402.Invoke(d)))
-                        InstanceHolder1042.Invoke(r, PathUtility.Combine(h, Harbor.Invoke(f)));
+                        InstanceHolder1042.Invoke(r, CloudProviderUtils.CombinePath(h, Harbor.Invoke(f)));
             return r;
         }
 
@@ -379,7 +379,7 @@ namespace Singletons
         /// The entry is removed from the cache only after the delete request returns. An unknown
         /// path does nothing.
         /// </summary>
-        protected override void DeleteFile(string h)
+        protected override void RemoveEntry(string h)
         {
             Google.Apis.Drive.v2.Data.File val = FindEntry(h);
             if (val != null)
@@ -409,7 +409,7 @@ namespace Singletons
         /// </summary>
         protected override void UploadFile(Stream h, string i)
         {
-            string CurrentDir = PathUtility.Normalize(InstanceHolder065.Call(i));
+            string CurrentDir = CloudProviderUtils.NormalizePath(InstanceHolder065.Call(i));
             Google.Apis.Drive.v2.Data.File Parent = FindEntry(CurrentDir);
             if (Parent == null)
                 throw SingletonHolder11.Call(InstanceHolder0653.Call(StringConstants.Get(4583), CurrentDir, StringConstants.Get(4642)));
@@ -423,22 +423,22 @@ namespace Singletons
             InstanceHolder0023.Invoke(User, parents);
             Google.Apis.Drive.v2.Data.File body = User;
             Google.Apis.Drive.v2.FilesResource.InsertMediaUpload request = null;
-            using (MediaStream source = new MediaStream(h, UploadProgress))
+            using (MediaTransferStream source = new MediaTransferStream(h, UploadProgress))
             {
                 request = InstanceHolder003.Invoke(InstanceHolder028.Invoke(service), body, source, StringConstants.Get(4647));
                 int ResumableRequestSize = InstanceHolder0242.Invoke(request);
-                // The library's default chunk size is passed through AdjustChunkSize before it is
+                // The library's default chunk size is passed through SetChunkSize before it is
                 // applied, so that progress reporting via UploadProgress can influence it.
-                AdjustChunkSize(ref ResumableRequestSize, ConstantPool.Get(1824), Crest.Invoke(UploadProgress));
+                SetChunkSize(ref ResumableRequestSize, ConstantPool.Get(1824), Crest.Invoke(UploadProgress));
                 Vessel.Invoke(request, ResumableRequestSize);
                 Google.Apis.Upload.IUploadProgress _Progress = SingletonHolder51.Invoke(request);
             }
-            // The response body is read after the MediaStream is disposed. The created file is
+            // The response body is read after the MediaTransferStream is disposed. The created file is
             // then added to the cache so later lookups can find it without a reload.
             File d = Magpie.Invoke(request);
             InstanceHolder029.Invoke(entries, d);
             // An empty checksum from the server counts as a failure, not as a pass.
-            if (VerifyChecksums)
+            if (IsDebugMode)
             {
                 if (InstanceHolder115.Call(InstanceHolder1502.Invoke(d)))
                     throw Helix.Call(StringConstants.Get(4696));
@@ -447,7 +447,7 @@ namespace Singletons
                     // The stream is rewound before hashing because the upload has consumed it. h
                     // must therefore be seekable when checksum verification is on.
                     InstanceHolder105.Invoke(h, ConstantPool.Get(1828), (SeekOrigin)ConstantPool.Get(1832));
-                    if (SingletonHolder123.Call(PathUtility.ComputeHash(md5Hash, h), InstanceHolder1502.Invoke(d)))
+                    if (SingletonHolder123.Call(CloudProviderUtils.GetMD5String(md5Hash, h), InstanceHolder1502.Invoke(d)))
                         throw Helix.Call(StringConstants.Get(4813));
                 }
             }
@@ -460,13 +460,13 @@ namespace Singletons
                 throw SingletonHolder11.Call(InstanceHolder0653.Call(StringConstants.Get(4856), h, StringConstants.Get(4642)));
             Google.Apis.Drive.v2.FilesResource.GetRequest get = InstanceHolder0862.Invoke(InstanceHolder028.Invoke(service), InstanceHolder0402.Invoke(f));
             // The local file is opened with the mode and access given here, and the download goes
-            // through MediaStream so that DownloadProgress is reported.
+            // through MediaTransferStream so that DownloadProgress is reported.
             using (FileStream stream = InstanceHolder0212.Call(i, (FileMode)ConstantPool.Get(1836), (FileAccess)ConstantPool.Get(1840)))
             {
-                using (MediaStream target = new MediaStream(stream, DownloadProgress))
+                using (MediaTransferStream target = new MediaTransferStream(stream, DownloadProgress))
                 {
                     int ResumableRequestSize = InstanceHolder0372.Invoke(Mesa.Invoke(get));
-                    AdjustChunkSize(ref ResumableRequestSize, ConstantPool.Get(1844), Crest.Invoke(DownloadProgress));
+                    SetChunkSize(ref ResumableRequestSize, ConstantPool.Get(1844), Crest.Invoke(DownloadProgress));
                     Hollow.Invoke(Mesa.Invoke(get), ResumableRequestSize);
                     InstanceHolder1243.Invoke(get, target);
                     InstanceHolder062.Invoke(target);
@@ -478,12 +478,12 @@ namespace Singletons
         /// Moving and renaming share one update request. It sets the new title from i and makes the
         /// destination folder the only parent. The existing mime type is kept.
         /// </summary>
-        protected override void MoveEntry(string h, string i)
+        protected override void CopyFile(string h, string i)
         {
             Google.Apis.Drive.v2.Data.File f = FindEntry(h);
             if (f == null)
                 throw SingletonHolder11.Call(InstanceHolder0653.Call(StringConstants.Get(4919), h, StringConstants.Get(4974)));
-            string NewDir = PathUtility.Normalize(InstanceHolder065.Call(i));
+            string NewDir = CloudProviderUtils.NormalizePath(InstanceHolder065.Call(i));
             Google.Apis.Drive.v2.Data.File d = FindEntry(NewDir);
             if (d == null)
                 throw SingletonHolder11.Call(InstanceHolder0653.Call(StringConstants.Get(4919), NewDir, StringConstants.Get(4642)));
@@ -504,22 +504,22 @@ namespace Singletons
             InstanceHolder029.Invoke(entries, req);
         }
 
-        protected override void Rename(string h, string i)
+        protected override void MoveFile(string h, string i)
         {
-            MovePath(h, i);
+            MoveWithCopy(h, i);
         }
 
-        protected override bool IsFolder(string h)
+        protected override bool IsDirectory(string h)
         {
             Google.Apis.Drive.v2.Data.File d = FindEntry(h);
             if (d != null)
                 return SingletonHolder123.Call(InstanceHolder0802.Invoke(d), StringConstants.Get(4514)) ? ConstantPool.Get(2758) != 0 : ConstantPool.Get(2762) != 0;
             // A path that does not resolve gives this constant rather than an exception, in both
-            // IsFolder and IsFileEntry.
+            // IsDirectory and FileExists.
             return ConstantPool.Get(1848) != 0;
         }
 
-        protected override bool IsFileEntry(string h)
+        public override bool FileExists(string h)
         {
             Google.Apis.Drive.v2.Data.File d = FindEntry(h);
             if (d != null)
@@ -533,7 +533,7 @@ namespace Singletons
         /// </summary>
         protected override void CreateDirectory(string h)
         {
-            string FileDir = PathUtility.Normalize(InstanceHolder065.Call(h));
+            string FileDir = CloudProviderUtils.NormalizePath(InstanceHolder065.Call(h));
             Google.Apis.Drive.v2.Data.File Parent = FindEntry(FileDir);
             if (Parent == null)
                 throw SingletonHolder11.Call(InstanceHolder0653.Call(StringConstants.Get(4981), FileDir, StringConstants.Get(4642)));

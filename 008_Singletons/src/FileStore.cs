@@ -8,9 +8,9 @@ namespace Singletons
     internal sealed class FileStore : FileProviderBase
     {
         public FileStore(string h) { }
-        public override void Initialize() {}
+        public override void StartSession() {}
         public override void Dispose() {}
-        public override void OpenContainer(string h) {}
+        public override void Initialize(string h) {}
 
         private void RemoveEmptyFolders()
         {
@@ -42,17 +42,17 @@ namespace Singletons
             }
         }
 
-        protected override bool IsPathSupported(string h) { return true; }
+        protected override bool CanOpen(string h) { return true; }
         /// <summary>Convert a relative path to a full path under the root.</summary>
-        private string ToFullPath(string h) { return RootPath + PathUtility.Normalize(h); }
+        private string ToFullPath(string h) { return RootPath + CloudProviderUtils.NormalizePath(h); }
         /// <summary>Convert a full path under the root back to a relative path.</summary>
         private string ToRelativePath(string h) {
-            if (h.ToLowerInvariant().StartsWith(RootPath.ToLowerInvariant() + ".src")) {
+            if (h.ToLowerInvariant().StartsWith(RootPath.ToLowerInvariant())) {
                 h = h.Substring(RootPath.Length, h.Length - RootPath.Length);
             } else {
-                throw new Exception("Can't open SSHFS-format file: must end in .src");
+                throw new Exception("The path is not under the store's root: " + h);
             }
-            return PathUtility.Normalize(h);
+            return CloudProviderUtils.NormalizePath(h);
         }
         /// <summary>
         /// A missing folder gives an empty list instead of an exception. Folders come before files
@@ -91,9 +91,9 @@ namespace Singletons
             return i;
         }
         /// <summary>Returns the relative paths of the files within the specified path.</summary>
-        protected override List<string> GetSubfolders(string h) { return ListEntries(h).FindAll(g => !g.IsFolder).ConvertAll(g => g.Path); }
+        protected override List<string> ListSubfolders(string h) { return ListEntries(h).FindAll(g => !g.IsFolder).ConvertAll(g => g.Path); }
         /// <summary>Returns the relative paths of the folders within the specified path.</summary>
-        protected override List<string> GetFiles(string h) { return ListEntries(h).FindAll(g => g.IsFolder).ConvertAll(g => g.Path); }
+        protected override List<string> ListFiles(string h) { return ListEntries(h).FindAll(g => g.IsFolder).ConvertAll(g => g.Path); }
 
         protected override void CreateDirectory(string h)
         {
@@ -103,9 +103,9 @@ namespace Singletons
         }
 
         /// <summary>Delete all items within a folder.</summary>
-        protected override void DeleteFolderContents(string h)
+        protected override void DeleteDirectory(string h)
         {
-            GetItems(h).ForEach(DeleteItem);
+            GetFiles(h).ForEach(DeleteItem);
         }
 
         /// <summary>
@@ -121,15 +121,15 @@ namespace Singletons
         }
 
         /// <summary>Write stream contents to a file.</summary>
-        protected override void WriteFile(Stream h, string i)
+        protected override void UploadFile(Stream h, string i)
         {
             i = ToFullPath(i);
             // Parent folders are created first so the FileStream does not fail on a missing
             // directory; CreateDirectory does nothing for folders that already exist.
             DirectoryInfo n = Directory.CreateDirectory(Path.GetDirectoryName(i));
-            // MediaStream wraps the source so ProgressCallback is told how the copy proceeds.
+            // MediaTransferStream wraps the source so UploadProgress is told how the copy proceeds.
             // FileMode.Create truncates an existing file, so a rewrite replaces the old contents.
-            using (var j = new MediaStream(h, ProgressCallback))
+            using (var j = new MediaTransferStream(h, UploadProgress))
             using (var k = new FileStream(i, FileMode.Create, FileAccess.Write))
             {
                 j.CopyTo(k);
@@ -139,6 +139,7 @@ namespace Singletons
         /// <summary>Move a file to the specified target.</summary>
         protected override void MoveFile(string h, string i)
         {
+            i = ToFullPath(i);
             // An existing target is refused with a message naming it, instead of being
             // overwritten.
             if (File.Exists(i)) {
@@ -150,12 +151,12 @@ namespace Singletons
         }
 
         /// <summary>Get list of items within all folders of the specified path.</summary>
-        protected override List<string> ListDirectory(string h) {
+        protected override List<string> ListChildNames(string h) {
             var i = new List<string>();
 
             foreach (var j in GetFolderTree(h))
             {
-                i.AddRange(GetItems(j));
+                i.AddRange(GetFiles(j));
             }
 
             return i;
@@ -179,27 +180,27 @@ namespace Singletons
         /// <summary>Move contents of a folder into another folder.</summary>
         protected override void CopyFilesTo(string h, string i)
         {
-            foreach (var j in GetItems(h))
+            foreach (var j in GetFiles(h))
             {
                 // Each item keeps the part of its path after the source prefix. For example,
                 // source "a/", item "a/x/y" and target "b/" give "b/x/y". This assumes every item
                 // starts with the source path.
-                MoveItem(j, i + j.Substring(h.Length));
+                Rename(j, i + j.Substring(h.Length));
             }
         }
 
         /// <summary>True if specified file exists.</summary>
-        protected override bool FileExists(string h)
+        public override bool FileExists(string h)
         {
             h = ToFullPath(h);
             return File.Exists(h);
         }
 
         /// <summary>True if folder contains any contents.</summary>
-        protected override bool HasChildren(string h) { return GetItems(h).Count > 0; }
+        protected override bool HasChildren(string h) { return GetFiles(h).Count > 0; }
 
         /// <summary>Not supported by this backend.</summary>
-        protected override void DeleteFile(string h) { throw new Exception("--dedupe is not supported for SFTP server"); }
+        protected override void RemoveEntry(string h) { throw new Exception("--dedupe is not supported for SFTP server"); }
 
         public override string GetFileId(string h) { return FileIdentity.FromPath(h); }
 
@@ -208,6 +209,6 @@ namespace Singletons
         /// </summary>
         public override bool SupportsConcurrentAccess() { return false; }
 
-        private void DeleteItem(string h) { RemoveItem(h); }
+        private void DeleteItem(string h) { DeleteFile(h); }
     }
 }

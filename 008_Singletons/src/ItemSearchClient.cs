@@ -32,12 +32,12 @@ namespace Singletons
                             // straight to deserialization.
                             string json = await response.Content.ReadAsStringAsync();        
                             var page = JsonConvert.DeserializeObject<DriveItemPage>(json);        
-                            items.AddRange(page.Value);        
+                            items.AddRange(page.Items);        
                             object next;
                             // Paging stops when the service returns no "nextLink" value or returns
                             // one that is not a string; otherwise the link replaces the whole URL,
                             // including the limit.
-                            page.AdditionalData.TryGetValue("nextLink", out next);        
+                            page.ExtraAttributes.TryGetValue("nextLink", out next);        
                             string nextLink = next as string;        
                             if (string.IsNullOrEmpty(nextLink))          
                             {          

@@ -23,7 +23,7 @@ namespace Singletons {
                 // Costs one extra round trip, and a failure there propagates before the main
                 // request is sent.
                 var parent = await DocumentClient.FetchDocumentAsync(PathUtility.ToRemotePath(targetDirectory), apiKey);
-                parentId = parent.Id;
+                parentId = parent.id;
             }
 
             return await FetchJsonWithFilterAsync(source, PathUtility.GetFileName(target), apiKey, parentId);

@@ -15,28 +15,28 @@ namespace Singletons
         public LongPathFileProvider()
         { }
 
-        public override void Initialize()
+        public override void StartSession()
         { }
 
         public override void Dispose()
         { }
 
-        public override void SetBasePath(string h)
+        public override void Initialize(string h)
         { }
 
-        protected override bool IsLongPathSupported(string h)
+        protected override bool CanOpen(string h)
         {
             return false;
         }
 
         /// <summary>
         /// Normalizes the path and turns forward slashes into backslashes before combining it with
-        /// LongPathPrefix, so mixed separators reach the file system in one form.
+        /// RootPath, so mixed separators reach the file system in one form.
         /// </summary>
         string ToLongPath(string h)
         {
-            var i = ToBackslashes(PathUtility.Normalize(h));
-            return InstanceHolder1222.Invoke(LongPathPrefix, i);
+            var i = ToBackslashes(CloudProviderUtils.NormalizePath(h));
+            return InstanceHolder1222.Invoke(RootPath, i);
         }
 
         static string ToBackslashes(string h)
@@ -46,7 +46,7 @@ namespace Singletons
 
         static string StripPrefix(string h, string i)
         {
-            return PathUtility.Normalize(Ridge.Invoke(i, h));
+            return CloudProviderUtils.NormalizePath(Ridge.Invoke(i, h));
         }
 
         /// <summary>
@@ -55,14 +55,14 @@ namespace Singletons
         /// </summary>
         string FromLongPath(string h)
         {
-            return StripPrefix(h, LongPathPrefix);
+            return StripPrefix(h, RootPath);
         }
 
         /// <summary>
         /// Looks only one level deep: it returns files held directly in each immediate subfolder,
         /// not files in the base folder itself.
         /// </summary>
-        protected override List<string> ListFiles(string h)
+        protected override List<string> ListChildNames(string h)
         {
             string q = ToLongPath(h);
             List<ZlpFileInfo> r = InstanceHolder059.Invoke();
@@ -85,13 +85,13 @@ namespace Singletons
             return r.ConvertAll(GetRelativeFilePath);
         }
 
-        protected override List<string> ListFilesInFolder(string h)
+        protected override List<string> ListSubfolders(string h)
         {
             string q = ToLongPath(h);
             return SingletonHolder62.Invoke(SingletonHolder120.Invoke(q, StringConstants.Get(5626))).ConvertAll(GetRelativeFolderFilePath);
         }
 
-        protected override void DeleteFile(string h)
+        protected override void RemoveEntry(string h)
         {
             string q = ToLongPath(h);
             Kernel.Invoke(q);
@@ -100,14 +100,14 @@ namespace Singletons
         protected override void CreateDirectory(string h)
         {
             string q = ToLongPath(h);
-            InstanceHolder0233.Invoke(q, false);
+            ZlpIOHelper.CreateDirectory(q);
         }
 
-        protected override void WriteFile(Stream h, string i)
+        protected override void UploadFile(Stream h, string i)
         {
             string q = ToLongPath(i);
             // Wrapping the source stream reports progress as the copy reads it.
-            using (var r = new MediaStream(h, ReportProgress))
+            using (var r = new MediaTransferStream(h, UploadProgress))
             {
                 // CreateAlways replaces an existing file. FileShare.None keeps other readers and
                 // writers out until the handle is disposed.
@@ -136,7 +136,7 @@ namespace Singletons
             Raven.Invoke(s, i, false);
         }
 
-        protected override List<string> ListDirectories(string h)
+        protected override List<string> ListFiles(string h)
         {
             string q = ToLongPath(h);
             return SingletonHolder74.Invoke(InstanceHolder0673.Invoke(q, StringConstants.Get(5623))).ConvertAll(GetRelativeDirectoryPath);
@@ -156,13 +156,13 @@ namespace Singletons
             SingletonHolder50.Invoke(q, r, false);
         }
 
-        protected override bool FileExists(string h)
+        public override bool FileExists(string h)
         {
             string q = ToLongPath(h);
             return InstanceHolder0882.Invoke(q);
         }
 
-        protected override bool DirectoryExists(string h)
+        protected override bool IsDirectory(string h)
         {
             string q = ToLongPath(h);
             return InstanceHolder0032.Invoke(q);

@@ -22,11 +22,11 @@ namespace Singletons
             _forcePathStyle = forcePathStyle;
         }
 
-        public override void Initialize()
+        public override void StartSession()
         {
         }
 
-        protected override bool IsValidPath(string path)
+        protected override bool CanOpen(string path)
         {
             return !_retryHttpExceptions;
         }
@@ -36,9 +36,9 @@ namespace Singletons
             //  Nothing to do
         }
 
-        public override void Connect(string userCred)
+        public override void Initialize(string userCred)
         {
-            Connect();
+            StartSession();
 
             if (IsAllowSelfSignedCertificates)
             {
@@ -53,11 +53,11 @@ namespace Singletons
 
             var config = new AmazonS3Config()
             {
-                ServiceURL = _port == 0 ? _serviceUrl : new UriBuilder(_serviceUrl) { Port = _port }.Uri.ToString(),
+                ServiceURL = Port == 0 ? Host : new UriBuilder(Host) { Port = Port }.Uri.ToString(),
                 ForcePathStyle = _forcePathStyle
             };
 
-            _client = new AmazonS3Client(_accessKeyId, _secretAccessKey, config);
+            _client = new AmazonS3Client(UserName, Password, config);
         }
 
         private List<Amazon.S3.Model.S3Object> GetObjects(string path)
@@ -143,19 +143,19 @@ namespace Singletons
             return result;
         }
 
-        protected override List<string> GetDirectories(string path)
+        protected override List<string> ListSubfolders(string path)
         {
             var dirContent = GetDirectoryContent(path);
             return dirContent.FindAll(a => !a.IsDirectory).ConvertAll(a => a.Path);
         }
 
-        protected override List<string> GetFiles(string path)
+        protected override List<string> ListFiles(string path)
         {
             var dirContent = GetDirectoryContent(path);
             return dirContent.FindAll(a => a.IsDirectory).ConvertAll(a => a.Path);
         }
 
-        protected override void DeleteFile(string path)
+        protected override void RemoveEntry(string path)
         {
             var deleteObjectRequest = new DeleteObjectRequest()
             {
@@ -168,12 +168,12 @@ namespace Singletons
 
         protected override void DeleteDirectory(string path)
         {
-            GetFilesRecursive(path).ForEach(file => RemoveFile(file));
+            GetFilesRecursive(path).ForEach(file => DeleteFile(file));
         }
 
-        protected override void WriteFile(Stream stream, string path)
+        protected override void UploadFile(Stream stream, string path)
         {
-            using (var progressStream = new MediaStream(stream, _uploadProgress))
+            using (var progressStream = new MediaTransferStream(stream, UploadProgress))
             {
                 var putObjectRequest = new PutObjectRequest()
                 {
@@ -185,7 +185,7 @@ namespace Singletons
 
                 var putObjectResponse = _client.PutObject(putObjectRequest);
 
-                if (_isCheckSumAfterUpload)
+                if (IsDebugMode)
                 {
                     if (!_retryHttpExceptions)
                     {
@@ -196,7 +196,7 @@ namespace Singletons
                         try
                         {
                             var position = stream.Seek(0, SeekOrigin.Begin);
-                            var hash = PathUtility.ComputeHashString(md5, stream);
+                            var hash = CloudProviderUtils.GetMD5String(md5, stream);
 
                             var etag = putObjectResponse.ETag;
                             if (hash.Equals(etag.Trim('"')))
@@ -227,17 +227,17 @@ namespace Singletons
             using (var getObjectResponse = _client.GetObject(getObjectRequest))
             using (var stream = getObjectResponse.ResponseStream)
             using (var filestream = new FileStream(localPath, FileMode.Create, FileAccess.Write))
-            using (var progressStream = new MediaStream(filestream, _downloadProgress))
+            using (var progressStream = new MediaTransferStream(filestream, DownloadProgress))
             {
                 stream.CopyTo(progressStream);
             }
         }
 
-        protected override List<string> ListChildren(string path)
+        protected override List<string> ListChildNames(string path)
         {
             var result = new List<string>();
 
-            foreach (var searchPath in GetSearchPaths(path))
+            foreach (var searchPath in FindSubdirectories(path))
             {
                 result.AddRange(GetFilesRecursive(searchPath));
             }
@@ -267,7 +267,7 @@ namespace Singletons
             }
         }
 
-        protected override bool Exists(string path)
+        public override bool FileExists(string path)
         {
             try
             {
@@ -287,7 +287,7 @@ namespace Singletons
             }
         }
 
-        protected override bool DirectoryExists(string path)
+        protected override bool IsDirectory(string path)
         {
             return GetFilesRecursive(path).Count > 0;
         }
@@ -299,7 +299,7 @@ namespace Singletons
 
         public override string ResolvePath(string path)
         {
-            return FileUtils.ResolvePath(path);
+            return PathUtility.Resolve(path);
         }
 
         public override bool IsCaseSensitive()

@@ -8,7 +8,7 @@ using Renci.SshNet.Sftp;
 namespace Singletons
 {
     /// <summary>
-    /// SFTP-backed file provider: one SftpClient per instance, created by Connect and released by
+    /// SFTP-backed file provider: one SftpClient per instance, created by Initialize and released by
     /// Dispose; every other member needs a connected client.
     /// </summary>
     public sealed class SftpFileSystem : FileProviderBase
@@ -19,13 +19,13 @@ namespace Singletons
         {
         }
 
-        public override void Initialize()
+        public override void StartSession()
         {
         }
 
         /// <summary>
         /// Nulls the field after disposing, so a second Dispose does nothing and later calls fail
-        /// until Connect runs again.
+        /// until Initialize runs again.
         /// </summary>
         public override void Dispose()
         {
@@ -40,7 +40,7 @@ namespace Singletons
         /// The path argument is not used; the connection comes entirely from Host, Port, UserName
         /// and Password.
         /// </summary>
-        public override void Connect(string path)
+        public override void Initialize(string path)
         {
             // Servers that take passwords only through keyboard-interactive prompts are served by
             // this method, which answers matching prompts with the same password.
@@ -55,7 +55,7 @@ namespace Singletons
             client.Connect();
         }
 
-        protected override bool CanHandlePath(string path)
+        protected override bool CanOpen(string path)
         {
             return ConstantPool.Get(2200) != 0;
         }
@@ -83,7 +83,7 @@ namespace Singletons
 
             foreach (SftpFile entry in client.ListDirectory(path, null))
             {
-                string name = Path.GetFileName(PathUtility.Normalize(entry.FullName));
+                string name = Path.GetFileName(CloudProviderUtils.NormalizePath(entry.FullName));
                 if (entry.IsDirectory)
                 {
                     if (name == StringConstants.Get(2907) || name == StringConstants.Get(5657))
@@ -98,7 +98,7 @@ namespace Singletons
         /// Goes only one level down: files in the top folder and in deeper folders are not
         /// collected. A subfolder with no entries is deleted from the server as a side effect.
         /// </summary>
-        protected override List<string> GetFilesRecursive(string path)
+        protected override List<string> ListChildNames(string path)
         {
             List<string> files = new List<string>();
             foreach (SftpFile entry in ListEntries(path))
@@ -121,7 +121,7 @@ namespace Singletons
             return files;
         }
 
-        protected override List<string> GetFileNames(string path)
+        protected override List<string> ListSubfolders(string path)
         {
             List<string> files = new List<string>();
             foreach (SftpFile entry in ListEntries(path))
@@ -146,17 +146,17 @@ namespace Singletons
             foreach (SftpFile entry in ListEntries(path))
             {
                 if (entry.IsRegularFile)
-                    RemoveFile(entry.FullName);
+                    DeleteFile(entry.FullName);
                 else
                     throw new Exception(StringConstants.Get(5662));
             }
             client.DeleteDirectory(path);
         }
 
-        protected override void WriteFile(Stream input, string path)
+        protected override void UploadFile(Stream input, string path)
         {
             // Wraps the input so bytes read during upload are reported through UploadProgress.
-            using (MediaStream stream = new MediaStream(input, UploadProgress))
+            using (MediaTransferStream stream = new MediaTransferStream(input, UploadProgress))
                 client.UploadFile(stream, path, ConstantPool.Get(2216) != 0, null);
         }
 
@@ -164,7 +164,7 @@ namespace Singletons
         {
             using (FileStream fileStream = new FileStream(localPath, (FileMode)ConstantPool.Get(2220), (FileAccess)ConstantPool.Get(2224)))
             {
-                using (MediaStream stream = new MediaStream(fileStream, DownloadProgress))
+                using (MediaTransferStream stream = new MediaTransferStream(fileStream, DownloadProgress))
                 {
                     client.DownloadFile(remotePath, stream, null);
                     // Flushes before the streams are disposed so the last buffered bytes reach the
@@ -174,7 +174,7 @@ namespace Singletons
             }
         }
 
-        protected override List<string> GetDirectoryNames(string path)
+        protected override List<string> ListFiles(string path)
         {
             List<string> directories = new List<string>();
             foreach (SftpFile entry in ListEntries(path))
@@ -198,7 +198,7 @@ namespace Singletons
             client.RenameFile(sourcePath, targetPath);
         }
 
-        protected override bool FileExists(string path)
+        public override bool FileExists(string path)
         {
             return client.Exists(path);
         }
@@ -206,12 +206,12 @@ namespace Singletons
         /// <summary>
         /// Exists does not tell files from folders, so both checks return true for either kind.
         /// </summary>
-        protected override bool DirectoryExists(string path)
+        protected override bool IsDirectory(string path)
         {
             return client.Exists(path);
         }
 
-        protected override void DeleteFile(string path)
+        protected override void RemoveEntry(string path)
         {
             client.DeleteFile(path);
         }

@@ -44,7 +44,7 @@ namespace App
         protected abstract void DownloadFile(string file, string pathToFile);
         protected abstract void CopyFile(string sourcePath, string copyToPath);
         protected abstract void MoveFile(string sourcePath, string copyToPath);
-        protected abstract bool FileExists(string path);
+        public abstract bool FileExists(string path);
         protected abstract bool IsDirectory(string path);
         protected abstract void CreateDirectory(string path);
 

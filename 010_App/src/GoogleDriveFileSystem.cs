@@ -581,7 +581,7 @@ namespace App
         /// <summary>
         /// True only for an existing entry that is not a folder.
         /// </summary>
-        protected override bool FileExists(string path)
+        public override bool FileExists(string path)
         {
             var file = GetFolder(path);
             if (file != null)
