@@ -1,0 +1,412 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+
+namespace WeltaNix
+{
+    /// <summary>
+    /// The members of the main window that its code calls and the first commit lacks: the saved
+    /// data files (one value a line, in the settings folder), the tree of infobases, and the
+    /// handlers of the tool bar that open the program's screens.
+    /// </summary>
+    partial class SolutionScope
+    {
+        /// <summary>The open main window; the other screens reach it through this field.</summary>
+        public static SolutionScope addressLength;
+
+        /// <summary>Handed to the updater on its command line; nothing in this build sets it.</summary>
+        public static int categoryLength;
+
+        /// <summary>
+        /// The folder of the saved data files: the shared settings folder, or the Settings folder
+        /// beside the program in portable mode (the same choice DirectoryToken makes).
+        /// </summary>
+        private static string DataFolder()
+        {
+            return !ViewList.CopyRegistry() ? ViewList.CloseDockingPane() : Path.Combine(ViewList.DetachProject(), DeviceType.ExitPciture("Ssnitegt", 45155901));
+        }
+
+        /// <summary>Whether the saved data file exists.</summary>
+        internal static bool InsertVector(string name)
+        {
+            return File.Exists(Path.Combine(DataFolder(), name));
+        }
+
+        /// <summary>Reads a saved data file, one value a line.</summary>
+        internal static List<string> CopyBitmap(string name)
+        {
+            return new List<string>(File.ReadAllLines(Path.Combine(DataFolder(), name)));
+        }
+
+        /// <summary>
+        /// Writes a saved data file, one value a line, through a ".tmp" file so a reader never
+        /// sees half of it.
+        /// </summary>
+        internal static void WriteData(string name, List<string> values)
+        {
+            Directory.CreateDirectory(DataFolder());
+            string file = Path.Combine(DataFolder(), name);
+            File.WriteAllLines(file + ".tmp", values);
+            if (File.Exists(file))
+                File.Delete(file);
+            File.Move(file + ".tmp", file);
+        }
+
+        /// <summary>Removes a saved data file whose content has been taken over.</summary>
+        private void BuildDatabase(string name)
+        {
+            File.Delete(Path.Combine(DataFolder(), name));
+        }
+
+        /// <summary>Reports a saved data file that could not be read; the rest still loads.</summary>
+        private void BatchBuildPartition(string name, Exception ex)
+        {
+            MessageBox.Show(this, name + ": " + ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
+        /// <summary>The user's application data folder, where 1C keeps its list of infobases.</summary>
+        private string GenerateDrive()
+        {
+            return Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+        }
+
+        /// <summary>
+        /// Saves the infobases the user added in this program (the entries of the first kind) as
+        /// records of five values: name, path, flag, version and reason, as TestSelection reads
+        /// them back.
+        /// </summary>
+        public static void SaveFile()
+        {
+            if (addressLength == null)
+                return;
+            List<string> rows = new List<string>();
+            foreach (FunctionConverter.ProcessEditor editor in addressLength.FormatCondition(true))
+            {
+                if (editor.windowPosition != FunctionConverter.DiskSettings.addressLength)
+                    continue;
+                rows.Add(editor.messageInitialized);
+                rows.Add(editor.HideComponent(null));
+                rows.Add(editor.uriSet.ToString());
+                rows.Add(editor.parentWindow);
+                rows.Add(editor.lastReason);
+            }
+            WriteData(DeviceType.ExitPciture(".sdaBstae", 1796245745), rows);
+        }
+
+        /// <summary>Every entry in the tree, in tree order.</summary>
+        internal List<FunctionConverter.ProcessEditor> FormatCondition(bool all)
+        {
+            List<FunctionConverter.ProcessEditor> editors = new List<FunctionConverter.ProcessEditor>();
+            CollectEditors(captionLength.Nodes, editors, all);
+            return editors;
+        }
+
+        private static void CollectEditors(TreeNodeCollection nodes, List<FunctionConverter.ProcessEditor> editors, bool all)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                if (node is FunctionInvoker && (all || node.IsVisible))
+                    editors.Add(((FunctionInvoker)node).Base);
+                CollectEditors(node.Nodes, editors, all);
+            }
+        }
+
+        /// <summary>The entry whose full name (its path) is the given text, or null.</summary>
+        private FunctionConverter.ProcessEditor NavigateMenuItem(string name)
+        {
+            return FormatCondition(true).Find(editor => string.Equals(editor.HideComponent(null), name, StringComparison.OrdinalIgnoreCase));
+        }
+
+        /// <summary>The group node at a path of group names separated by '/' or '\', or null.</summary>
+        internal TreeNode ExtractReference(string path)
+        {
+            TreeNodeCollection nodes = captionLength.Nodes;
+            TreeNode found = null;
+            foreach (string part in path.Split(new[] { '/', '\\' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                found = null;
+                foreach (TreeNode node in nodes)
+                {
+                    if (node is NetworkManager && node.Text == part)
+                    {
+                        found = node;
+                        break;
+                    }
+                }
+                if (found == null)
+                    return null;
+                nodes = found.Nodes;
+            }
+            return found;
+        }
+
+        /// <summary>
+        /// Makes a new group for the path; the groups in front of its last name are reused or
+        /// made.
+        /// </summary>
+        private NetworkManager SaveEditor(string path)
+        {
+            string[] parts = path.Split(new[] { '/', '\\' }, StringSplitOptions.RemoveEmptyEntries);
+            TreeNodeCollection nodes = captionLength.Nodes;
+            for (int i = 0; i < parts.Length - 1; i++)
+                nodes = (ExtractReference(string.Join("/", parts, 0, i + 1)) ?? AddGroup(nodes, parts[i])).Nodes;
+            return AddGroup(nodes, parts.Length > 0 ? parts[parts.Length - 1] : path);
+        }
+
+        private static NetworkManager AddGroup(TreeNodeCollection nodes, string name)
+        {
+            NetworkManager group = new NetworkManager(name);
+            nodes.Add(group);
+            return group;
+        }
+
+        /// <summary>Moves the entry with this full name into the group at the given path.</summary>
+        private void TestActivity(string name, string group)
+        {
+            FunctionConverter.ProcessEditor editor = NavigateMenuItem(name);
+            if (editor == null || editor.ViewPciture() == null)
+                return;
+            TreeNode node = editor.ViewPciture();
+            TreeNode target = ExtractReference(group) ?? SaveEditor(group);
+            node.Remove();
+            target.Nodes.Add(node);
+        }
+
+        /// <summary>Shows a top-level node of the freshly built tree opened.</summary>
+        private void DisableContext(TreeNode node)
+        {
+            node.Expand();
+        }
+
+        private void SolutionScopeLoad(object sender, EventArgs e)
+        {
+            Text = QuoteMethod();
+            keywordsHeader.Text = Text;
+            try
+            {
+                TestSelection(false, true);
+            }
+            catch (Exception ex)
+            {
+                currentAddress.Text = ex.Message;
+            }
+        }
+
+        private void NotifyIconDoubleClick(object sender, EventArgs e)
+        {
+            Show();
+            WindowState = FormWindowState.Normal;
+            Activate();
+        }
+
+        /// <summary>The entry of the selected node, or null when a group or nothing is selected.</summary>
+        private FunctionConverter.ProcessEditor SelectedEditor()
+        {
+            return (captionLength.SelectedNode as FunctionInvoker)?.Base;
+        }
+        /// <summary>
+        /// Adds an infobase: a new entry of the first kind is filled in the infobase editor and,
+        /// when that closes with OK, put into the main group of the tree and saved.
+        /// </summary>
+        private void AddButtonClick(object sender, EventArgs e)
+        {
+            FunctionConverter.ProcessEditor editor = new FunctionConverter.ProcessEditor(FunctionConverter.DiskSettings.addressLength, "");
+            using (ConditionInfo form = new ConditionInfo(editor))
+            {
+                if (form.ShowDialog(this) != DialogResult.OK)
+                    return;
+            }
+            FunctionInvoker node = new FunctionInvoker(editor);
+            TreeNode group = null;
+            foreach (TreeNode top in captionLength.Nodes)
+            {
+                if (top is NetworkManager)
+                {
+                    group = top;
+                    break;
+                }
+            }
+            (group != null ? group.Nodes : captionLength.Nodes).Add(node);
+            captionLength.SelectedNode = node;
+            SaveFile();
+        }
+
+        private void EditButtonClick(object sender, EventArgs e)
+        {
+            FunctionConverter.ProcessEditor editor = SelectedEditor();
+            if (editor == null)
+                return;
+            using (ConditionInfo form = new ConditionInfo(editor))
+            {
+                if (form.ShowDialog(this) != DialogResult.OK)
+                    return;
+            }
+            editor.ViewPciture().ToggleFile();
+            editor.ViewPciture().NavigateWindow();
+            SaveFile();
+        }
+
+        private void ConnectionsButtonClick(object sender, EventArgs e)
+        {
+            EmulatorProvider selected;
+            MenuService.CopyRegistry(null, out selected);
+        }
+
+        private void JobButtonClick(object sender, EventArgs e)
+        {
+            using (RegistrySerializer form = new RegistrySerializer())
+                form.ShowDialog(this);
+        }
+
+        private void OperationButtonClick(object sender, EventArgs e)
+        {
+            List<FunctionConverter.ProcessEditor> editors = SelectedEditor() != null ? new List<FunctionConverter.ProcessEditor> { SelectedEditor() } : FormatCondition(true);
+            using (NetworkDictionary form = new NetworkDictionary("", "", editors))
+                form.ShowDialog(this);
+        }
+
+        private void ImageButtonClick(object sender, EventArgs e)
+        {
+            using (ImageSettings form = new ImageSettings())
+                form.ShowDialog(this);
+        }
+
+        private void WeekdaysButtonClick(object sender, EventArgs e)
+        {
+            using (DatabaseFactory form = new DatabaseFactory(""))
+                form.ShowDialog(this);
+        }
+
+        private void DateButtonClick(object sender, EventArgs e)
+        {
+            using (SymbolProvider form = new SymbolProvider(DateTime.Now))
+                form.ShowDialog(this);
+        }
+
+        private void CountdownButtonClick(object sender, EventArgs e)
+        {
+            using (FormQueue form = new FormQueue(FormQueue.ToolboxSite.addressLength))
+                form.ShowDialog(this);
+        }
+
+        private void SplashButtonClick(object sender, EventArgs e)
+        {
+            using (DriveOptions form = new DriveOptions())
+                form.ShowDialog(this);
+        }
+
+        private void ActivationButtonClick(object sender, EventArgs e)
+        {
+            using (ActivityTree form = new ActivityTree())
+                form.ShowDialog(this);
+        }
+        /// <summary>Starts the tree again from nothing before it is rebuilt.</summary>
+        private void PrintToolbar(bool refresh)
+        {
+            captionLength.Nodes.Clear();
+        }
+
+        /// <summary>Warns when the folder the 1C lists are read from does not exist.</summary>
+        private void BuildAddin(bool force)
+        {
+            if (force && !Directory.Exists(GenerateDrive()))
+                MessageBox.Show(this, GenerateDrive(), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
+        /// <summary>Shows the folder the 1C lists are read from in the status line.</summary>
+        private void BatchBuildCondition()
+        {
+            currentAddress.Text = GenerateDrive();
+            managerMap.SetToolTip(currentAddress, currentAddress.Text);
+        }
+
+        /// <summary>A saved group record without an entry: the group is made if it is missing.</summary>
+        private void ExitView(string path)
+        {
+            if (ExtractReference(path) == null)
+                SaveEditor(path);
+        }
+
+        /// <summary>A saved group record: the entry with this key is put into the group.</summary>
+        private void RemovePlugin(string key, string path)
+        {
+            TestActivity(key, path);
+        }
+
+        /// <summary>All entries of the tree.</summary>
+        private List<FunctionConverter.ProcessEditor> CleanStore()
+        {
+            return FormatCondition(true);
+        }
+
+        /// <summary>Shows the number of entries in the status line.</summary>
+        private void QuoteDevice(int count)
+        {
+            userDataPosition.Text = count.ToString();
+        }
+
+        /// <summary>The entries under the given nodes (a group), groups included.</summary>
+        internal List<FunctionConverter.ProcessEditor> ViewView(TreeNodeCollection nodes)
+        {
+            List<FunctionConverter.ProcessEditor> editors = new List<FunctionConverter.ProcessEditor>();
+            CollectEditors(nodes, editors, true);
+            return editors;
+        }
+
+        /// <summary>Saves the data files; the caller (the infobase editor, the minute timer) refreshes after a change.</summary>
+        internal void CloneMenuItem()
+        {
+            foreach (FunctionConverter.ProcessEditor editor in FormatCondition(true))
+                editor.ViewPciture()?.NavigateWindow();
+            SaveFile();
+            settingsChanged = false;
+        }
+
+        private bool settingsChanged;
+
+        /// <summary>Whether something changed since the data files were saved.</summary>
+        private bool FormatAspect()
+        {
+            return settingsChanged;
+        }
+
+        /// <summary>Whether an operation is running, which holds the saving back.</summary>
+        private bool JoinFile()
+        {
+            return captionLength.UseWaitCursor;
+        }
+
+        /// <summary>Marks the data as changed, so the minute timer saves it.</summary>
+        private void BatchBuildConfig()
+        {
+            settingsChanged = true;
+        }
+
+        /// <summary>Places a new node beside a node of the tree (after it, in its parent).</summary>
+        private void QuoteRegistry(TreeNode source, TreeNode node, bool select, bool edit)
+        {
+            TreeNodeCollection nodes = source.Parent != null ? source.Parent.Nodes : captionLength.Nodes;
+            nodes.Insert(source.Index + 1, node);
+            if (select)
+                captionLength.SelectedNode = node;
+            if (edit)
+                node.BeginEdit();
+        }
+
+        /// <summary>Lays the window out again after the tree changed.</summary>
+        private void ChangeQueue(AutoSizeMode mode, bool value)
+        {
+            AutoSizeMode = mode;
+            if (value)
+                PerformLayout();
+        }
+
+        /// <summary>Opens the path written into the path box.</summary>
+        private void OpenSelection()
+        {
+            if (Directory.Exists(parentData.Text) || File.Exists(parentData.Text))
+                System.Diagnostics.Process.Start(parentData.Text);
+        }
+    }
+}
