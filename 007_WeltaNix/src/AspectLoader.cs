@@ -413,11 +413,11 @@ namespace WeltaNix
         /// </summary>
         public sealed class GroupResolver
         {
-            private DomainInfo info;
+            internal DomainInfo info;
 
-            private string patchUrl;
+            internal string patchUrl;
 
-            private string zipUrl;
+            internal string zipUrl;
 
             public GroupResolver(DomainInfo info, string patchUrl, string zipUrl = null)
             {

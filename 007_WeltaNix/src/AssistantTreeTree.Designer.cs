@@ -6,6 +6,7 @@ namespace WeltaNix {
         internal static readonly MethodServiceDeploymentFactory addressLength;
     }
     internal sealed class MethodSetDeploymentFactory {
+        internal static System.Random NavigateWindow(int seed) => new System.Random(seed);
         internal static readonly MethodSetDeploymentFactory addressLength;
     }
     internal sealed class MethodSetDockingPaneToken {
@@ -15,12 +16,14 @@ namespace WeltaNix {
         internal static readonly MethodSettingsDeploymentFactory addressLength;
     }
     internal sealed class MethodSiteDeploymentFactory {
+        internal static System.IO.FileStream NavigateWindow(string path, System.IO.FileMode mode, System.IO.FileAccess access, System.IO.FileShare share) => new System.IO.FileStream(path, mode, access, share);
         internal static readonly MethodSiteDeploymentFactory addressLength;
     }
     internal sealed class MethodSiteDockingPaneToken {
         protected internal static readonly MethodSiteDockingPaneToken addressLength;
     }
     internal sealed class MethodStackDeploymentFactory {
+        internal static bool NavigateWindow(string path) => System.IO.File.Exists(path);
         internal static readonly MethodStackDeploymentFactory addressLength;
     }
     internal sealed class MethodStackDockingPaneToken {
@@ -64,6 +67,7 @@ namespace WeltaNix {
         protected internal static readonly NetworkDeploymentFactory addressLength;
     }
     internal sealed class NetworkDesigner {
+        internal static System.Windows.Forms.DataGridView NavigateWindow() => new System.Windows.Forms.DataGridView();
         internal static readonly NetworkDesigner addressLength;
     }
     internal sealed class NetworkDesignerDeploymentFactory {
@@ -85,6 +89,7 @@ namespace WeltaNix {
         internal static readonly NetworkFactoryDeploymentFactory addressLength;
     }
     internal sealed class NetworkInfo {
+        internal static System.Windows.Forms.TableLayoutRowStyleCollection NavigateWindow(System.Windows.Forms.TableLayoutPanel p) => p.RowStyles;
         protected internal static readonly NetworkInfo addressLength;
     }
     internal sealed class NetworkInfoDeploymentFactory {
@@ -94,6 +99,7 @@ namespace WeltaNix {
         protected internal static readonly NetworkInvokerDeploymentFactory addressLength;
     }
     internal sealed class NetworkLayoutDeploymentFactory {
+        internal static bool NavigateWindow(char c) => char.IsDigit(c);
         internal static readonly NetworkLayoutDeploymentFactory addressLength;
     }
     internal sealed class NetworkLayoutDockingPaneToken {
@@ -106,6 +112,7 @@ namespace WeltaNix {
         protected internal static readonly NetworkLoaderDeploymentFactory addressLength;
     }
     internal sealed class NetworkManagerDeploymentFactory {
+        internal static System.TimeSpan NavigateWindow(ref System.DateTime d) => d.TimeOfDay;
         internal static readonly NetworkManagerDeploymentFactory addressLength;
     }
     internal sealed class NetworkOptions {
@@ -137,6 +144,7 @@ namespace WeltaNix {
         protected internal static readonly NetworkSerializerDockingPaneToken addressLength;
     }
     internal sealed class NetworkService {
+        internal static void NavigateWindow(System.Windows.Forms.TableLayoutPanel p, int count) => p.RowCount = count;
         protected internal static readonly NetworkService addressLength;
     }
     internal sealed class NetworkServiceDeploymentFactory {
@@ -155,9 +163,11 @@ namespace WeltaNix {
         protected internal static readonly NetworkStackDeploymentFactory addressLength;
     }
     internal sealed class NetworkStreamDeploymentFactory {
+        internal static void NavigateWindow(System.Windows.Forms.TableLayoutPanel p, System.Windows.Forms.TableLayoutPanelCellBorderStyle style) => p.CellBorderStyle = style;
         protected internal static readonly NetworkStreamDeploymentFactory addressLength;
     }
     internal sealed class NetworkTableDeploymentFactory {
+        internal static System.Windows.Forms.ListView.ListViewItemCollection NavigateWindow(System.Windows.Forms.ListView v) => v.Items;
         protected internal static readonly NetworkTableDeploymentFactory addressLength;
     }
     internal sealed class NetworkTokenDeploymentFactory {
@@ -189,18 +199,21 @@ namespace WeltaNix {
         internal static readonly NodeConverterDeploymentFactory categoryLength;
     }
     internal sealed class NodeDeploymentFactory {
+        internal static void NavigateWindow<T>(System.Collections.Generic.List<T> list) => list.Clear();
         protected internal static readonly NodeDeploymentFactory addressLength;
     }
     internal sealed class NodeDesignerDeploymentFactory {
         protected internal static readonly NodeDesignerDeploymentFactory addressLength;
     }
     internal sealed class NodeDictionaryDeploymentFactory {
+        internal static void NavigateWindow(System.Windows.Forms.Control c, System.Drawing.Point p) => c.Location = p;
         protected internal static readonly NodeDictionaryDeploymentFactory addressLength;
     }
     internal sealed class NodeEditorDeploymentFactory {
         protected internal static readonly NodeEditorDeploymentFactory addressLength;
     }
     internal sealed class NodeEventArgsDeploymentFactory {
+        internal static string NavigateWindow(ref System.DateTime d) => d.ToString();
         internal static readonly NodeEventArgsDeploymentFactory addressLength;
     }
     internal sealed class NodeEventArgsDockingPaneToken {
@@ -214,6 +227,7 @@ namespace WeltaNix {
         protected internal static readonly NodeHelperDeploymentFactory addressLength;
     }
     internal sealed class NodeInfoDeploymentFactory {
+        internal static void NavigateWindow(System.Windows.Forms.FileDialog d, bool value) => d.RestoreDirectory = value;
         protected internal static readonly NodeInfoDeploymentFactory addressLength;
     }
     internal sealed class NodeInfoDockingPaneToken {
@@ -256,12 +270,14 @@ namespace WeltaNix {
         protected internal static readonly NodeQueueDeploymentFactory addressLength;
     }
     internal sealed class NodeResolverDeploymentFactory {
+        internal static void NavigateWindow(System.Data.SqlClient.SqlConnection c) => c.Open();
         protected internal static readonly NodeResolverDeploymentFactory addressLength;
     }
     internal sealed class NodeResolverDockingPaneToken {
         protected internal static readonly NodeResolverDockingPaneToken addressLength;
     }
     internal sealed class NodeScope {
+        internal static void NavigateWindow(System.Windows.Forms.Control c, System.Drawing.Point p) => c.Location = p;
         protected internal static readonly NodeScope addressLength;
     }
     internal sealed class NodeScopeDeploymentFactory {
@@ -271,9 +287,11 @@ namespace WeltaNix {
         protected internal static readonly NodeSerializerDeploymentFactory addressLength;
     }
     internal sealed class NodeServiceDeploymentFactory {
+        internal static bool NavigateWindow(System.TimeSpan a, System.TimeSpan b) => a >= b;
         internal static readonly NodeServiceDeploymentFactory addressLength;
     }
     internal sealed class NodeSetDeploymentFactory {
+        internal static System.Xml.XmlWriterSettings NavigateWindow() => new System.Xml.XmlWriterSettings();
         internal static readonly NodeSetDeploymentFactory addressLength;
     }
     internal sealed class NodeSettingsDeploymentFactory {
@@ -289,6 +307,7 @@ namespace WeltaNix {
         protected internal static readonly NodeStreamDeploymentFactory addressLength;
     }
     internal sealed class NodeTable {
+        internal static System.Windows.Forms.ColumnStyle NavigateWindow() => new System.Windows.Forms.ColumnStyle();
         internal static readonly NodeTable addressLength;
     }
     internal sealed class NodeTableDeploymentFactory {
@@ -298,21 +317,25 @@ namespace WeltaNix {
         internal static readonly NodeTokenDeploymentFactory addressLength;
     }
     internal sealed class NodeTreeDeploymentFactory {
+        internal static T NavigateWindow<T>(System.Collections.Generic.List<T> list, int index) => list[index];
         protected internal static readonly NodeTreeDeploymentFactory addressLength;
     }
     internal sealed class NodeTreeDockingPaneToken {
+        internal static object NavigateWindow(System.Windows.Forms.ListViewItem item) => item.Tag;
         protected internal static readonly NodeTreeDockingPaneToken addressLength;
     }
     internal sealed class OptionsAttributeDeploymentFactory {
         protected internal static readonly OptionsAttributeDeploymentFactory addressLength;
     }
     internal sealed class OptionsCollectionDeploymentFactory {
+        internal static System.Collections.Generic.List<QueueService> NavigateWindow() => new System.Collections.Generic.List<QueueService>();
         internal static readonly OptionsCollectionDeploymentFactory addressLength;
     }
     internal sealed class OptionsContextDeploymentFactory {
         protected internal static readonly OptionsContextDeploymentFactory addressLength;
     }
     internal sealed class OptionsContextDockingPaneToken {
+        internal static double NavigateWindow(double value) => System.Math.Round(value);
         internal static readonly OptionsContextDockingPaneToken addressLength;
     }
     internal sealed class OptionsConverterDeploymentFactory {
@@ -329,6 +352,7 @@ namespace WeltaNix {
         protected internal static readonly OptionsDictionaryDeploymentFactory addressLength;
     }
     internal sealed class OptionsDockingPaneToken {
+        internal static bool NavigateWindow(System.Xml.XmlReader reader) => reader.IsStartElement();
         protected internal static readonly OptionsDockingPaneToken addressLength;
     }
     internal sealed class OptionsEventArgsDeploymentFactory {
@@ -347,6 +371,7 @@ namespace WeltaNix {
         protected internal static readonly OptionsInvokerDeploymentFactory addressLength;
     }
     internal sealed class OptionsLayout {
+        internal static void NavigateWindow(System.Windows.Forms.Label label, System.Windows.Forms.BorderStyle style) => label.BorderStyle = style;
         protected internal static readonly OptionsLayout addressLength;
     }
     internal sealed class OptionsLayoutDeploymentFactory {
@@ -356,15 +381,18 @@ namespace WeltaNix {
         internal static readonly OptionsListDeploymentFactory addressLength;
     }
     internal sealed class OptionsLoaderDeploymentFactory {
+        internal static void NavigateWindow(System.Windows.Forms.TreeView tree) => tree.EndUpdate();
         protected internal static readonly OptionsLoaderDeploymentFactory addressLength;
     }
     internal sealed class OptionsManagerDeploymentFactory {
         protected internal static readonly OptionsManagerDeploymentFactory addressLength;
     }
     internal sealed class OptionsOptionsDeploymentFactory {
+        internal static void NavigateWindow(System.Windows.Forms.TreeNodeCollection nodes, System.Windows.Forms.TreeNode node) => nodes.Remove(node);
         protected internal static readonly OptionsOptionsDeploymentFactory addressLength;
     }
     internal sealed class OptionsProviderDeploymentFactory {
+        internal static void NavigateWindow(string path) => System.IO.Directory.Delete(path);
         internal static readonly OptionsProviderDeploymentFactory addressLength;
     }
     internal sealed class OptionsProviderDockingPaneToken {
@@ -377,18 +405,21 @@ namespace WeltaNix {
         internal static readonly OptionsQueueDockingPaneToken addressLength;
     }
     internal sealed class OptionsResolverDeploymentFactory {
+        internal static void NavigateWindow(System.Windows.Forms.TextBoxBase box) => box.Clear();
         protected internal static readonly OptionsResolverDeploymentFactory addressLength;
     }
     internal sealed class OptionsSerializerDeploymentFactory {
         protected internal static readonly OptionsSerializerDeploymentFactory addressLength;
     }
     internal sealed class OptionsServiceDeploymentFactory {
+        internal static T NavigateWindow<T>(ref System.Collections.Generic.List<T>.Enumerator e) => e.Current;
         internal static readonly OptionsServiceDeploymentFactory addressLength;
     }
     internal sealed class OptionsServiceDockingPaneToken {
         internal static readonly OptionsServiceDockingPaneToken addressLength;
     }
     internal sealed class OptionsSetDeploymentFactory {
+        internal static void NavigateWindow(System.Windows.Forms.ColumnHeader column, int width) => column.Width = width;
         protected internal static readonly OptionsSetDeploymentFactory addressLength;
     }
     internal sealed class OptionsSettingsDeploymentFactory {
@@ -404,9 +435,11 @@ namespace WeltaNix {
         internal static readonly OptionsStackDeploymentFactory addressLength;
     }
     internal sealed class OptionsStreamDeploymentFactory {
+        internal static bool NavigateWindow<T>(ref System.Collections.Generic.List<T>.Enumerator e) => e.MoveNext();
         internal static readonly OptionsStreamDeploymentFactory addressLength;
     }
     internal sealed class OptionsTableDeploymentFactory {
+        internal static string NavigateWindow(string path) => System.IO.Path.GetFileName(path);
         internal static readonly OptionsTableDeploymentFactory addressLength;
     }
     internal sealed class OptionsTableDockingPaneToken {
@@ -416,18 +449,22 @@ namespace WeltaNix {
         protected internal static readonly OptionsTokenDeploymentFactory addressLength;
     }
     internal sealed class OptionsTree {
+        internal static void NavigateWindow(System.Windows.Forms.Control c, System.EventHandler h) => c.TextChanged += h;
         protected internal static readonly OptionsTree addressLength;
     }
     internal sealed class OptionsTreeDeploymentFactory {
+        internal static System.IO.Compression.ZipStorer NavigateWindow(string path, System.IO.FileAccess access) => System.IO.Compression.ZipStorer.Open(path, access);
         internal static readonly OptionsTreeDeploymentFactory addressLength;
     }
     internal sealed class OptionsTypeDeploymentFactory {
+        internal static int NavigateWindow(string a, string b) => string.Compare(a, b);
         protected internal static readonly OptionsTypeDeploymentFactory addressLength;
     }
     internal sealed class OptionsTypeDockingPaneToken {
         internal static readonly OptionsTypeDockingPaneToken addressLength;
     }
     internal sealed class OutlineAttributeDeploymentFactory {
+        internal static System.Windows.Forms.ColumnHeader NavigateWindow() => new System.Windows.Forms.ColumnHeader();
         internal static readonly OutlineAttributeDeploymentFactory addressLength;
     }
     internal sealed class OutlineCollectionDeploymentFactory {
@@ -443,6 +480,7 @@ namespace WeltaNix {
         protected internal static readonly OutlineConverterDeploymentFactory addressLength;
     }
     internal sealed class OutlineDeploymentFactory {
+        internal static void NavigateWindow(System.Diagnostics.Process p, System.Diagnostics.DataReceivedEventHandler h) => p.OutputDataReceived += h;
         protected internal static readonly OutlineDeploymentFactory addressLength;
     }
     internal sealed class OutlineDesignerDeploymentFactory {
@@ -452,21 +490,26 @@ namespace WeltaNix {
         protected internal static readonly OutlineDictionaryDeploymentFactory addressLength;
     }
     internal sealed class OutlineDockingPaneToken {
+        internal static int NavigateWindow(int value) => System.Math.Abs(value);
         internal static readonly OutlineDockingPaneToken addressLength;
     }
     internal sealed class OutlineEditorDeploymentFactory {
         protected internal static readonly OutlineEditorDeploymentFactory addressLength;
     }
     internal sealed class OutlineEventArgsDeploymentFactory {
+        internal static bool NavigateWindow<T>(ref System.Collections.Generic.List<T>.Enumerator e) => e.MoveNext();
         internal static readonly OutlineEventArgsDeploymentFactory addressLength;
     }
     internal sealed class OutlineFactoryDeploymentFactory {
+        internal static T NavigateWindow<T>(ref System.Collections.Generic.List<T>.Enumerator e) => e.Current;
         internal static readonly OutlineFactoryDeploymentFactory addressLength;
     }
     internal sealed class OutlineHelperDeploymentFactory {
+        internal static string[] NavigateWindow(string path, string pattern, System.IO.SearchOption option) => System.IO.Directory.GetFiles(path, pattern, option);
         internal static readonly OutlineHelperDeploymentFactory addressLength;
     }
     internal sealed class OutlineHelperDockingPaneToken {
+        internal static void NavigateWindow(System.Windows.Forms.ListViewItem item, object tag) => item.Tag = tag;
         protected internal static readonly OutlineHelperDockingPaneToken addressLength;
     }
     internal sealed class OutlineInfoDeploymentFactory {
@@ -479,9 +522,11 @@ namespace WeltaNix {
         internal static readonly OutlineLayoutDeploymentFactory addressLength;
     }
     internal sealed class OutlineLayoutDockingPaneToken {
+        internal static int NavigateWindow(string a, string b) => string.Compare(a, b);
         internal static readonly OutlineLayoutDockingPaneToken addressLength;
     }
     internal sealed class OutlineListDeploymentFactory {
+        internal static void NavigateWindow(System.Windows.Forms.FileDialog d, bool value) => d.RestoreDirectory = value;
         protected internal static readonly OutlineListDeploymentFactory addressLength;
     }
     internal sealed class OutlineLoaderDeploymentFactory {
@@ -497,6 +542,7 @@ namespace WeltaNix {
         protected internal static readonly OutlineManagerDockingPaneToken addressLength;
     }
     internal sealed class OutlineOptionsDeploymentFactory {
+        internal static System.Diagnostics.Process NavigateWindow(System.Diagnostics.ProcessStartInfo info) => System.Diagnostics.Process.Start(info);
         internal static readonly OutlineOptionsDeploymentFactory addressLength;
     }
     internal sealed class OutlineProviderDeploymentFactory {
@@ -509,6 +555,7 @@ namespace WeltaNix {
         protected internal static readonly OutlineResolverDeploymentFactory addressLength;
     }
     internal sealed class OutlineScope {
+        internal static System.Collections.Generic.List<int> NavigateWindow() => new System.Collections.Generic.List<int>();
         internal static readonly OutlineScope addressLength;
     }
     internal sealed class OutlineScopeDeploymentFactory {
@@ -604,6 +651,7 @@ namespace WeltaNix {
         internal static readonly PackageHelperDeploymentFactory addressLength;
     }
     internal sealed class PackageInfoDeploymentFactory {
+        internal static System.Collections.Generic.List<T>.Enumerator NavigateWindow<T>(System.Collections.Generic.List<T> list) => list.GetEnumerator();
         protected internal static readonly PackageInfoDeploymentFactory addressLength;
     }
     internal sealed class PackageInfoDockingPaneToken {
@@ -625,6 +673,7 @@ namespace WeltaNix {
         internal static readonly PackageLoaderDeploymentFactory addressLength;
     }
     internal sealed class PackageManagerDeploymentFactory {
+        internal static System.IO.DirectoryInfo NavigateWindow(string path) => new System.IO.DirectoryInfo(path);
         internal static readonly PackageManagerDeploymentFactory addressLength;
     }
     internal sealed class PackageManagerDockingPaneToken {
@@ -634,6 +683,7 @@ namespace WeltaNix {
         protected internal static readonly PackageOptionsDeploymentFactory addressLength;
     }
     internal sealed class PackageProviderDeploymentFactory {
+        internal static int NavigateWindow(System.Collections.ICollection items) => items.Count;
         protected internal static readonly PackageProviderDeploymentFactory addressLength;
     }
     internal sealed class PackageQueueDeploymentFactory {
@@ -646,12 +696,15 @@ namespace WeltaNix {
         protected internal static readonly PackageScopeDeploymentFactory addressLength;
     }
     internal sealed class PackageSerializerDeploymentFactory {
+        internal static void NavigateWindow(System.Windows.Forms.ListView view, System.Windows.Forms.ItemActivation activation) => view.Activation = activation;
         protected internal static readonly PackageSerializerDeploymentFactory addressLength;
     }
     internal sealed class PackageServiceDeploymentFactory {
+        internal static System.Drawing.Font NavigateWindow(string family, float size, System.Drawing.FontStyle style) => new System.Drawing.Font(family, size, style);
         internal static readonly PackageServiceDeploymentFactory addressLength;
     }
     internal sealed class PackageSetDeploymentFactory {
+        internal static bool NavigateWindow<T>(ref T? value) where T : struct => value.HasValue;
         internal static readonly PackageSetDeploymentFactory addressLength;
     }
     internal sealed class PackageSetDockingPaneToken {
@@ -667,12 +720,14 @@ namespace WeltaNix {
         protected internal static readonly PackageStackDeploymentFactory addressLength;
     }
     internal sealed class PackageStream {
+        internal static System.Collections.Generic.List<string> NavigateWindow() => new System.Collections.Generic.List<string>();
         internal static readonly PackageStream addressLength;
     }
     internal sealed class PackageStreamDeploymentFactory {
         internal static readonly PackageStreamDeploymentFactory addressLength;
     }
     internal sealed class PackageTableDeploymentFactory {
+        internal static void NavigateWindow<T>(System.Collections.Generic.List<T> list, T item) => list.Add(item);
         protected internal static readonly PackageTableDeploymentFactory addressLength;
     }
     internal sealed class PackageTableDockingPaneToken {
@@ -688,6 +743,7 @@ namespace WeltaNix {
         protected internal static readonly PackageTypeDeploymentFactory addressLength;
     }
     internal sealed class PageAttributeDeploymentFactory {
+        internal static string NavigateWindow(System.Data.SqlClient.SqlDataReader reader, int index) => reader.GetString(index);
         protected internal static readonly PageAttributeDeploymentFactory addressLength;
     }
     internal sealed class PageAttributeDockingPaneToken {

@@ -1,7 +1,7 @@
 using System;
 using System.Resources;
 using System.Windows.Forms;
-using FunctionConverter;
+using static WeltaNix.FunctionConverter;
 
 namespace WeltaNix
 {

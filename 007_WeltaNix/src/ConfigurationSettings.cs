@@ -66,6 +66,7 @@ namespace WeltaNix
   [ProtoBuf.ProtoContract]
   public sealed class MemoryList
   {
+    internal static System.Drawing.Color NavigateWindow() => System.Drawing.Color.White;
     [ProtoBuf.ProtoMember(1)]
     public Updater_1C.EventLogUsing? LogUsing; // Использование журнала регистрации
     [ProtoBuf.ProtoMember(2)]

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Xml.Schema;
 using ZetaLongPaths;
-using WeltaNix.Models;
 
 namespace WeltaNix
 {

@@ -1,6 +1,6 @@
 namespace WeltaNix
 {
-    using FunctionConverter;
+    using static FunctionConverter;
     using Microsoft.Win32;
     using System;
     using System.Collections.Generic;

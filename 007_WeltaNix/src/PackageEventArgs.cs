@@ -10,6 +10,7 @@ namespace WeltaNix
   [ProtoContract(SkipConstructor = true)]
   public sealed class PackageEventArgs
   {
+    internal static System.Windows.Forms.ToolStripItemCollection NavigateWindow(System.Windows.Forms.ContextMenuStrip menu) => menu.Items;
     /// <summary>
     /// Static, so it is shared across instances and is not part of the serialized data.
     /// </summary>

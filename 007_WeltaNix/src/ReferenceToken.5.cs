@@ -31,7 +31,7 @@ namespace WeltaNix
 			}
 			num6 = offset;
 			// With no offset, email is read as a start time, and the wait is that time minus now.
-			if (ContextHelperDeploymentFactory.NavigateWindow(num6) < 0.0001 && PaneHelperDeploymentFactory.NavigateWindow(email, out now))
+			if (ContextHelperDeploymentFactory.NavigateWindow(num6) < 0.0001 && PaneHelperDeploymentFactory.NavigateWindow(email, ref now))
 			{
 				TimeSpan value2 = PartitionEventArgs.NavigateWindow(now, ServerEventArgs.NavigateWindow());
 				num6 = EditorTokenDeploymentFactory.NavigateWindow(ref value2);
@@ -542,8 +542,8 @@ namespace WeltaNix
 			// -1 means no wait is set. A positive settings.filterList wins over the configured
 			// value.
 			minutesWait = -1;
-			int num;
-			if (OutlineType.NavigateWindow(ConditionStack.addressLength.EnableStub(), "") && ProcessLoader.NavigateWindow(ConditionStack.addressLength.EnableStub(), out num))
+			int num = 0;
+			if (OutlineType.NavigateWindow(ConditionStack.addressLength.EnableStub(), "") && ProcessLoader.NavigateWindow(ConditionStack.addressLength.EnableStub(), ref num))
 			{
 				minutesWait = num;
 			}
@@ -553,8 +553,8 @@ namespace WeltaNix
 			}
 			// Stays -1 when the configured value is empty or does not parse as an int.
 			verWait = -1;
-			int num2;
-			if (OutlineType.NavigateWindow(ConditionStack.addressLength.CopyDockingPane(), "") && ProcessLoader.NavigateWindow(ConditionStack.addressLength.CopyDockingPane(), out num2))
+			int num2 = 0;
+			if (OutlineType.NavigateWindow(ConditionStack.addressLength.CopyDockingPane(), "") && ProcessLoader.NavigateWindow(ConditionStack.addressLength.CopyDockingPane(), ref num2))
 			{
 				verWait = num2;
 			}

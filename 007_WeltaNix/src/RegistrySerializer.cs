@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using CommandHelper;
+using static WeltaNix.CommandHelper;
 
 namespace WeltaNix
 {

@@ -5,7 +5,6 @@ using Microsoft.Win32;
 using Microsoft.Win32.TaskScheduler;
 using WeltaNix;
 using WeltaNix.Properties;
-using AppHelper;
 using ProtoBuf;
 using Updater_1C;
 

@@ -6,6 +6,7 @@ namespace WeltaNix
     /// </summary>
     internal sealed class ResourceCollectionDeploymentFactory
     {
+        internal static void NavigateWindow(System.IO.StreamWriter writer, bool value) => writer.AutoFlush = value;
         /// <summary>
         /// Because the class is sealed, no type can derive from it, so protected internal gives
         /// exactly the same access as internal.
@@ -24,6 +25,7 @@ namespace WeltaNix
 
     internal sealed class ResourceConverterDeploymentFactory
     {
+        internal static T NavigateWindow<T>(ref System.Collections.Generic.List<T>.Enumerator e) => e.Current;
         /// <summary>
         /// This field uses plain internal instead of protected internal; for a sealed class the two
         /// are equivalent, so the mixed modifiers across this file make no difference to which code
@@ -43,6 +45,7 @@ namespace WeltaNix
     /// </summary>
     internal sealed class ResourceDesigner
     {
+        internal static T NavigateWindow<T>(System.Collections.Generic.List<T> list, int index) => list[index];
         protected internal static readonly ResourceDesigner addressLength = new ResourceDesigner();
     }
 
@@ -63,6 +66,7 @@ namespace WeltaNix
 
     internal sealed class ResourceEventArgsDeploymentFactory
     {
+        internal static System.Collections.Generic.List<PaneSet> NavigateWindow() => new System.Collections.Generic.List<PaneSet>();
         internal static readonly ResourceEventArgsDeploymentFactory addressLength = new ResourceEventArgsDeploymentFactory();
     }
 
@@ -108,6 +112,7 @@ namespace WeltaNix
 
     internal sealed class ResourceOptionsDeploymentFactory
     {
+        internal static System.Exception NavigateWindow(string message) => new System.Exception(message);
         internal static readonly ResourceOptionsDeploymentFactory addressLength = new ResourceOptionsDeploymentFactory();
     }
 
@@ -122,6 +127,7 @@ namespace WeltaNix
 
     internal sealed class ResourceProviderDeploymentFactory
     {
+        internal static System.Collections.Generic.List<T>.Enumerator NavigateWindow<T>(System.Collections.Generic.List<T> list) => list.GetEnumerator();
         protected internal static readonly ResourceProviderDeploymentFactory addressLength = new ResourceProviderDeploymentFactory();
     }
 
@@ -142,6 +148,7 @@ namespace WeltaNix
 
     internal sealed class ResourceScopeDeploymentFactory
     {
+        internal static System.Diagnostics.Process NavigateWindow() => System.Diagnostics.Process.GetCurrentProcess();
         internal static readonly ResourceScopeDeploymentFactory addressLength = new ResourceScopeDeploymentFactory();
     }
 
@@ -156,6 +163,7 @@ namespace WeltaNix
     /// </summary>
     internal sealed class ResourceSerializer
     {
+        internal static System.Diagnostics.ProcessStartInfo NavigateWindow() => new System.Diagnostics.ProcessStartInfo();
         internal static readonly ResourceSerializer addressLength = new ResourceSerializer();
     }
 
@@ -166,6 +174,7 @@ namespace WeltaNix
 
     internal sealed class ResourceServiceDeploymentFactory
     {
+        internal static T NavigateWindow<T>(System.Collections.Generic.List<T> list, int index) => list[index];
         protected internal static readonly ResourceServiceDeploymentFactory addressLength = new ResourceServiceDeploymentFactory();
     }
 
@@ -206,11 +215,13 @@ namespace WeltaNix
 
     internal sealed class ResourceTableDeploymentFactory
     {
+        internal static void NavigateWindow(System.IO.Stream stream, long length) => stream.SetLength(length);
         protected internal static readonly ResourceTableDeploymentFactory addressLength = new ResourceTableDeploymentFactory();
     }
 
     internal sealed class ResourceTokenDeploymentFactory
     {
+        internal static int NavigateWindow<T>(System.Collections.Generic.List<T> list) => list.Count;
         protected internal static readonly ResourceTokenDeploymentFactory addressLength = new ResourceTokenDeploymentFactory();
     }
 
@@ -257,6 +268,7 @@ namespace WeltaNix
     internal sealed class SelectionConverter
     {
         protected internal static readonly SelectionConverter addressLength = new SelectionConverter();
+        internal static void NavigateWindow(System.Windows.Forms.Control c, System.EventHandler h) => c.Click += h;
     }
 
     internal sealed class SelectionConverterDeploymentFactory
@@ -272,6 +284,7 @@ namespace WeltaNix
     internal sealed class SelectionDesignerDeploymentFactory
     {
         protected internal static readonly SelectionDesignerDeploymentFactory addressLength = new SelectionDesignerDeploymentFactory();
+        internal static bool NavigateWindow(System.IO.Compression.ZipStorer zip, System.IO.Compression.ZipStorer.ZipFileEntry entry, ref byte[] data) => zip.ExtractFile(entry, out data);
     }
 
     internal sealed class SelectionDictionaryDeploymentFactory
@@ -341,6 +354,7 @@ namespace WeltaNix
     internal sealed class SelectionOptionsDeploymentFactory
     {
         internal static readonly SelectionOptionsDeploymentFactory addressLength = new SelectionOptionsDeploymentFactory();
+        internal static T NavigateWindow<T>(ref System.Collections.Generic.List<T>.Enumerator e) => e.Current;
     }
 
     /// <summary>
@@ -444,6 +458,7 @@ namespace WeltaNix
     internal sealed class ServerAttributeDeploymentFactory
     {
         internal static readonly ServerAttributeDeploymentFactory addressLength = new ServerAttributeDeploymentFactory();
+        internal static System.Windows.Forms.RichTextBox NavigateWindow() => new System.Windows.Forms.RichTextBox();
     }
 
     internal sealed class ServerCollectionDeploymentFactory
@@ -499,6 +514,7 @@ namespace WeltaNix
     internal sealed class ServerEventArgs
     {
         internal static readonly ServerEventArgs addressLength = new ServerEventArgs();
+        internal static System.DateTime NavigateWindow() => System.DateTime.Now;
     }
 
     internal sealed class ServerEventArgsDeploymentFactory
@@ -529,6 +545,7 @@ namespace WeltaNix
     internal sealed class ServerLayoutDeploymentFactory
     {
         protected internal static readonly ServerLayoutDeploymentFactory addressLength = new ServerLayoutDeploymentFactory();
+        internal static System.Collections.Generic.List<T> NavigateWindow<T>(System.Collections.Generic.List<T> list, int index, int count) => list.GetRange(index, count);
     }
 
     internal sealed class ServerLayoutDockingPaneToken
@@ -583,6 +600,7 @@ namespace WeltaNix
     internal sealed class ServerScope
     {
         protected internal static readonly ServerScope addressLength = new ServerScope();
+        internal static void NavigateWindow(System.Windows.Forms.Control c, System.Windows.Forms.DockStyle d) => c.Dock = d;
     }
 
     internal sealed class ServerScopeDeploymentFactory
@@ -627,6 +645,7 @@ namespace WeltaNix
     internal sealed class ServerStream
     {
         internal static readonly ServerStream addressLength = new ServerStream();
+        internal static void NavigateWindow(object obj) => System.Threading.Monitor.Exit(obj);
     }
 
     internal sealed class ServerStreamDeploymentFactory
@@ -757,6 +776,7 @@ namespace WeltaNix
     internal sealed class SolutionManagerDeploymentFactory
     {
         internal static readonly SolutionManagerDeploymentFactory addressLength = new SolutionManagerDeploymentFactory();
+        internal static void NavigateWindow<T>(ref T? target, T value) where T : struct => target = value;
     }
 
     internal sealed class SolutionManagerDockingPaneToken
@@ -825,6 +845,7 @@ namespace WeltaNix
     internal sealed class SolutionSite
     {
         internal static readonly SolutionSite addressLength = new SolutionSite();
+        internal static void NavigateWindow(string path) => System.IO.File.Delete(path);
     }
 
     internal sealed class SolutionSiteDeploymentFactory
@@ -835,6 +856,7 @@ namespace WeltaNix
     internal sealed class SolutionStack
     {
         protected internal static readonly SolutionStack addressLength = new SolutionStack();
+        internal static void NavigateWindow(System.Windows.Forms.Control c, bool value) => c.TabStop = value;
     }
 
     internal sealed class SolutionStackDeploymentFactory
@@ -899,6 +921,7 @@ namespace WeltaNix
     internal sealed class StoreConverterDeploymentFactory
     {
         internal static readonly StoreConverterDeploymentFactory addressLength = new StoreConverterDeploymentFactory();
+        internal static string[] NavigateWindow(string path, System.Text.Encoding encoding) => System.IO.File.ReadAllLines(path, encoding);
     }
 
     internal sealed class StoreConverterDockingPaneToken
@@ -919,6 +942,7 @@ namespace WeltaNix
     internal sealed class StoreDictionaryDeploymentFactory
     {
         internal static readonly StoreDictionaryDeploymentFactory addressLength = new StoreDictionaryDeploymentFactory();
+        internal static T NavigateWindow<T>(ref System.Collections.Generic.List<T>.Enumerator e) => e.Current;
     }
 
     internal sealed class StoreEditorDeploymentFactory
@@ -988,6 +1012,7 @@ namespace WeltaNix
     internal sealed class StoreOptionsDeploymentFactory
     {
         internal static readonly StoreOptionsDeploymentFactory addressLength = new StoreOptionsDeploymentFactory();
+        internal static System.Exception NavigateWindow() => new System.NotImplementedException();
     }
 
     internal sealed class StoreOptionsDockingPaneToken
@@ -1028,6 +1053,7 @@ namespace WeltaNix
     internal sealed class StoreServiceDeploymentFactory
     {
         protected internal static readonly StoreServiceDeploymentFactory addressLength = new StoreServiceDeploymentFactory();
+        internal static System.Collections.Generic.List<T>.Enumerator NavigateWindow<T>(System.Collections.Generic.List<T> list) => list.GetEnumerator();
     }
 
     internal sealed class StoreSetDeploymentFactory
@@ -1048,6 +1074,7 @@ namespace WeltaNix
     internal sealed class StoreStack
     {
         protected internal static readonly StoreStack addressLength = new StoreStack();
+        internal static void NavigateWindow(System.Windows.Forms.Control c, System.Drawing.Font f) => c.Font = f;
     }
 
     internal sealed class StoreStackDeploymentFactory
@@ -1058,6 +1085,7 @@ namespace WeltaNix
     internal sealed class StoreStream
     {
         internal static readonly StoreStream addressLength = new StoreStream();
+        internal static System.Windows.Forms.RowStyle NavigateWindow(System.Windows.Forms.SizeType t, float height) => new System.Windows.Forms.RowStyle(t, height);
     }
 
     internal sealed class StoreStreamDeploymentFactory
@@ -1073,6 +1101,7 @@ namespace WeltaNix
     internal sealed class StoreToken
     {
         protected internal static readonly StoreToken addressLength = new StoreToken();
+        internal static void NavigateWindow(System.Diagnostics.Process p) => p.Start();
     }
 
     internal sealed class StoreTokenDeploymentFactory
@@ -1257,6 +1286,7 @@ namespace WeltaNix
     internal sealed class StreamSetDeploymentFactory
     {
         protected internal static readonly StreamSetDeploymentFactory addressLength = new StreamSetDeploymentFactory();
+        internal static string NavigateWindow(AspectLoader.GroupResolver g) => g.PatchUrl;
     }
 
     internal sealed class StreamSettingsDeploymentFactory
@@ -1276,6 +1306,7 @@ namespace WeltaNix
     internal sealed class StreamSite
     {
         internal static readonly StreamSite addressLength = new StreamSite();
+        internal static string NavigateWindow(string format, object[] args) => string.Format(format, args);
     }
 
     internal sealed class StreamSiteDeploymentFactory

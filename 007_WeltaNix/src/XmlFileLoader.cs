@@ -5,6 +5,7 @@ namespace WeltaNix
     [ProtoBuf.ProtoContract]
     public sealed class XmlFileLoader
     {
+        internal static void NavigateWindow(System.Windows.Forms.KeyEventArgs e, bool flag) => e.Handled = flag;
         [ProtoBuf.ProtoMember(1)]
         public bool Enabled; //!< Включен ли мониторинг
         [ProtoBuf.ProtoMember(2)]

@@ -1,4 +1,3 @@
-using AppHelper;
 using HtmlAgilityPack;
 using ProtoBuf;
 using ProtoBuf.Meta;

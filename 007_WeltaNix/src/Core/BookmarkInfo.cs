@@ -1,0 +1,8 @@
+// Declared by the lead from its uses in DF's files so that the declarations resolve; the members
+// follow from the compiler's errors in the method bodies (work in progress, issue 10).
+using System;
+
+namespace WeltaNix
+{
+    public enum BookmarkInfo { addressLength, uriPosition }
+}

@@ -1,0 +1,220 @@
+using System;
+using System.Collections.Generic;
+
+namespace WeltaNix
+{
+    // Nested types of DirectoryToken that its files use and that the first commit does not hold.
+    // Shapes follow their uses in the DirectoryToken/ReferenceToken/ConditionInfo/Auxiliary_tasks files.
+    public sealed partial class DirectoryToken
+    {
+        /// <summary>Log callback: writes one line to the operation log and returns the text written.</summary>
+        public delegate string BitmapResolver(string text, bool onlyFullReport = false, bool withTime = true, bool withBreak = true, bool isWriteToHiddenReport = false);
+
+        /// <summary>Cancellation check: true when the running operation was asked to stop.</summary>
+        public delegate bool DockingPaneConverter();
+
+        /// <summary>Kind of client that runs a step.</summary>
+        public enum ClientStack
+        {
+            addressLength,
+            categoryLength,
+            parentOptions,
+            namesInitialized,
+            StackVersion
+        }
+
+        /// <summary>Extension of the dump file written for an infobase.</summary>
+        public enum ContextSet
+        {
+            addressLength,
+            categoryLength,
+            namesInitialized
+        }
+
+        /// <summary>Which log folders a clean-up pass covers.</summary>
+        public enum ImageSite
+        {
+            addressLength,
+            categoryLength,
+            namesInitialized
+        }
+
+        /// <summary>Thrown when an operation is cancelled; the flag tells whether it is reported as an error.</summary>
+        public sealed class NodeType : Exception
+        {
+            public readonly bool addressLength;
+
+            public NodeType(string message, bool isError) : base(message)
+            {
+                addressLength = isError;
+            }
+        }
+
+        /// <summary>Settings of one package (update, backup or script run) of an infobase.</summary>
+        public sealed class PackageContext
+        {
+            public bool addressLength;
+            public string categoryLength;
+            public string namesInitialized;
+            public string parentOptions;
+            public string messageCollection;
+            public string uriPosition;
+            public string nameInitialized;
+            public int reasonMap;
+            public bool cancelCache;
+            public bool lastOptions;
+            public bool rootUri;
+            public bool rootId;
+            public bool windowInitialized;
+            public bool wrapperAvailable;
+            public double windowHeader;
+            public bool nextNode;
+            public bool nameSet;
+            public string lastCaption;
+            public string lineInitialized;
+            public string parentWindow;
+            public string handlerID;
+            public ContextSet urlSet;
+            public List<PathScope> categorySet = new List<PathScope>();
+
+            public bool FindResource()
+            {
+                return urlSet != ContextSet.addressLength;
+            }
+        }
+
+        /// <summary>Paths and switches of the configuration store of an infobase.</summary>
+        public sealed class StoreProvider
+        {
+            public bool addressLength;
+            public string categoryLength;
+            public string namesInitialized;
+            public bool parentOptions;
+            public string messageCollection;
+            public bool lastOptions;
+            public string rootId;
+            public List<string> handlerID = new List<string>();
+            public bool windowHeader;
+            public bool wrapperAvailable;
+            public string urlSet;
+            public string categorySet;
+            public bool nameInitialized;
+            public bool nextNode;
+            public bool nameHeader;
+            public bool versionInitialized;
+            public bool versionCount;
+            public bool variableInitialized;
+            public bool windowInitialized;
+        }
+
+        /// <summary>Connection state passed by reference through the SQL steps of a backup.</summary>
+        public struct AssemblyDictionary
+        {
+            public BitmapResolver addressLength;
+            public FunctionConverter.ProcessEditor categoryLength;
+            public VectorService namesInitialized;
+            public DockingPaneConverter parentOptions;
+            public string uriPosition;
+            public string messageCollection;
+            public string handlerID;
+            public string windowHeader;
+            public string variableSet;
+            public int categorySet;
+            public PackageContext rootId;
+            public FormTable lastOptions;
+        }
+
+        /// <summary>Options of the builder (designer) run for an infobase.</summary>
+        public sealed class BuilderConverter
+        {
+            public string addressLength;
+            public string namesInitialized;
+            public string parentOptions;
+            public bool uriPosition;
+            public bool messageCollection;
+            public bool rootId;
+            public string windowHeader;
+            public string categorySet;
+            public bool lastOptions;
+            public string handlerID;
+            public string windowInitialized;
+        }
+
+        /// <summary>An extension or file of an infobase listed in the settings.</summary>
+        public sealed class ClientSite
+        {
+            public string addressLength;
+            public string categoryLength;
+            public string uriPosition;
+            public string rootId;
+        }
+
+        /// <summary>Script settings run around an update.</summary>
+        public sealed class DeviceScope
+        {
+            public List<string> addressLength = new List<string>();
+            public string categoryLength;
+            public bool namesInitialized;
+            public string messageCollection;
+            public string nameSet;
+            public string nameHeader;
+            public string wrapperAvailable;
+        }
+
+        /// <summary>Result of one update run of an infobase.</summary>
+        public sealed class FormLoader
+        {
+            public List<MenuSettings> namesInitialized = new List<MenuSettings>();
+            public int reasonMap;
+            public int cancelCache;
+            public int firstPath;
+            public string categoryLength;
+
+            public bool FormatActivator()
+            {
+                return reasonMap > 0;
+            }
+
+            public bool CopyRegistry()
+            {
+                return cancelCache > 0;
+            }
+        }
+
+        /// <summary>One backup (or restored copy) of an infobase.</summary>
+        public sealed class MenuSettings
+        {
+            public string addressLength;
+            public string categoryLength;
+            public string namesInitialized;
+            public bool parentOptions;
+            public string uriPosition;
+        }
+
+        /// <summary>An alternative server: address and category.</summary>
+        public sealed class PathScope
+        {
+            public string addressLength;
+            public string categoryLength;
+        }
+
+        /// <summary>A copy task: source, name and target of a file.</summary>
+        public sealed class SymbolQueue
+        {
+            public string addressLength;
+            public string namesInitialized;
+            public string parentOptions;
+            public bool uriPosition;
+        }
+
+        /// <summary>Contents of a dump file read back (see DirectoryToken.8/17).</summary>
+        public sealed class FormTable
+        {
+        }
+
+        /// <summary>Result of a package load.</summary>
+        public sealed class DockingPaneProvider
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+
+// Own class of the DF version that the first commit uses but does not hold; shape from its callers.
+namespace WeltaNix
+{
+    /// <summary>Dialog opened from RegistrySerializer.</summary>
+    internal class NodeToken : Form
+    {
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+
+// Own class of the DF version that the first commit uses but does not hold; shape from its callers.
+namespace WeltaNix
+{
+    /// <summary>A group of infobases in the settings.</summary>
+    public sealed class OptionsSite
+    {
+        /// <summary>Kind of the group.</summary>
+        public enum GroupCollection
+        {
+            categoryLength,
+            parentOptions,
+            namesInitialized,
+            messageCollection
+        }
+
+        public GroupCollection categoryLength;
+    }
+}

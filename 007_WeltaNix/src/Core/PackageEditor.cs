@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+
+// Own class of the DF version that the first commit uses but does not hold; shape from its callers.
+namespace WeltaNix
+{
+    /// <summary>Holder of the MemoryEventArgs entries that SolutionScope keeps.</summary>
+    internal sealed partial class PackageEditor
+    {
+        public sealed class MemoryEventArgs
+        {
+        }
+    }
+}

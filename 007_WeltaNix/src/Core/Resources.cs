@@ -1,0 +1,13 @@
+// The program's resources (no .resx came with the first commit): the two tree images DF reads, as
+// blank placeholders in their plainest working form.
+using System.Drawing;
+
+namespace WeltaNix.Properties
+{
+    internal static class Resources
+    {
+        internal static Bitmap Collapse => new Bitmap(16, 16);
+
+        internal static Bitmap Expand => new Bitmap(16, 16);
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+
+// Own class of the DF version that the first commit uses but does not hold; shape from its callers.
+namespace WeltaNix
+{
+    /// <summary>Holder of the ActivityType kind that SolutionScope keeps.</summary>
+    public sealed class StreamCollection
+    {
+        public enum ActivityType
+        {
+            addressLength,
+            categoryLength
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+// Own class of the DF version that the first commit uses but does not hold; shape from its callers.
+namespace WeltaNix
+{
+    /// <summary>Data shown by FormTree.</summary>
+    public sealed class StreamDesigner
+    {
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+
+// Own class of the DF version that the first commit uses but does not hold; shape from its callers.
+namespace WeltaNix
+{
+    /// <summary>Plugin chooser modes and items.</summary>
+    public sealed class ViewInfo
+    {
+        public enum ServerStack
+        {
+            addressLength,
+            categoryLength
+        }
+
+        public sealed class MenuItemOptions
+        {
+            public ServerStack messageCollection;
+        }
+    }
+}
