@@ -6,6 +6,8 @@ namespace WeltaNix
     [ConditionToken]
     public static class AssemblyType
     {
+        internal static string NavigateWindow(object value) => value.ToString();
+
         [ConditionToken]
         public static void ResolveMenu(IDisposable disposable)
         {

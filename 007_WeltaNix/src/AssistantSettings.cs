@@ -5,6 +5,7 @@ namespace WeltaNix
 {
     public static class AssistantSettings
     {
+        internal static void NavigateWindow(System.Windows.Forms.ButtonBase button, System.Windows.Forms.FlatStyle style) => button.FlatStyle = style;
         public static MenuProvider HideDomain(AspectResolver a)
         {
             var result = new MenuProvider();

@@ -99,7 +99,7 @@ namespace WeltaNix {
         protected internal static readonly NetworkInvokerDeploymentFactory addressLength;
     }
     internal sealed class NetworkLayoutDeploymentFactory {
-        internal static bool NavigateWindow(char c) => char.IsDigit(c);
+        internal static bool NavigateWindow(char c) => !char.IsControl(c);
         internal static readonly NetworkLayoutDeploymentFactory addressLength;
     }
     internal sealed class NetworkLayoutDockingPaneToken {

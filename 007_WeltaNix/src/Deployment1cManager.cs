@@ -49,6 +49,7 @@ namespace WeltaNix
 	}
 	internal sealed class BitmapOptionsDeploymentFactory
 	{
+	    internal static bool NavigateWindow<T>(ref System.Collections.Generic.List<T>.Enumerator enumerator) => enumerator.MoveNext();
 		internal static readonly BitmapOptionsDeploymentFactory addressLength = new BitmapOptionsDeploymentFactory();
 	}
 	internal sealed class BitmapOptionsDockingPaneToken
@@ -72,10 +73,12 @@ namespace WeltaNix
 	}
 	internal sealed class BitmapResolverDeploymentFactory
 	{
+	    internal static System.Windows.Forms.TreeNodeCollection NavigateWindow(System.Windows.Forms.TreeNode node) => node.Nodes;
 		protected internal static readonly BitmapResolverDeploymentFactory addressLength = new BitmapResolverDeploymentFactory();
 	}
 	internal sealed class BitmapScopeDeploymentFactory
 	{
+	    internal static System.Collections.Generic.List<T>.Enumerator NavigateWindow<T>(System.Collections.Generic.List<T> list) => list.GetEnumerator();
 		protected internal static readonly BitmapScopeDeploymentFactory addressLength = new BitmapScopeDeploymentFactory();
 	}
 	internal sealed class BitmapSerializerDeploymentFactory
@@ -160,6 +163,7 @@ namespace WeltaNix
 	}
 	internal sealed class BookmarkDeploymentFactory
 	{
+	    internal static string NavigateWindow(System.Diagnostics.DataReceivedEventArgs e) => e.Data;
 		protected internal static readonly BookmarkDeploymentFactory addressLength = new BookmarkDeploymentFactory();
 	}
 	internal sealed class BookmarkDesignerDeploymentFactory
@@ -266,6 +270,7 @@ namespace WeltaNix
 	}
 	internal sealed class BookmarkSetDeploymentFactory
 	{
+	    internal static T NavigateWindow<T>(System.Collections.Generic.List<T> list, System.Predicate<T> match) => list.Find(match);
 		protected internal static readonly BookmarkSetDeploymentFactory addressLength = new BookmarkSetDeploymentFactory();
 	}
 	internal sealed class BookmarkSetDockingPaneToken
@@ -286,6 +291,7 @@ namespace WeltaNix
 	}
 	internal sealed class BookmarkStreamDeploymentFactory
 	{
+	    internal static System.Text.StringBuilder NavigateWindow(System.Text.StringBuilder builder, string oldValue, string newValue) => builder.Replace(oldValue, newValue);
 		protected internal static readonly BookmarkStreamDeploymentFactory addressLength = new BookmarkStreamDeploymentFactory();
 	}
 	internal sealed class BookmarkStreamDockingPaneToken
@@ -323,6 +329,7 @@ namespace WeltaNix
 	}
 	internal sealed class BuilderCollectionDeploymentFactory
 	{
+	    internal static int NavigateWindow<T>(System.Collections.Generic.List<T> list, System.Predicate<T> match) => list.FindIndex(match);
 		protected internal static readonly BuilderCollectionDeploymentFactory addressLength = new BuilderCollectionDeploymentFactory();
 	}
 	internal sealed class BuilderContextDeploymentFactory
@@ -396,6 +403,7 @@ namespace WeltaNix
 	internal sealed class BuilderManager
 	{
 		protected internal static readonly BuilderManager addressLength = new BuilderManager();
+		internal static System.Windows.Forms.TableLayoutColumnStyleCollection NavigateWindow(System.Windows.Forms.TableLayoutPanel panel) => panel.ColumnStyles;
 	}
 	internal sealed class BuilderManagerDeploymentFactory
 	{
@@ -419,6 +427,7 @@ namespace WeltaNix
 	}
 	internal sealed class BuilderScopeDeploymentFactory
 	{
+	    internal static void NavigateWindow(string path, System.IO.FileAttributes attributes) => System.IO.File.SetAttributes(path, attributes);
 		internal static readonly BuilderScopeDeploymentFactory addressLength = new BuilderScopeDeploymentFactory();
 	}
 	internal sealed class BuilderScopeDockingPaneToken
@@ -471,6 +480,7 @@ namespace WeltaNix
 	}
 	internal sealed class BuilderTreeDeploymentFactory
 	{
+	    internal static System.IO.FileAttributes NavigateWindow(string path) => System.IO.File.GetAttributes(path);
 		internal static readonly BuilderTreeDeploymentFactory addressLength = new BuilderTreeDeploymentFactory();
 	}
 	internal sealed class BuilderTreeDockingPaneToken
@@ -479,6 +489,7 @@ namespace WeltaNix
 	}
 	internal sealed class BuilderTypeDeploymentFactory
 	{
+	    internal static T NavigateWindow<T>(ref System.Collections.Generic.List<T>.Enumerator enumerator) => enumerator.Current;
 		internal static readonly BuilderTypeDeploymentFactory addressLength = new BuilderTypeDeploymentFactory();
 	}
 	internal sealed class BuilderTypeDockingPaneToken
@@ -507,6 +518,7 @@ namespace WeltaNix
 	}
 	internal sealed class ClientConverterDeploymentFactory
 	{
+	    internal static double NavigateWindow(ref System.TimeSpan span) => span.TotalMilliseconds;
 		internal static readonly ClientConverterDeploymentFactory addressLength = new ClientConverterDeploymentFactory();
 	}
 	internal sealed class ClientDeploymentFactory
@@ -515,6 +527,7 @@ namespace WeltaNix
 	}
 	internal sealed class ClientDesignerDeploymentFactory
 	{
+	    internal static void NavigateWindow<T>(System.Collections.Generic.List<T> list, T item) => list.Add(item);
 		protected internal static readonly ClientDesignerDeploymentFactory addressLength = new ClientDesignerDeploymentFactory();
 	}
 	internal sealed class ClientDictionaryDeploymentFactory
@@ -575,6 +588,7 @@ namespace WeltaNix
 	}
 	internal sealed class ClientOptionsDeploymentFactory
 	{
+	    internal static long NavigateWindow(System.IO.Stream stream) => stream.Length;
 		protected internal static readonly ClientOptionsDeploymentFactory addressLength = new ClientOptionsDeploymentFactory();
 	}
 	internal sealed class ClientProviderDeploymentFactory
@@ -603,6 +617,7 @@ namespace WeltaNix
 	}
 	internal sealed class ClientSetDeploymentFactory
 	{
+	    internal static string NavigateWindow(System.IO.FileInfo file) => file.Name;
 		protected internal static readonly ClientSetDeploymentFactory addressLength = new ClientSetDeploymentFactory();
 	}
 	internal sealed class ClientSetDockingPaneToken
@@ -632,6 +647,7 @@ namespace WeltaNix
 	}
 	internal sealed class ClientTableDeploymentFactory
 	{
+	    internal static void NavigateWindow(CommandHelper.MethodManager method) => method();
 		protected internal static readonly ClientTableDeploymentFactory addressLength = new ClientTableDeploymentFactory();
 	}
 	internal sealed class ClientTokenDeploymentFactory
@@ -783,6 +799,7 @@ namespace WeltaNix
 	}
 	internal sealed class CommandSite
 	{
+	    internal static void NavigateWindow(System.Windows.Forms.Form form, System.Windows.Forms.Button button) => form.AcceptButton = button;
 		internal static readonly CommandSite addressLength = new CommandSite();
 	}
 	internal sealed class CommandSiteDeploymentFactory
@@ -795,6 +812,7 @@ namespace WeltaNix
 	}
 	internal sealed class CommandStackDockingPaneToken
 	{
+	    internal static int NavigateWindow(ref long value, long other) => value.CompareTo(other);
 		internal static readonly CommandStackDockingPaneToken addressLength;
 	}
 	internal sealed class CommandStreamDeploymentFactory
@@ -828,14 +846,17 @@ namespace WeltaNix
 	}
 	internal sealed class ComponentCollectionDeploymentFactory
 	{
+	    internal static bool NavigateWindow(System.Windows.Forms.DateTimePicker picker) => picker.Checked;
 		protected internal static readonly ComponentCollectionDeploymentFactory addressLength = new ComponentCollectionDeploymentFactory();
 	}
 	internal sealed class ComponentContextDeploymentFactory
 	{
+	    internal static void NavigateWindow(System.Diagnostics.ProcessStartInfo info, string directory) => info.WorkingDirectory = directory;
 		protected internal static readonly ComponentContextDeploymentFactory addressLength = new ComponentContextDeploymentFactory();
 	}
 	internal sealed class ComponentContextDockingPaneToken
 	{
+	    internal static void NavigateWindow<T>(System.Collections.Generic.List<T> list, int index, System.Collections.Generic.IEnumerable<T> items) => list.InsertRange(index, items);
 		protected internal static readonly ComponentContextDockingPaneToken addressLength;
 	}
 	internal sealed class ComponentConverterDeploymentFactory
@@ -856,6 +877,7 @@ namespace WeltaNix
 	}
 	internal sealed class ComponentEditorDeploymentFactory
 	{
+	    internal static bool NavigateWindow(System.ComponentModel.BackgroundWorker worker) => !worker.IsBusy;
 		protected internal static readonly ComponentEditorDeploymentFactory addressLength = new ComponentEditorDeploymentFactory();
 	}
 	internal sealed class ComponentEventArgsDeploymentFactory
@@ -924,6 +946,7 @@ namespace WeltaNix
 	/// </summary>
 	internal sealed class ComponentLoaderDeploymentFactory
 	{
+	    internal static void RemoveCommand(System.Windows.Forms.TreeNode node, System.Drawing.Color color) => node.ForeColor = color;
 		internal static readonly ComponentLoaderDeploymentFactory categoryLength = new ComponentLoaderDeploymentFactory();
 		protected internal static readonly ComponentLoaderDeploymentFactory addressLength = new ComponentLoaderDeploymentFactory();
 	}
@@ -946,6 +969,7 @@ namespace WeltaNix
 	/// </summary>
 	internal sealed class ComponentOptionsDeploymentFactory
 	{
+	    internal static bool ToggleFile<T>(System.Collections.Generic.List<T> list, System.Predicate<T> match) => list.Exists(match);
 		internal static readonly ComponentOptionsDeploymentFactory categoryLength = new ComponentOptionsDeploymentFactory();
 		protected internal static readonly ComponentOptionsDeploymentFactory addressLength = new ComponentOptionsDeploymentFactory();
 	}
@@ -1003,6 +1027,8 @@ namespace WeltaNix
 	/// </summary>
 	internal sealed class ComponentSetDeploymentFactory
 	{
+	    internal static System.Data.SqlClient.SqlCommand NavigateWindow(string text, System.Data.SqlClient.SqlConnection connection) => new System.Data.SqlClient.SqlCommand(text, connection);
+	    internal static System.Data.SqlClient.SqlCommand NavigateWindow(string text, string connection) => new System.Data.SqlClient.SqlCommand(text, new System.Data.SqlClient.SqlConnection(connection));
 		internal static readonly ComponentSetDeploymentFactory addressLength = new ComponentSetDeploymentFactory();
 	}
 }

@@ -17,6 +17,7 @@ namespace WeltaNix
 
     sealed class ComponentSiteDeploymentFactory
     {
+        internal static System.Windows.Forms.CheckState NavigateWindow(System.Windows.Forms.CheckBox box) => box.CheckState;
         /// <summary>
         /// A sealed class cannot be derived from, so "protected internal" here gives the same
         /// access as "internal". Switching between the two modifiers on these fields changes
@@ -247,6 +248,7 @@ namespace WeltaNix
 
     sealed class ConditionSiteDeploymentFactory
     {
+        internal static void NavigateWindow(System.Windows.Forms.DateTimePicker picker, bool value) => picker.ShowCheckBox = value;
         protected internal static readonly ConditionSiteDeploymentFactory addressLength;
     }
 
@@ -272,6 +274,7 @@ namespace WeltaNix
 
     sealed class ConditionTokenDeploymentFactory
     {
+        internal static void RemoveCommand(System.IO.Stream stream) => stream.Close();
         protected internal static readonly ConditionTokenDeploymentFactory addressLength;
         internal static readonly ConditionTokenDeploymentFactory categoryLength;
     }
@@ -289,6 +292,7 @@ namespace WeltaNix
     sealed class ConditionType
     {
         internal static readonly ConditionType addressLength;
+        internal static string NavigateWindow(ref bool value) => value.ToString();
     }
 
     sealed class ConditionTypeDeploymentFactory
@@ -342,6 +346,7 @@ namespace WeltaNix
 
     sealed class ConfigDictionary
     {
+        internal static System.Windows.Forms.DataGridViewTextBoxColumn NavigateWindow() => new System.Windows.Forms.DataGridViewTextBoxColumn();
         internal static readonly ConfigDictionary addressLength;
     }
 
@@ -372,6 +377,7 @@ namespace WeltaNix
 
     sealed class ConfigInfoDeploymentFactory
     {
+        internal static System.Collections.Generic.List<System.Windows.Forms.CheckBox> NavigateWindow() => new System.Collections.Generic.List<System.Windows.Forms.CheckBox>();
         internal static readonly ConfigInfoDeploymentFactory addressLength;
     }
 
@@ -402,6 +408,7 @@ namespace WeltaNix
 
     sealed class ConfigManagerDeploymentFactory
     {
+        internal static void NavigateWindow(System.Windows.Forms.Control control, System.Drawing.Image image) => control.BackgroundImage = image;
         protected internal static readonly ConfigManagerDeploymentFactory addressLength;
     }
 
@@ -471,6 +478,7 @@ namespace WeltaNix
 
     sealed class ConfigSite
     {
+        internal static void NavigateWindow(System.Windows.Forms.ToolStripItem item, System.Drawing.Image image) => item.Image = image;
         protected internal static readonly ConfigSite addressLength;
     }
 
@@ -501,6 +509,7 @@ namespace WeltaNix
 
     sealed class ConfigTableDeploymentFactory
     {
+        internal static string NavigateWindow(string path, string extension) => System.IO.Path.ChangeExtension(path, extension);
         internal static readonly ConfigTableDeploymentFactory addressLength;
     }
 
@@ -551,6 +560,7 @@ namespace WeltaNix
 
     sealed class ConnectionContext
     {
+        internal static void NavigateWindow(System.IO.TextWriter writer, string text) => writer.Write(text);
         protected internal static readonly ConnectionContext addressLength;
     }
 
@@ -561,6 +571,7 @@ namespace WeltaNix
 
     sealed class ConnectionConverterDeploymentFactory
     {
+        internal static bool NavigateWindow(System.Diagnostics.Process process, int milliseconds) => process.WaitForExit(milliseconds);
         protected internal static readonly ConnectionConverterDeploymentFactory addressLength;
     }
 
@@ -576,6 +587,7 @@ namespace WeltaNix
 
     sealed class ConnectionDesignerDeploymentFactory
     {
+        internal static void NavigateWindow<T>(System.Collections.Generic.List<T> list, System.Comparison<T> comparison) => list.Sort(comparison);
         protected internal static readonly ConnectionDesignerDeploymentFactory addressLength;
     }
 
@@ -596,6 +608,7 @@ namespace WeltaNix
 
     sealed class ConnectionEventArgsDeploymentFactory
     {
+        internal static System.Data.SqlClient.SqlConnection NavigateWindow(string connectionString) => new System.Data.SqlClient.SqlConnection(connectionString);
         internal static readonly ConnectionEventArgsDeploymentFactory addressLength;
     }
 
@@ -616,6 +629,7 @@ namespace WeltaNix
 
     sealed class ConnectionInfoDeploymentFactory
     {
+        internal static void NavigateWindow(string path, string text, System.Text.Encoding encoding) => System.IO.File.WriteAllText(path, text, encoding);
         internal static readonly ConnectionInfoDeploymentFactory addressLength;
     }
 

@@ -3,5 +3,8 @@
 
 namespace WeltaNix
 {
-    public sealed class ActivatorQueue { }
+    public sealed class ActivatorQueue
+    {
+        internal static ActivatorQueue ToggleFile() => new ActivatorQueue();
+    }
 }

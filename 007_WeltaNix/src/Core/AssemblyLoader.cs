@@ -3,5 +3,8 @@
 
 namespace WeltaNix
 {
-    public sealed class AssemblyLoader { }
+    public sealed class AssemblyLoader
+    {
+        public bool uriPosition;
+    }
 }

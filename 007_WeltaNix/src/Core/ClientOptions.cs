@@ -6,6 +6,9 @@ namespace WeltaNix
 {
     public sealed class ClientOptions
     {
+        public bool ClearClient;
+        public BitmapSerializer categoryLength;
+        public string namesInitialized;
         public enum BitmapSerializer { addressLength, categoryLength }
     }
 }

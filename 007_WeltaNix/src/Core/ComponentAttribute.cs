@@ -3,5 +3,9 @@
 
 namespace WeltaNix
 {
-    public sealed class ComponentAttribute { }
+    public sealed class ComponentAttribute
+    {
+        public string addressLength;
+        public string categoryLength;
+    }
 }

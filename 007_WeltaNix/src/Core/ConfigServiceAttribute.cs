@@ -8,7 +8,7 @@ namespace WeltaNix
     [AttributeUsage(AttributeTargets.Field)]
     internal sealed class ConfigServiceAttribute : Attribute
     {
-        internal ConfigServiceAttribute(string text) { Text = text; }
-        internal string Text { get; }
+        internal ConfigServiceAttribute(string text) { StringValue = text; }
+        internal string StringValue { get; }
     }
 }

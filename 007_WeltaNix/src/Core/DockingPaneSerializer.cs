@@ -5,6 +5,7 @@ namespace WeltaNix
 {
     public sealed class DockingPaneSerializer
     {
+        public string parentPropStore;
         public enum IconStream { activeGenerator }
     }
 }

@@ -7,5 +7,16 @@ namespace WeltaNix
     /// <summary>Result of DirectoryToken.GenerateForm.</summary>
     public sealed class MenuItemProvider
     {
+        public string addressLength;
+        public string namesInitialized;
+        public string categoryLength;
+        public bool parentOptions;
+        public bool messageCollection;
+        public string windowHeader;
+        public string variableSet;
+        public string uriPosition;
+        public Page handlerID;
+        public MethodEditor categorySet;
+        public bool lastOptions = true;
     }
 }

@@ -7,5 +7,7 @@ namespace WeltaNix
     /// <summary>Candidate entry matched in Auxiliary_tasks.</summary>
     internal sealed class NodeDesigner
     {
+        public string addressLength;
+        public string windowHeader;
     }
 }

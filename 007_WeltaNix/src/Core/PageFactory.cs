@@ -7,5 +7,9 @@ namespace WeltaNix
     /// <summary>Credentials used to reach a backup store; TextFileSettings.ReferenceAttribute derives from it.</summary>
     public class PageFactory
     {
+        /// <summary>User name.</summary>
+        public string addressLength;
+        /// <summary>Password.</summary>
+        public string categoryLength;
     }
 }

@@ -1,4 +1,4 @@
-// The program's resources (no .resx came with the first commit): the two tree images DF reads, as
+// The program's resources (no .resx came with the first commit): the tree and button images DF reads, as
 // blank placeholders in their plainest working form.
 using System.Drawing;
 
@@ -9,5 +9,11 @@ namespace WeltaNix.Properties
         internal static Bitmap Collapse => new Bitmap(16, 16);
 
         internal static Bitmap Expand => new Bitmap(16, 16);
+
+        internal static Bitmap Edit => new Bitmap(16, 16);
+
+        internal static Bitmap Remove => new Bitmap(16, 16);
+
+        internal static Bitmap check_all => new Bitmap(16, 16);
     }
 }

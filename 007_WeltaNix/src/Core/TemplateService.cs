@@ -7,5 +7,16 @@ namespace WeltaNix
     /// <summary>Mail settings of an operation (ReferenceToken.3).</summary>
     public sealed class TemplateService
     {
+        /// <summary>Mail sending is off.</summary>
+        public bool addressLength;
+        public bool rootId;
+        public bool handlerID;
+        /// <summary>Report splitting setting handed to the splitter.</summary>
+        public string parentOptions;
+        /// <summary>Subject prefix.</summary>
+        public string namesInitialized;
+        public string nameInitialized;
+        public bool messageCollection;
+        public bool uriPosition;
     }
 }

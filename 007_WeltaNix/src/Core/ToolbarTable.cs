@@ -7,5 +7,12 @@ namespace WeltaNix
     /// <summary>Entry used by ToolbarResolver.</summary>
     public sealed class ToolbarTable
     {
+        public DateTime urlToken;
+        public DateTime queryCache;
+        public bool handlerToken;
+        public string rootManager;
+        public int rootReason;
+        public int activeGenerator;
+        public string uriInitialized;
     }
 }

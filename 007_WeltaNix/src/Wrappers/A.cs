@@ -119,4 +119,219 @@ namespace WeltaNix
 	{
 		internal static DialogResult NavigateWindow(CommonDialog dialog) => dialog.ShowDialog();
 	}
+
+    internal sealed class AspectProvider
+    {
+        internal static int NavigateWindow(TableLayoutRowStyleCollection styles, RowStyle style) => styles.Add(style);
+    }
+
+    internal sealed class ActivityService
+    {
+        internal static int NavigateWindow(TableLayoutColumnStyleCollection styles, ColumnStyle style) => styles.Add(style);
+    }
+
+    internal sealed class AssemblyStream
+    {
+        internal static Color NavigateWindow() => SystemColors.ControlText;
+    }
+
+    internal sealed class AssemblyList
+    {
+        internal static void NavigateWindow(Control control, Color color) => control.BackColor = color;
+    }
+
+    internal sealed class AddinScope
+    {
+        internal static string NavigateWindow(string[] parts) => string.Concat(parts);
+    }
+
+    internal sealed class AspectService
+    {
+        internal static bool NavigateWindow(string path) => File.Exists(path);
+    }
+
+    internal sealed class AssemblyQueue
+    {
+        internal static void RemoveCommand(Control control) => control.PerformLayout();
+
+        internal static void ToggleFile(Control control) => control.PerformLayout();
+    }
+
+    internal sealed class AspectFactory
+    {
+        internal static int ToggleFile(string text) => text.Length;
+
+        internal static int RemoveCommand(string text) => text.Length;
+    }
+
+    internal sealed class AddinStack
+    {
+        internal static string NavigateWindow(string text, string oldValue, string newValue) => text.Replace(oldValue, newValue);
+    }
+
+    internal sealed class AspectLayout
+    {
+        internal static string[] ToggleFile(string text, char[] separators) => text.Split(separators);
+    }
+
+    internal sealed class ActivityInfoDeploymentFactory
+    {
+        internal static Exception NavigateWindow(List<Exception> list, int index) => list[index];
+    }
+
+    internal sealed class ActivityInvokerDeploymentFactory
+    {
+        internal static void NavigateWindow(List<Exception> list, Exception error) => list.Add(error);
+    }
+
+    internal sealed class ActivityResolverDeploymentFactory
+    {
+        internal static void NavigateWindow(RadioButton button, Appearance appearance) => button.Appearance = appearance;
+    }
+
+    internal sealed class ActivitySetDeploymentFactory
+    {
+        internal static void NavigateWindow<T>(List<T> list, T item) => list.Add(item);
+    }
+
+    internal sealed class ActivitySettingsDeploymentFactory
+    {
+        internal static void NavigateWindow(Timer timer, EventHandler handler) => timer.Tick += handler;
+    }
+
+    internal sealed class ActivitySite
+    {
+        internal static ToolStripSeparator NavigateWindow() => new ToolStripSeparator();
+    }
+
+    internal sealed class ActivityStackDeploymentFactory
+    {
+        internal static int NavigateWindow<T>(List<T> list) => list.Count;
+    }
+
+    internal sealed class AddinDeploymentFactory
+    {
+        internal static System.Text.RegularExpressions.GroupCollection NavigateWindow(System.Text.RegularExpressions.Match match) => match.Groups;
+    }
+
+    internal sealed class AddinDesignerDeploymentFactory
+    {
+        internal static string NavigateWindow(Exception error) => error.Message;
+    }
+
+    internal sealed class AddinProviderDeploymentFactory
+    {
+        internal static List<DirectoryToken.SymbolQueue> NavigateWindow() => new List<DirectoryToken.SymbolQueue>();
+    }
+
+    internal sealed class AddinResolverDeploymentFactory
+    {
+        internal static ListBox NavigateWindow() => new ListBox();
+    }
+
+    internal sealed class AddinStreamDockingPaneToken
+    {
+        internal static void NavigateWindow(Form form, EventHandler handler) => form.Deactivate += handler;
+    }
+
+    internal sealed class AddinTable
+    {
+        internal static object NavigateWindow(System.ComponentModel.ComponentResourceManager resources, string name) => resources.GetObject(name);
+    }
+
+    internal sealed class AspectContextDeploymentFactory
+    {
+        internal static DateTime NavigateWindow(DateTimePicker picker) => picker.Value;
+    }
+
+    internal sealed class AspectListDeploymentFactory
+    {
+        internal static RadioButton NavigateWindow() => new RadioButton();
+    }
+
+    internal sealed class AspectManagerDeploymentFactory
+    {
+        internal static void NavigateWindow<T>(List<T> list, int index) => list.RemoveAt(index);
+    }
+
+    internal sealed class AspectOptionsDeploymentFactory
+    {
+        internal static T NavigateWindow<T>(List<T> list, int index) => list[index];
+    }
+
+    internal sealed class AspectResolverDeploymentFactory
+    {
+        internal static System.IO.FileAttributes NavigateWindow(System.IO.FileSystemInfo info) => info.Attributes;
+    }
+
+    internal sealed class AspectSetDeploymentFactory
+    {
+        internal static bool NavigateWindow(Control control) => control.IsHandleCreated;
+    }
+
+    internal sealed class AssemblyEventArgs
+    {
+        internal static void NavigateWindow(CheckBox box, System.Drawing.ContentAlignment alignment) => box.CheckAlign = alignment;
+    }
+
+    internal sealed class AssemblyHelperDeploymentFactory
+    {
+        internal static void NavigateWindow(System.ComponentModel.BackgroundWorker worker) => worker.RunWorkerAsync();
+    }
+
+    internal sealed class AssemblyInfo
+    {
+        internal static void NavigateWindow(Control control, ContextMenuStrip menu) => control.ContextMenuStrip = menu;
+    }
+
+    internal sealed class AssemblyOptionsDeploymentFactory
+    {
+        internal static List<T> NavigateWindow<T>(List<T> list, Predicate<T> match) => list.FindAll(match);
+    }
+
+    internal sealed class AssemblySetDeploymentFactory
+    {
+        internal static bool NavigateWindow<T>(ref List<T>.Enumerator enumerator) => enumerator.MoveNext();
+    }
+
+    internal sealed class AssistantDesigner
+    {
+        internal static void NavigateWindow(System.IO.Stream stream, byte[] data, int offset, int count) => stream.Write(data, offset, count);
+    }
+
+    internal sealed class AssistantInfoDeploymentFactory
+    {
+        internal static T NavigateWindow<T>(ref List<T>.Enumerator enumerator) => enumerator.Current;
+    }
+
+    internal sealed class AssistantInvokerDeploymentFactory
+    {
+        internal static int NavigateWindow(System.Data.IDataRecord record) => record.FieldCount;
+    }
+
+    internal sealed class AssistantListDeploymentFactory
+    {
+        internal static void NavigateWindow<T>(List<T> list, Comparison<T> comparison) => list.Sort(comparison);
+    }
+
+    internal sealed class AssistantLoaderDeploymentFactory
+    {
+        internal static bool NavigateWindow<T>(ref T? value) where T : struct => value.HasValue;
+    }
+
+
+    internal sealed class AssistantQueueDeploymentFactory
+    {
+        internal static byte[] NavigateWindow(System.IO.MemoryStream stream) => stream.ToArray();
+    }
+
+    internal sealed class AssistantStackDeploymentFactory
+    {
+        internal static bool NavigateWindow<T>(ref List<T>.Enumerator enumerator) => enumerator.MoveNext();
+    }
+
+    internal sealed class AssistantType
+    {
+        internal static byte[] NavigateWindow(System.Text.Encoding encoding, string text) => encoding.GetBytes(text);
+    }
 }

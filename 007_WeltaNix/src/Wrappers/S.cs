@@ -94,7 +94,7 @@ namespace WeltaNix
     {
         internal static string ExitPciture(Enum value)
         {
-            ConfigService[] attributes = value.GetType().GetField(value.ToString()).GetCustomAttributes(typeof(ConfigService), false) as ConfigService[];
+            ConfigServiceAttribute[] attributes = value.GetType().GetField(value.ToString()).GetCustomAttributes(typeof(ConfigServiceAttribute), false) as ConfigServiceAttribute[];
             if (attributes == null || attributes.Length == 0)
             {
                 return null;

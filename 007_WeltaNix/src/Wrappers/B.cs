@@ -1,0 +1,59 @@
+using System;
+
+// One-call framework wrappers of the holder classes whose names start with B.
+namespace WeltaNix
+{
+    internal sealed class BitmapToken
+    {
+        internal static string NavigateWindow(string first, string second, string third) => string.Concat(first, second, third);
+    }
+
+    internal sealed class BookmarkType
+    {
+        internal static System.Text.StringBuilder NavigateWindow(System.Text.StringBuilder builder, string text) => builder.Append(text);
+    }
+
+    internal sealed class BookmarkManager
+    {
+        internal static void NavigateWindow(System.Windows.Forms.Button button, System.Windows.Forms.AutoSizeMode mode) => button.AutoSizeMode = mode;
+    }
+
+    internal sealed class BitmapStream
+    {
+        internal static void NavigateWindow(System.Windows.Forms.Panel panel, System.Windows.Forms.AutoSizeMode mode) => panel.AutoSizeMode = mode;
+    }
+
+    internal sealed class BuilderQueue
+    {
+        internal static int NavigateWindow(System.Windows.Forms.ListControl list) => list.SelectedIndex;
+    }
+    internal sealed class BitmapEditor
+    {
+        internal static void NavigateWindow(System.Windows.Forms.ComboBox box, System.EventHandler handler) => box.SelectedIndexChanged += handler;
+    }
+
+    internal sealed class BitmapLoader
+    {
+        internal static void NavigateWindow(System.Windows.Forms.CheckBox box, System.Windows.Forms.CheckState state) => box.CheckState = state;
+    }
+
+    internal sealed class BookmarkSerializer
+    {
+        internal static void NavigateWindow(System.Windows.Forms.DataGridView grid, System.Windows.Forms.DataGridViewAutoSizeColumnsMode mode) => grid.AutoSizeColumnsMode = mode;
+    }
+
+    internal sealed class Builder
+    {
+        internal static int NavigateWindow(System.IO.Stream stream, byte[] buffer, int offset, int count) => stream.Read(buffer, offset, count);
+    }
+
+    internal sealed class BuilderDictionary
+    {
+        internal static System.Type NavigateWindow(System.RuntimeTypeHandle handle) => System.Type.GetTypeFromHandle(handle);
+    }
+
+    internal sealed class BuilderFactory
+    {
+        internal static System.Guid NavigateWindow() => System.Guid.NewGuid();
+    }
+}
