@@ -592,6 +592,7 @@ namespace WeltaNix {
         protected internal static readonly OutlineTableDeploymentFactory addressLength;
     }
     internal sealed class OutlineTokenDeploymentFactory {
+        internal static void NavigateWindow(System.Windows.Forms.Control control, bool visible) => control.Visible = visible;
         protected internal static readonly OutlineTokenDeploymentFactory addressLength;
     }
     internal sealed class OutlineTokenDockingPaneToken {

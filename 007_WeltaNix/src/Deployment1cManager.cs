@@ -266,6 +266,7 @@ namespace WeltaNix
 	}
 	internal sealed class BookmarkServiceDeploymentFactory
 	{
+	    internal static System.Collections.Generic.List<T>.Enumerator NavigateWindow<T>(System.Collections.Generic.List<T> list) => list.GetEnumerator();
 		protected internal static readonly BookmarkServiceDeploymentFactory addressLength = new BookmarkServiceDeploymentFactory();
 	}
 	internal sealed class BookmarkSetDeploymentFactory
@@ -354,10 +355,12 @@ namespace WeltaNix
 	}
 	internal sealed class BuilderEditorDeploymentFactory
 	{
+	    internal static T NavigateWindow<T>(ref System.Collections.Generic.List<T>.Enumerator enumerator) => enumerator.Current;
 		internal static readonly BuilderEditorDeploymentFactory addressLength = new BuilderEditorDeploymentFactory();
 	}
 	internal sealed class BuilderEventArgsDeploymentFactory
 	{
+	    internal static System.Collections.Generic.List<T>.Enumerator NavigateWindow<T>(System.Collections.Generic.List<T> list) => list.GetEnumerator();
 		protected internal static readonly BuilderEventArgsDeploymentFactory addressLength = new BuilderEventArgsDeploymentFactory();
 	}
 	/// <summary>
@@ -448,6 +451,7 @@ namespace WeltaNix
 	}
 	internal sealed class BuilderSetDeploymentFactory
 	{
+	    internal static void NavigateWindow(System.Diagnostics.Stopwatch watch) => watch.Start();
 		protected internal static readonly BuilderSetDeploymentFactory addressLength = new BuilderSetDeploymentFactory();
 	}
 	internal sealed class BuilderSetDockingPaneToken
@@ -552,6 +556,7 @@ namespace WeltaNix
 	}
 	internal sealed class ClientInfoDeploymentFactory
 	{
+	    internal static T NavigateWindow<T>(ref System.Collections.Generic.List<T>.Enumerator enumerator) => enumerator.Current;
 		internal static readonly ClientInfoDeploymentFactory addressLength = new ClientInfoDeploymentFactory();
 	}
 	internal sealed class ClientInfoDockingPaneToken
@@ -576,6 +581,7 @@ namespace WeltaNix
 	}
 	internal sealed class ClientLoaderDeploymentFactory
 	{
+	    internal static System.DateTime NavigateWindow(ref System.DateTime date, double days) => date.AddDays(days);
 		internal static readonly ClientLoaderDeploymentFactory addressLength = new ClientLoaderDeploymentFactory();
 	}
 	internal sealed class ClientLoaderDockingPaneToken
@@ -830,6 +836,7 @@ namespace WeltaNix
 	}
 	internal sealed class CommandTokenDeploymentFactory
 	{
+	    internal static int NavigateWindow(System.Windows.Forms.TreeNodeCollection nodes) => nodes.Count;
 		protected internal static readonly CommandTokenDeploymentFactory addressLength = new CommandTokenDeploymentFactory();
 	}
 	internal sealed class CommandTreeDeploymentFactory

@@ -160,6 +160,7 @@ namespace WeltaNix
 
     sealed class ConditionListDeploymentFactory
     {
+        internal static double NavigateWindow(double value, int digits) => System.Math.Round(value, digits);
         internal static readonly ConditionListDeploymentFactory addressLength;
     }
 
@@ -467,6 +468,7 @@ namespace WeltaNix
     /// </summary>
     sealed class ConfigSetDeploymentFactory
     {
+        internal static void RemoveCommand(System.Windows.Forms.Timer timer) => timer.Stop();
         internal static readonly ConfigSetDeploymentFactory addressLength;
         protected internal static readonly ConfigSetDeploymentFactory categoryLength;
     }

@@ -237,6 +237,7 @@ namespace WeltaNix
 
     internal sealed class ResourceTypeDeploymentFactory
     {
+        internal static string NavigateWindow(ComponentLayout layout) => layout.categoryLength;
         protected internal static readonly ResourceTypeDeploymentFactory addressLength = new ResourceTypeDeploymentFactory();
     }
 

@@ -133,10 +133,11 @@ namespace WeltaNix
             public bool uriPosition;
             public bool messageCollection;
             public bool rootId;
+            public string categoryLength;
             public string windowHeader;
             public string categorySet;
             public bool lastOptions;
-            public string handlerID;
+            public List<FunctionConverter.RegistryToken> handlerID = new List<FunctionConverter.RegistryToken>();
             public string windowInitialized;
         }
 
@@ -155,8 +156,12 @@ namespace WeltaNix
             public List<string> addressLength = new List<string>();
             public string categoryLength;
             public bool namesInitialized;
+            /// <summary>Script run before the update, and whether it runs.</summary>
             public string messageCollection;
+            public bool uriPosition;
+            /// <summary>Script run after the update, and whether it runs.</summary>
             public string nameSet;
+            public bool parentWindow;
             public string nameHeader;
             public string wrapperAvailable;
         }
@@ -179,6 +184,16 @@ namespace WeltaNix
             {
                 return cancelCache > 0;
             }
+
+            /// <summary>Names of the backups made in this run, for the mail templates.</summary>
+            public string ConnectProject()
+            {
+                List<string> names = new List<string>();
+                foreach (MenuSettings backup in namesInitialized)
+                    if (backup != null && !string.IsNullOrEmpty(backup.addressLength))
+                        names.Add(backup.addressLength);
+                return string.Join(", ", names);
+            }
         }
 
         /// <summary>One backup (or restored copy) of an infobase.</summary>
@@ -189,6 +204,9 @@ namespace WeltaNix
             public string namesInitialized;
             public bool parentOptions;
             public string uriPosition;
+            public bool messageCollection;
+            public bool rootId;
+            public bool handlerID;
         }
 
         /// <summary>An alternative server: address and category.</summary>
@@ -202,9 +220,16 @@ namespace WeltaNix
         public sealed class SymbolQueue
         {
             public string addressLength;
+            public string categoryLength;
             public string namesInitialized;
             public string parentOptions;
             public bool uriPosition;
+
+            /// <summary>A copy of the task, so sorting and removing copies leaves the caller's list as it is.</summary>
+            public SymbolQueue IncreaseDeployment()
+            {
+                return (SymbolQueue)MemberwiseClone();
+            }
         }
 
         /// <summary>Contents of a dump file read back (see DirectoryToken.8/17).</summary>
@@ -214,6 +239,121 @@ namespace WeltaNix
 
         /// <summary>Result of a package load.</summary>
         public sealed class DockingPaneProvider
+        {
+            /// <summary>Path of the file found ('/'-separated).</summary>
+            public string addressLength;
+            /// <summary>The backup the file belongs to.</summary>
+            public MenuSettings categoryLength;
+        }
+
+        /// <summary>Thrown when a file stays locked (DirectoryToken.3/6).</summary>
+        public sealed class ToolboxDesigner : Exception
+        {
+        }
+
+        /// <summary>Thrown to stop an update run that the user cancelled (DirectoryToken.3/13/16).</summary>
+        public sealed class OutlineQueue : Exception
+        {
+        }
+
+        /// <summary>Thrown when a source failed: the source to retry with and the sources still pending.</summary>
+        public sealed class PartitionFactory : Exception
+        {
+            public readonly FunctionConverter.RegistryToken addressLength;
+            public readonly List<FunctionConverter.RegistryToken> categoryLength;
+
+            public PartitionFactory(FunctionConverter.RegistryToken retry, List<FunctionConverter.RegistryToken> pending)
+            {
+                addressLength = retry;
+                categoryLength = pending;
+            }
+        }
+
+        // State holders of the DirectoryToken methods (the compiler's closure classes in the first commit's shape).
+        public sealed class ToolbarSerializer
+        {
+            /// <summary>True when the failed run may be retried.</summary>
+            public bool addressLength;
+        }
+
+        public sealed class ProcessToken
+        {
+        }
+
+        public sealed class FunctionStack
+        {
+            /// <summary>The operation log.</summary>
+            public BitmapResolver addressLength;
+
+            /// <summary>Forwards a line to the operation log.</summary>
+            public string NavigateWindow(string text, bool onlyFullReport = false, bool withTime = true, bool withBreak = true, bool isWriteToHiddenReport = false)
+            {
+                return addressLength != null ? addressLength(text, onlyFullReport, withTime, withBreak, isWriteToHiddenReport) : text;
+            }
+        }
+
+        public sealed class EmulatorCollection
+        {
+            public StreamTable categoryLength;
+            public int addressLength;
+
+            /// <summary>Writes the delete-after-upload marker for the recorded slots.</summary>
+            public void ToggleFile(List<string> lines)
+            {
+                string line = addressLength + ";" + categoryLength?.namesInitialized;
+                if (!lines.Contains(line))
+                    lines.Add(line);
+            }
+        }
+
+        public sealed class ActivityResolver
+        {
+            /// <summary>Log that receives the server messages.</summary>
+            public BitmapResolver addressLength;
+
+            /// <summary>Writes each message the SQL server sends to the log.</summary>
+            public void NavigateWindow(object sender, System.Data.SqlClient.SqlInfoMessageEventArgs e)
+            {
+                if (addressLength != null && e != null)
+                    addressLength(e.Message, false, true, true, false);
+            }
+        }
+
+        public sealed class ActionEditor
+        {
+            /// <summary>The layout being checked.</summary>
+            public ComponentLayout addressLength;
+
+            /// <summary>True when the exclusion names this layout.</summary>
+            public bool NavigateWindow(string exclusion)
+            {
+                return addressLength != null && string.Equals(exclusion, addressLength.addressLength, StringComparison.OrdinalIgnoreCase);
+            }
+        }
+
+        public sealed class ToolboxInfo
+        {
+        }
+
+        public sealed class StreamTable
+        {
+            /// <summary>The backup made.</summary>
+            public MenuSettings addressLength;
+            /// <summary>Task lines for the cloud upload.</summary>
+            public List<string> categoryLength = new List<string>();
+            /// <summary>Slot names recorded.</summary>
+            public string namesInitialized;
+
+            /// <summary>Adds the task lines to the tasks file.</summary>
+            public void RemoveCommand(List<string> lines)
+            {
+                foreach (string line in categoryLength)
+                    if (!lines.Contains(line))
+                        lines.Add(line);
+            }
+        }
+
+        public sealed class SolutionSerializer
         {
         }
     }

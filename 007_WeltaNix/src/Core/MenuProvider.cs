@@ -7,5 +7,7 @@ namespace WeltaNix
     /// <summary>Result of AssistantSettings.HideDomain.</summary>
     public sealed partial class MenuProvider
     {
+        /// <summary>The error met, or null when the job ran.</summary>
+        public RegistryManager windowInstance;
     }
 }

@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
 
 // Own class of the DF version that the first commit uses but does not hold; shape from its callers.
 namespace WeltaNix
@@ -17,6 +20,171 @@ namespace WeltaNix
         /// <summary>One queued run.</summary>
         internal sealed class AssistantQueue
         {
+        }
+
+        private static readonly Random pause = new Random();
+
+        /// <summary>The shared source of random pauses between retries of file operations.</summary>
+        internal static Random ResolveAddin()
+        {
+            return pause;
+        }
+
+        /// <summary>Runs a file operation, retrying after a pause while it fails; the last failure is thrown unless ignored.</summary>
+        private static void Retry(Action operation, int attempts, int waitMs, bool ignoreErrors)
+        {
+            for (int attempt = 1; ; attempt++)
+            {
+                try
+                {
+                    operation();
+                    return;
+                }
+                catch (Exception) when (attempt < Math.Max(attempts, 1))
+                {
+                    Thread.Sleep(Math.Max(waitMs, 0));
+                }
+                catch (Exception)
+                {
+                    if (ignoreErrors)
+                        return;
+                    throw;
+                }
+            }
+        }
+
+        /// <summary>Deletes a file (read-only too), retrying while it is locked.</summary>
+        internal static void EnableStub(string path, int attempts, int waitMs, bool ignoreErrors)
+        {
+            Retry(delegate
+            {
+                if (File.Exists(path))
+                {
+                    File.SetAttributes(path, FileAttributes.Normal);
+                    File.Delete(path);
+                }
+            }, attempts, waitMs, ignoreErrors);
+        }
+
+        /// <summary>Deletes the files and folders matching the mask inside a folder, and the folder itself when asked.</summary>
+        internal static void SaveBuilder(string dir, int attempts, int waitMs, string mask, bool deleteFolder, bool ignoreErrors)
+        {
+            Retry(delegate
+            {
+                if (!Directory.Exists(dir))
+                    return;
+                string pattern = string.IsNullOrEmpty(mask) ? "*" : mask;
+                foreach (string file in Directory.GetFiles(dir, pattern))
+                {
+                    File.SetAttributes(file, FileAttributes.Normal);
+                    File.Delete(file);
+                }
+                foreach (string sub in Directory.GetDirectories(dir, pattern))
+                    QuoteStub(sub, 1, 0, true, false);
+                if (deleteFolder)
+                    Directory.Delete(dir, true);
+            }, attempts, waitMs, ignoreErrors);
+        }
+
+        /// <summary>Deletes a folder with all it holds; read-only marks are cleared first unless told not to touch access.</summary>
+        internal static void QuoteStub(string dirPath, int operationnumber, int timeMax, bool IsDeleted, bool Do_Not_Redefine_Access)
+        {
+            Retry(delegate
+            {
+                if (!Directory.Exists(dirPath))
+                    return;
+                if (!Do_Not_Redefine_Access)
+                {
+                    foreach (string file in Directory.GetFiles(dirPath, "*", SearchOption.AllDirectories))
+                        File.SetAttributes(file, FileAttributes.Normal);
+                }
+                Directory.Delete(dirPath, true);
+            }, operationnumber, timeMax, !IsDeleted);
+        }
+
+        /// <summary>Copies a file over the target, retrying while either is locked.</summary>
+        internal static void SaveStore(string source, string target, int attempts, int waitMs, bool ignoreErrors)
+        {
+            Retry(delegate { CopyFile(source, target, true); }, attempts, waitMs, ignoreErrors);
+        }
+
+        /// <summary>Copies a file (over an existing target when overwrite is set), retrying while it is locked.</summary>
+        internal static void LoadBookmark(string source, string target, bool overwrite, int attempts, int waitMs, bool ignoreErrors)
+        {
+            Retry(delegate { CopyFile(source, target, overwrite); }, attempts, waitMs, ignoreErrors);
+        }
+
+        private static void CopyFile(string source, string target, bool overwrite)
+        {
+            string folder = Path.GetDirectoryName(target);
+            if (!string.IsNullOrEmpty(folder))
+                Directory.CreateDirectory(folder);
+            if (overwrite && File.Exists(target))
+                File.SetAttributes(target, FileAttributes.Normal);
+            File.Copy(source, target, overwrite);
+        }
+        /// <summary>
+        /// Runs a console program (the archiver) in the working folder and waits for it, stopping it when the
+        /// operation is cancelled; its output goes to the log when asked. Returns the exit code (-1 when cancelled).
+        /// </summary>
+        private static int RunProgram(DirectoryToken.DockingPaneConverter cancelled, string exePath, string workDir, string arguments, DirectoryToken.BitmapResolver log, bool hidden, bool logOutput, int timeoutMs)
+        {
+            ProcessStartInfo info = new ProcessStartInfo(exePath, arguments ?? string.Empty);
+            info.UseShellExecute = false;
+            info.CreateNoWindow = hidden;
+            info.RedirectStandardOutput = true;
+            info.RedirectStandardError = true;
+            if (!string.IsNullOrEmpty(workDir) && Directory.Exists(workDir))
+                info.WorkingDirectory = workDir;
+            using (Process process = new Process())
+            {
+                process.StartInfo = info;
+                DataReceivedEventHandler output = delegate (object sender, DataReceivedEventArgs e)
+                {
+                    if (logOutput && log != null && !string.IsNullOrEmpty(e.Data))
+                        log(e.Data, true, false, true, false);
+                };
+                process.OutputDataReceived += output;
+                process.ErrorDataReceived += output;
+                process.Start();
+                process.BeginOutputReadLine();
+                process.BeginErrorReadLine();
+                DateTime start = DateTime.Now;
+                while (!process.WaitForExit(500))
+                {
+                    if (cancelled != null && cancelled() || timeoutMs > 0 && (DateTime.Now - start).TotalMilliseconds > timeoutMs)
+                    {
+                        try
+                        {
+                            process.Kill();
+                        }
+                        catch (InvalidOperationException)
+                        {
+                        }
+                        process.WaitForExit();
+                        return -1;
+                    }
+                }
+                process.WaitForExit();
+                return process.ExitCode;
+            }
+        }
+
+        /// <summary>Runs the archiver with the given command line; its output is logged when logOutput is set.</summary>
+        internal static int ExtractResource(VectorService service, DirectoryToken.DockingPaneConverter cancelled, string exePath, string workDir, DirectoryToken.BitmapResolver log, string arguments, bool hidden, bool logOutput)
+        {
+            return RunProgram(cancelled, exePath, workDir, arguments, log, hidden, logOutput, 0);
+        }
+
+        /// <summary>Runs the archiver with the given command line without logging its output; a positive timeout stops it.</summary>
+        internal static int NavigateLine(VectorService service, DirectoryToken.DockingPaneConverter cancelled, string exePath, string workDir, string arguments, bool hidden, string input, int timeoutMs)
+        {
+            return RunProgram(cancelled, exePath, workDir, arguments, null, hidden, false, timeoutMs);
+        }
+        /// <summary>Checks a condition the caller relies on (a debug assertion: no effect in a release build).</summary>
+        internal static void ExtractToolbar(bool condition, string message)
+        {
+            Debug.Assert(condition, message);
         }
     }
 }

@@ -17,5 +17,10 @@ namespace WeltaNix
         }
 
         public GroupCollection categoryLength;
+        /// <summary>Name of the group.</summary>
+        public string addressLength;
+        public MenuResolver container;
+        public bool messageInitialized;
+        public bool rootFilter;
     }
 }

@@ -7,5 +7,7 @@ namespace WeltaNix
     /// <summary>An entry of the list ConditionInfo builds for an operation.</summary>
     public sealed class QueueService
     {
+        public string addressLength;
+        public string categoryLength;
     }
 }

@@ -8,5 +8,7 @@ namespace WeltaNix
     public sealed class QueueSite
     {
         public bool messageCollection;
+        public string rootId;
+        public string uriPosition;
     }
 }

@@ -7,5 +7,10 @@ namespace WeltaNix
     /// <summary>Settings block that SolutionScope stores as XML.</summary>
     public sealed class SolutionList
     {
+        public AssemblyLoader addressLength;
+        public bool messageCollection;
+        public string parentOptions;
+        public string uriPosition;
+        public FunctionConverter.ReferenceEventArgs? rootId;
     }
 }

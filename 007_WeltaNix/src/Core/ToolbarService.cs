@@ -7,5 +7,7 @@ namespace WeltaNix
     /// <summary>A plugin listed in a MenuDesigner group.</summary>
     public sealed class ToolbarService
     {
+        /// <summary>Name of the plugin.</summary>
+        public string addressLength;
     }
 }

@@ -334,4 +334,17 @@ namespace WeltaNix
     {
         internal static byte[] NavigateWindow(System.Text.Encoding encoding, string text) => encoding.GetBytes(text);
     }
+    internal sealed class AddinLayoutDeploymentFactory
+    {
+        internal static bool NavigateWindow<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary, TKey key, out TValue value) => dictionary.TryGetValue(key, out value);
+    }
+
+    internal sealed class AssemblyTable
+    {
+        internal static string NavigateWindow(System.DateTime date) => date.ToString();
+    }
+    internal sealed class AssistantDeploymentFactory
+    {
+        internal static int NavigateWindow(ref System.TimeSpan span) => span.Days;
+    }
 }

@@ -56,4 +56,8 @@ namespace WeltaNix
     {
         internal static System.Guid NavigateWindow() => System.Guid.NewGuid();
     }
+    internal sealed class BitmapEventArgsDeploymentFactory
+    {
+        internal static void NavigateWindow(System.Diagnostics.Stopwatch watch) => watch.Stop();
+    }
 }

@@ -173,4 +173,8 @@ namespace WeltaNix
     {
         internal static System.Windows.Forms.DateTimePicker NavigateWindow() => new System.Windows.Forms.DateTimePicker();
     }
+    internal sealed class ContextConverterDockingPaneToken
+    {
+        internal static bool NavigateWindow(string text, string value) => text.Contains(value);
+    }
 }

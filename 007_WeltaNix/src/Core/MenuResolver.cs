@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+// Own class of the DF version that the first commit uses but does not hold; shape from its callers.
+namespace WeltaNix
+{
+    public sealed class MenuResolver
+    {
+        public bool addressLength;
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+
+// Own class of the DF version that the first commit uses but does not hold; shape from its callers.
+namespace WeltaNix
+{
+    public sealed class PageTable
+    {
+        public bool categoryLength;
+        public bool namesInitialized;
+
+        /// <summary>The list an infobase record starts with.</summary>
+        public static List<PageTable> RemoveCommand()
+        {
+            return new List<PageTable>();
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+
+namespace WeltaNix
+{
+    // State holders of the RegistrySerializer version-list loads (their background-work handlers are still missing).
+    public sealed partial class RegistrySerializer
+    {
+        /// <summary>State of the first version list: the form and the entries read.</summary>
+        public sealed class PaneToken
+        {
+            public RegistrySerializer addressLength;
+            public List<QueueService> categoryLength;
+        }
+
+        /// <summary>Worker of the first version list.</summary>
+        public sealed class EmulatorList
+        {
+            public BackgroundWorker addressLength;
+            public PaneToken namesInitialized;
+        }
+
+        /// <summary>State of the second version list: the form and the entries read.</summary>
+        public sealed class TemplateDesigner
+        {
+            public RegistrySerializer addressLength;
+            public List<ActivatorProvider> categoryLength;
+        }
+
+        /// <summary>Worker of the second version list.</summary>
+        public sealed class VectorContext
+        {
+            public BackgroundWorker addressLength;
+            public TemplateDesigner namesInitialized;
+        }
+    }
+}
