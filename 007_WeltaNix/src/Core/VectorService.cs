@@ -1,6 +1,7 @@
 // Declared by the lead from its uses in DF's files so that the declarations resolve; the members
 // follow from the compiler's errors in the method bodies (work in progress, issue 10).
 using System;
+using System.Collections.Generic;
 
 namespace WeltaNix
 {
@@ -44,6 +45,12 @@ namespace WeltaNix
         public sealed class PathManager { public string addressLength; public string categoryLength; public string namesInitialized; }
         public sealed class SelectionSettings { }
         public sealed class ProcessQueue { }
-        public sealed class CreatedBackup { }
+        public sealed class CreatedBackup
+        {
+            public string addressLength;
+            public List<string> CloudIdentifiers = new List<string>();
+
+            public CreatedBackup(string name) { addressLength = name; }
+        }
     }
 }
