@@ -1,6 +1,3 @@
-using Teltavex.Connector1C.Enums;
-using Teltavex.Connector1C.Helpers;
-using Teltavex.Connector1C.Managers.Connector1C;
 using System;
 using System.Reflection;
 

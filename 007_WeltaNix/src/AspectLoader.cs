@@ -23,6 +23,17 @@ namespace WeltaNix
             CollectErasedExtensions(configuration, outputExtensionNames, publishToSite, out erasedExtensions);
         }
 
+        /// <summary>The names (without extension) of the files and folders already in the extension folder.</summary>
+        private static List<string> NavigateWindow(string extensionDir)
+        {
+            List<string> names = new List<string>();
+            foreach (string entry in Directory.GetFileSystemEntries(extensionDir))
+            {
+                names.Add(Path.GetFileNameWithoutExtension(entry));
+            }
+            return names;
+        }
+
         private static void CollectErasedExtensions(FunctionConverter.ProcessEditor configuration, List<string> outputExtensionNames, bool cleanStart, out List<string> erasedExtensions)
         {
             erasedExtensions = PackageStream.NavigateWindow();

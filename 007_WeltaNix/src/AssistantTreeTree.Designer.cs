@@ -45,6 +45,7 @@ namespace WeltaNix {
         protected internal static readonly MethodTreeDeploymentFactory addressLength;
     }
     internal sealed class MethodTypeDeploymentFactory {
+        internal static void ToggleFile(System.Windows.Forms.TabControl tabControl, int index) => tabControl.SelectedIndex = index;
         protected internal static readonly MethodTypeDeploymentFactory addressLength;
         internal static readonly MethodTypeDeploymentFactory categoryLength;
     }
@@ -116,6 +117,7 @@ namespace WeltaNix {
         internal static readonly NetworkManagerDeploymentFactory addressLength;
     }
     internal sealed class NetworkOptions {
+        internal static void ToggleFile(System.Windows.Forms.Form form, System.Windows.Forms.FormClosingEventHandler handler) => form.FormClosing += handler;
         internal static readonly NetworkOptions addressLength;
         protected internal static readonly NetworkOptions categoryLength;
     }
@@ -247,6 +249,7 @@ namespace WeltaNix {
         protected internal static readonly NodeListDeploymentFactory categoryLength;
     }
     internal sealed class NodeLoaderDeploymentFactory {
+        internal static void ToggleFile(System.Windows.Forms.ListView listView, System.EventHandler handler) => listView.SelectedIndexChanged += handler;
         protected internal static readonly NodeLoaderDeploymentFactory addressLength;
         internal static readonly NodeLoaderDeploymentFactory categoryLength;
     }
@@ -615,6 +618,7 @@ namespace WeltaNix {
         protected internal static readonly PackageAttributeDeploymentFactory addressLength;
     }
     internal sealed class PackageCollection {
+        internal static void ToggleFile(System.Windows.Forms.ListView listView) => listView.EndUpdate();
         protected internal static readonly PackageCollection addressLength;
         internal static readonly PackageCollection categoryLength;
     }

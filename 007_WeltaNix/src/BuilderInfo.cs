@@ -28,6 +28,32 @@ namespace WeltaNix
         [ProtoMember(1)]
         public string queryCache = null;
 
+        // DF's builder settings of the record (ConditionInfo.2.cs, Auxiliary_tasks.cs): the tool's
+        // format version (none, -v1, -v2) and the settings passed to ViewInvoker.
+        public StoreHelper addressLength;
+
+        public EditorTree categoryLength = new EditorTree();
+
+        public enum StoreHelper
+        {
+            addressLength,
+            categoryLength,
+            namesInitialized
+        }
+
+        public sealed class EditorTree
+        {
+            public PcitureOptions addressLength;
+            public int categoryLength;
+            public int namesInitialized;
+
+            public enum PcitureOptions
+            {
+                addressLength,
+                categoryLength
+            }
+        }
+
         public string get_Increase()
         {
             // Never returns null, so callers can concatenate or compare without checks.

@@ -157,6 +157,9 @@ namespace WeltaNix
             control.TextChanged += TextBoxTextChanged;
         }
 
+        /// <summary>The name DF's callers use (ConditionInfo.DeviceStack) for AddControl of a check box.</summary>
+        public void AddProcess(CheckBox control, bool defValue) => AddControl(control, defValue);
+
         public void AddControl(CheckBox control, bool defValue)
         {
             CheckControlExists(control, defValue);

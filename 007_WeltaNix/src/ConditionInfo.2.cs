@@ -245,7 +245,7 @@ namespace WeltaNix
 			ProcessMenuItem(this.userDataCount, scope.addressLength.categoryLength.firstPath != 0);
 			// When firstPath gives no text, the text for the OnceAfter value is used, so the
 			// control is never left without one.
-			ControlFactory.NavigateWindow(this.fontToken, SelectionTable.ExitPciture(scope.addressLength.categoryLength.firstPath) ?? SelectionTable.ExitPciture(WeltaNix.KeepSessionsLockWhileUpdateDatabase.OnceAfter));
+			ControlFactory.NavigateWindow(this.fontToken, SelectionTable.ExitPciture(scope.addressLength.categoryLength.firstPath) ?? SelectionTable.ExitPciture(Updater_1C.KeepSessionsLockWhileUpdateDatabase.OnceAfter));
 			ProcessMenuItem(this.lockID, scope.addressLength.categoryLength.generatorList);
 			ComponentList.NavigateWindow(this.nextWindow, (int)scope.addressLength.categoryLength.nameInitialized);
 			ComponentList.NavigateWindow(this.nextVariable, (int)scope.addressLength.categoryLength.nextNode);

@@ -32,6 +32,10 @@ namespace WeltaNix
         private string categorySet;
         private string nextNode;
         private string nameHeader;
+        private bool windowInitialized;
+        private string versionInitialized;
+        private ComponentAttribute wrapperAvailable;
+        private ComponentAttribute parentWindow;
 
         public ConditionInfo(FunctionConverter.ProcessEditor editor) : this(new List<FunctionConverter.ProcessEditor> { editor })
         {
@@ -184,6 +188,75 @@ namespace WeltaNix
             urlDisposed.SelectedIndex = Math.Max(0, urlDisposed.Items.IndexOf(kind));
             if (kind is ConnectionScope)
                 rootVersion.SelectedIndex = Math.Max(0, rootVersion.Items.IndexOf(((ConnectionScope)kind).WaitFinish));
+        }
+        // The two lists and the two scripts of the entry have no control of their own: the editor
+        // keeps what it was loaded with and writes it back.
+        private List<string> shownMessageList;
+        private List<string> shownUserData;
+        private MethodLoader shownVariableToken;
+        private MethodLoader shownLineInitialized;
+
+        private void UnregisterCommand(List<string> value)
+        {
+            shownMessageList = value;
+        }
+
+        private List<string> ProcessDialog() => shownMessageList;
+
+        private void ViewMethod(List<string> value)
+        {
+            shownUserData = value;
+        }
+
+        private List<string> ReplaceDirectory() => shownUserData;
+
+        private void EnableDevice(MethodLoader value)
+        {
+            shownVariableToken = value;
+        }
+
+        private MethodLoader RemoveForm() => shownVariableToken;
+
+        private void NavigateMenuItem(MethodLoader value)
+        {
+            shownLineInitialized = value;
+        }
+
+        private MethodLoader CopyAspect() => shownLineInitialized;
+
+        /// <summary>The editor whose labels the handlers of ConditionInfo.4.cs update.</summary>
+        private sealed partial class OutlineEditor
+        {
+            public ConditionInfo categoryLength;
+        }
+
+        /// <summary>The shared instance and cached delegates of the lambdas of the editor.</summary>
+        [Serializable]
+        internal sealed class az
+        {
+            public static readonly az addressLength = new az();
+            public static Action<Control> namesInitialized;
+            public static Action<Control> parentOptions;
+
+            /// <summary>A setting fixed for the entry: its control is locked.</summary>
+            internal void ViewPane(Control control)
+            {
+                control.Enabled = false;
+            }
+
+            /// <summary>A setting that does not apply to the entry's platform version.</summary>
+            internal void RemoveBookmark(Control control)
+            {
+                control.Enabled = false;
+            }
+
+            internal bool LoadBookmark(PageTable page) => page.addressLength == ClientEventArgs.namesInitialized;
+
+            internal bool EnableConnection(PageTable page) => page.addressLength == ClientEventArgs.addressLength;
+
+            internal bool InsertAddin(PageTable page) => page.addressLength == ClientEventArgs.categoryLength;
+
+            internal bool EnableStub(PageTable page) => page.addressLength == ClientEventArgs.namesInitialized;
         }
     }
 }

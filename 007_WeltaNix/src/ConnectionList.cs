@@ -9,6 +9,15 @@ namespace WeltaNix
     /// </summary>
     public static class ConnectionList
     {
+        /// <summary>
+        /// The emptiness test of the "00:00" time box: true when nothing but the mask's ':' and
+        /// blanks was typed.
+        /// </summary>
+        public static bool NavigateWindow(string text)
+        {
+            return string.IsNullOrEmpty(text) || text.Replace(":", "").Trim().Length == 0;
+        }
+
         public static bool ExitPciture(string text)
         {
             System.DateTime value = default(System.DateTime);

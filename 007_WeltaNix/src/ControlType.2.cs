@@ -3,6 +3,8 @@ using System.Windows;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
+using Point = System.Drawing.Point;
+using Size = System.Drawing.Size;
 
 namespace WeltaNix
 {

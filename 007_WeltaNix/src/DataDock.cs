@@ -167,6 +167,7 @@ namespace WeltaNix
     /// </summary>
     public interface DockingPaneSettings
     {
+        internal static int NavigateWindow(int value) => System.Math.Abs(value);
         void DetachReference();
 
         void SplitTemplate();

@@ -188,6 +188,7 @@ namespace WeltaNix
 	}
 	internal sealed class BookmarkFactoryDeploymentFactory
 	{
+	    internal static string NavigateWindow() => System.Environment.NewLine;
 		internal static readonly BookmarkFactoryDeploymentFactory addressLength = new BookmarkFactoryDeploymentFactory();
 	}
 	internal sealed class BookmarkFactoryDockingPaneToken
@@ -196,6 +197,7 @@ namespace WeltaNix
 	}
 	internal sealed class BookmarkHelperDeploymentFactory
 	{
+	    internal static System.DateTime NavigateWindow(ref System.DateTime value, double hours) => value.AddHours(hours);
 		internal static readonly BookmarkHelperDeploymentFactory addressLength = new BookmarkHelperDeploymentFactory();
 	}
 	internal sealed class BookmarkInfoDeploymentFactory
@@ -241,6 +243,7 @@ namespace WeltaNix
 	/// </summary>
 	internal sealed class BookmarkProviderDeploymentFactory
 	{
+	    internal static string ToggleFile(PartitionSettings partition) => partition.LogicalName;
 		internal static readonly BookmarkProviderDeploymentFactory categoryLength = new BookmarkProviderDeploymentFactory();
 		protected internal static readonly BookmarkProviderDeploymentFactory addressLength = new BookmarkProviderDeploymentFactory();
 	}
@@ -297,6 +300,7 @@ namespace WeltaNix
 	}
 	internal sealed class BookmarkStreamDockingPaneToken
 	{
+	    internal static System.Drawing.Bitmap NavigateWindow() => Properties.Resources.Edit;
 		internal static readonly BookmarkStreamDockingPaneToken addressLength;
 	}
 	internal sealed class BookmarkTableDeploymentFactory
@@ -397,6 +401,7 @@ namespace WeltaNix
 	}
 	internal sealed class BuilderLoaderDeploymentFactory
 	{
+	    internal static void NavigateWindow(System.Windows.Forms.TreeNode node, bool value) => node.Checked = value;
 		protected internal static readonly BuilderLoaderDeploymentFactory addressLength = new BuilderLoaderDeploymentFactory();
 	}
 	/// <summary>
@@ -414,6 +419,7 @@ namespace WeltaNix
 	}
 	internal sealed class BuilderOptionsDeploymentFactory
 	{
+	    internal static void NavigateWindow(System.Windows.Forms.ListView listView, bool value) => listView.FullRowSelect = value;
 		protected internal static readonly BuilderOptionsDeploymentFactory addressLength = new BuilderOptionsDeploymentFactory();
 	}
 	internal sealed class BuilderProviderDeploymentFactory
@@ -480,6 +486,7 @@ namespace WeltaNix
 	}
 	internal sealed class BuilderTokenDeploymentFactory
 	{
+	    internal static System.Threading.Mutex NavigateWindow(bool initiallyOwned, string name, out bool createdNew, System.Security.AccessControl.MutexSecurity security) => new System.Threading.Mutex(initiallyOwned, name, out createdNew, security);
 		internal static readonly BuilderTokenDeploymentFactory addressLength = new BuilderTokenDeploymentFactory();
 	}
 	internal sealed class BuilderTreeDeploymentFactory
@@ -599,6 +606,7 @@ namespace WeltaNix
 	}
 	internal sealed class ClientProviderDeploymentFactory
 	{
+	    internal static void NavigateWindow(System.Windows.Forms.ListView listView, System.Windows.Forms.ColumnHeaderStyle style) => listView.HeaderStyle = style;
 		protected internal static readonly ClientProviderDeploymentFactory addressLength = new ClientProviderDeploymentFactory();
 	}
 	internal sealed class ClientQueueDeploymentFactory
@@ -644,6 +652,7 @@ namespace WeltaNix
 	/// </summary>
 	internal sealed class ClientStackDeploymentFactory
 	{
+	    internal static void RemoveCommand(System.Windows.Forms.TreeNode node, string text) => node.Text = text;
 		protected internal static readonly ClientStackDeploymentFactory addressLength = new ClientStackDeploymentFactory();
 		internal static readonly ClientStackDeploymentFactory categoryLength = new ClientStackDeploymentFactory();
 	}
@@ -666,6 +675,7 @@ namespace WeltaNix
 	}
 	internal sealed class ClientTypeDeploymentFactory
 	{
+	    internal static void NavigateWindow(System.Windows.Forms.ToolTip toolTip, int value) => toolTip.ReshowDelay = value;
 		protected internal static readonly ClientTypeDeploymentFactory addressLength = new ClientTypeDeploymentFactory();
 	}
 	internal sealed class CommandAttributeDeploymentFactory
@@ -694,6 +704,7 @@ namespace WeltaNix
 	/// </summary>
 	internal sealed class CommandDesigner
 	{
+	    internal static void ToggleFile(System.Windows.Forms.Form form, bool flag) => form.ShowInTaskbar = flag;
 		protected internal static readonly CommandDesigner categoryLength = new CommandDesigner();
 		internal static readonly CommandDesigner addressLength = new CommandDesigner();
 	}
@@ -772,6 +783,7 @@ namespace WeltaNix
 	}
 	internal sealed class CommandResolverDeploymentFactory
 	{
+	    internal static double NavigateWindow(string s, System.IFormatProvider provider) => double.Parse(s, provider);
 		internal static readonly CommandResolverDeploymentFactory addressLength = new CommandResolverDeploymentFactory();
 	}
 	internal sealed class CommandScopeDeploymentFactory
@@ -968,6 +980,7 @@ namespace WeltaNix
 	}
 	internal sealed class ComponentManagerDockingPaneToken
 	{
+	    internal static void NavigateWindow(AspectLoader.GroupResolver resolver, string patchUrl) => resolver.patchUrl = patchUrl;
 		internal static readonly ComponentManagerDockingPaneToken addressLength;
 	}
 	/// <summary>
@@ -1010,6 +1023,7 @@ namespace WeltaNix
 	}
 	internal sealed class ComponentServiceDeploymentFactory
 	{
+	    internal static T NavigateWindow<T>(ref System.Collections.Generic.List<T>.Enumerator enumerator) => enumerator.Current;
 		internal static readonly ComponentServiceDeploymentFactory addressLength = new ComponentServiceDeploymentFactory();
 	}
 	/// <summary>
@@ -1018,6 +1032,7 @@ namespace WeltaNix
 	/// </summary>
 	internal sealed class ComponentServiceDockingPaneToken
 	{
+	    internal static bool RemoveCommand<T>(System.Collections.Generic.List<T> list, T item) => list.Contains(item);
 		/// <summary>
 		/// Always null, because there is no initializer and no static constructor.
 		/// </summary>

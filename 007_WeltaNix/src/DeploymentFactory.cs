@@ -194,6 +194,7 @@ namespace WeltaNix
 
     sealed class ConditionProviderDeploymentFactory
     {
+        internal static bool NavigateWindow<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary, TKey key) => dictionary.ContainsKey(key);
         protected internal static readonly ConditionProviderDeploymentFactory addressLength;
     }
 
@@ -219,6 +220,7 @@ namespace WeltaNix
 
     sealed class ConditionScopeDeploymentFactory
     {
+        internal static System.Drawing.Bitmap NavigateWindow() => Properties.Resources.Up;
         internal static readonly ConditionScopeDeploymentFactory addressLength;
     }
 
@@ -239,6 +241,7 @@ namespace WeltaNix
 
     sealed class ConditionSettingsDeploymentFactory
     {
+        internal static string NavigateWindow(AspectLoader.GroupResolver resolver) => resolver.zipUrl;
         protected internal static readonly ConditionSettingsDeploymentFactory addressLength;
     }
 
@@ -275,6 +278,8 @@ namespace WeltaNix
 
     sealed class ConditionTokenDeploymentFactory
     {
+        internal static void ToggleFile(System.IO.FileStream stream) => stream.Dispose();
+        internal static void RemoveCommand(System.IO.FileStream stream) => stream.Close();
         internal static void RemoveCommand(System.IO.Stream stream) => stream.Close();
         protected internal static readonly ConditionTokenDeploymentFactory addressLength;
         internal static readonly ConditionTokenDeploymentFactory categoryLength;
@@ -303,6 +308,7 @@ namespace WeltaNix
 
     sealed class ConfigAttributeDeploymentFactory
     {
+        internal static System.Collections.Generic.List<T> NavigateWindow<T>(System.Collections.Generic.List<T> list, System.Predicate<T> match) => list.FindAll(match);
         protected internal static readonly ConfigAttributeDeploymentFactory addressLength;
     }
 
@@ -326,6 +332,7 @@ namespace WeltaNix
     /// </summary>
     sealed class ConfigConverterDeploymentFactory
     {
+        internal static void ToggleFile(System.Windows.Forms.TreeNode node) => node.Remove();
         protected internal static readonly ConfigConverterDeploymentFactory addressLength;
         internal static readonly ConfigConverterDeploymentFactory categoryLength;
     }
@@ -368,6 +375,7 @@ namespace WeltaNix
 
     sealed class ConfigHelper
     {
+        internal static System.Drawing.Bitmap NavigateWindow() => Properties.Resources.Menu;
         internal static readonly ConfigHelper addressLength;
     }
 
@@ -429,6 +437,7 @@ namespace WeltaNix
 
     sealed class ConfigProviderDeploymentFactory
     {
+        internal static T NavigateWindow<T>(System.Collections.Generic.List<T> list, System.Predicate<T> match) => list.Find(match);
         protected internal static readonly ConfigProviderDeploymentFactory addressLength;
     }
 
@@ -547,6 +556,7 @@ namespace WeltaNix
 
     sealed class ConnectionAttributeDeploymentFactory
     {
+        internal static void NavigateWindow(System.Windows.Forms.ToolTip toolTip, bool value) => toolTip.UseFading = value;
         protected internal static readonly ConnectionAttributeDeploymentFactory addressLength;
     }
 
@@ -626,6 +636,7 @@ namespace WeltaNix
 
     sealed class ConnectionHelperDeploymentFactory
     {
+        internal static System.Collections.Generic.List<FunctionConverter.ProcessEditor> NavigateWindow() => new System.Collections.Generic.List<FunctionConverter.ProcessEditor>();
         internal static readonly ConnectionHelperDeploymentFactory addressLength;
     }
 

@@ -10,6 +10,7 @@ namespace WeltaNix
     [ProtoContract]
     public sealed class DirectoryQueue
     {
+        internal static List<T>.Enumerator NavigateWindow<T>(List<T> list) => list.GetEnumerator();
         [ProtoMember(5)]
         public readonly string activeGenerator;
         [ProtoMember(2)]

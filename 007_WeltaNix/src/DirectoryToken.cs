@@ -677,5 +677,174 @@ namespace WeltaNix
                 return false;
             }
         }
+        /// <summary>
+        /// A size in kilobytes for the log, e.g. 1536 bytes gives "1.5 кб" (as PaneDesigner.ClearStub
+        /// of the other version does).
+        /// </summary>
+        public static string LoadQueue(long size)
+        {
+            double kilobytes = Math.Round((float)size / 1024f, 2, MidpointRounding.AwayFromZero);
+            return kilobytes.ToString() + " кб";
+        }
+
+        /// <summary>
+        /// Orders two platform version names ("8.3.20.1234") by their numbers; names that are not
+        /// versions are compared as text.
+        /// </summary>
+        public static int ClearConnection(string left, string right)
+        {
+            Version leftVersion, rightVersion;
+            if (Version.TryParse(left, out leftVersion) && Version.TryParse(right, out rightVersion))
+            {
+                return leftVersion.CompareTo(rightVersion);
+            }
+            return string.Compare(left, right, StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>
+        /// The login arguments /N"user" /P"password" of the platform's command line (as
+        /// PaneDesigner.RebuildXmlFile of the other version): empty without a user, no /P without a
+        /// password. The values are escaped as the other quoted arguments are.
+        /// </summary>
+        public static string ExitToolbar(string user, string password)
+        {
+            string result = "";
+            if (user != "")
+            {
+                result = "/N\"" + ActionEventArgs.ExitRegistry(user) + "\"";
+                if (password != "")
+                {
+                    result = result + " /P\"" + ActionEventArgs.ExitRegistry(password) + "\"";
+                }
+            }
+            return result;
+        }
+
+        /// <summary>A platform installation folder is named after its version.</summary>
+        public static bool ProcessProcess(string directory)
+        {
+            Version version;
+            return Version.TryParse(Path.GetFileName(directory), out version);
+        }
+
+        /// <summary>
+        /// The shared instance and cached delegates of the lambdas the methods of DirectoryToken pass
+        /// to sorts and searches. File lists are sorted oldest first (by last write time, the same
+        /// date the retention code reads from each copy), so the surplus copies are the first ones.
+        /// Backup file rows: RESTORE FILELISTONLY types, "D" data and "L" log.
+        /// </summary>
+        [Serializable]
+        internal sealed class f
+        {
+            public static readonly f addressLength = new f();
+            public static ControlEditor.ToolbarTree categoryLength;
+            public static Comparison<string> namesInitialized;
+            public static Comparison<string> parentOptions;
+            public static Comparison<string> uriPosition;
+            public static Comparison<string> rootId;
+            public static Comparison<string> handlerID;
+            public static Comparison<string> lastOptions;
+            public static Predicate<string> categorySet;
+            public static Predicate<string> generatorAvailable;
+            public static Predicate<MenuSettings> managerMap;
+            public static Predicate<MenuSettings> previousData;
+            public static Comparison<BuilderList> versionCount;
+            public static Predicate<PaneSet> nextNode;
+            public static Predicate<PaneSet> wrapperAvailable;
+            public static Predicate<PaneSet> nameSet;
+            public static Predicate<PaneSet> reasonMap;
+            public static Predicate<PartitionSettings> nameHeader;
+            public static Predicate<PartitionSettings> parentWindow;
+
+            private static int OldestFirst(string left, string right)
+            {
+                return File.GetLastWriteTime(left).CompareTo(File.GetLastWriteTime(right));
+            }
+
+            private static bool IsData(string type)
+            {
+                return string.Equals(type, "D", StringComparison.OrdinalIgnoreCase);
+            }
+
+            private static bool IsLog(string type)
+            {
+                return string.Equals(type, "L", StringComparison.OrdinalIgnoreCase);
+            }
+
+            /// <summary>The list file of the copies is emptied.</summary>
+            internal void InsertAddin(List<string> lines)
+            {
+                lines.Clear();
+            }
+
+            internal int EnableStub(string left, string right) => OldestFirst(left, right);
+
+            internal int CopyDockingPane(string left, string right) => OldestFirst(left, right);
+
+            internal int UpdateSelection(string left, string right) => OldestFirst(left, right);
+
+            internal int ResolveAddin(string left, string right) => OldestFirst(left, right);
+
+            internal int RegisterForm(string left, string right) => OldestFirst(left, right);
+
+            internal int PrintMenu(string left, string right) => OldestFirst(left, right);
+
+            /// <summary>The text file copied next to the backups is not a copy.</summary>
+            internal bool ExtractBitmap(string file)
+            {
+                return string.Equals(Path.GetExtension(file), ".txt", StringComparison.OrdinalIgnoreCase);
+            }
+
+            /// <summary>A line of a [cmd] entry that holds a command.</summary>
+            internal bool DisableOutline(string line)
+            {
+                return line.Trim().Length != 0;
+            }
+
+            internal string DisableFile(string line)
+            {
+                return line.Trim();
+            }
+
+            /// <summary>Groups the distributions by product and platform, newest first within a group.</summary>
+            internal int AttachBitmap(BuilderList left, BuilderList right)
+            {
+                int result = string.Compare(left.categoryLength, right.categoryLength, StringComparison.OrdinalIgnoreCase);
+                if (result == 0)
+                {
+                    result = string.Compare(left.addressLength, right.addressLength, StringComparison.OrdinalIgnoreCase);
+                }
+                return result != 0 ? result : OldestFirst(right.parentOptions, left.parentOptions);
+            }
+
+            /// <summary>The copy flagged for deletion after its upload.</summary>
+            internal bool ClearConnection(MenuSettings backup) => backup.handlerID;
+
+            /// <summary>The archived copy.</summary>
+            internal bool ResolveDrive(MenuSettings backup) => backup.parentOptions;
+
+            /// <summary>The SQL backup: neither a dump made by the platform nor one made from a backup.</summary>
+            internal bool ExitRegistry(MenuSettings backup) => !backup.messageCollection && !backup.rootId;
+
+            internal bool ConnectBookmark(PaneSet file) => IsData(file.Type);
+
+            internal bool SaveActivator(PaneSet file) => IsData(file.Type);
+
+            internal bool Attach(PaneSet file) => IsData(file.Type);
+
+            internal bool HideXmlFile(PaneSet file) => IsLog(file.Type);
+
+            internal bool ExtractDrive(PaneSet file) => IsLog(file.Type);
+
+            internal bool IncreasePath(PaneSet file) => IsLog(file.Type);
+
+            internal bool NavigateLine(PartitionSettings file) => IsData(file.Type);
+
+            internal bool ClearPackage(PartitionSettings file) => IsData(file.Type);
+
+            internal bool ExtractResource(PartitionSettings file) => IsLog(file.Type);
+
+            internal bool ConnectForm(PartitionSettings file) => IsLog(file.Type);
+        }
     }
 }

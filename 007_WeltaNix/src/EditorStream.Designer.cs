@@ -27,7 +27,7 @@ namespace WeltaNix
 
         private void GenerateBookmark(object sender, EventArgs e)
         {
-            this.handlerToken.Increase = this.reason.Text;
+            this.handlerToken.set_Increase(this.reason.Text);
             this.ReduceEditor(sender as TextBox);
         }
 
@@ -88,7 +88,7 @@ namespace WeltaNix
 
         private void PrintActivator(object sender, EventArgs e)
         {
-            this.handlerToken.CloseQueue = this.filterID.Text;
+            this.handlerToken.set_CloseQueue(this.filterID.Text);
             this.ReduceEditor(sender as TextBox);
         }
 

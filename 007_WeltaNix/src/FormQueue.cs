@@ -169,7 +169,10 @@ namespace WeltaNix {
 
         public enum ToolboxSite {
             addressLength = 0,
-            categoryLength = 1
+            categoryLength = 1,
+            // The names SolutionScope.2.cs uses for the two modes.
+            BackupDatabase = addressLength,
+            RestoreDatabase = categoryLength
         }
     }
 }

@@ -6,7 +6,7 @@ namespace WeltaNix
 {
     public sealed class MemorySettings
     {
-        public string addressLength;
+        public bool addressLength;
         public List<NodeQueue> categoryLength;
     }
 }

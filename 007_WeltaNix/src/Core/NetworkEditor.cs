@@ -181,6 +181,70 @@ namespace WeltaNix
         {
             return RunProgram(cancelled, exePath, workDir, arguments, null, hidden, false, timeoutMs);
         }
+        /// <summary>An action retried by <see cref="InsertAddin"/>.</summary>
+        internal delegate void NetworkSet();
+
+        /// <summary>Runs an action, retrying after a pause while it fails; the last failure is thrown.</summary>
+        internal static void InsertAddin(NetworkSet action, int attempts, int waitMs)
+        {
+            Retry(delegate { action(); }, attempts, waitMs, false);
+        }
+
+        /// <summary>Lets the window handle its pending messages while a job runs on the UI thread.</summary>
+        internal static void AddProcess()
+        {
+            System.Windows.Forms.Application.DoEvents();
+        }
+
+        /// <summary>Replaces an existing file with another one, retrying while either is locked.</summary>
+        internal static void TestWindow(string source, string target, int attempts, int waitMs)
+        {
+            Retry(delegate { File.Replace(source, target, null); }, attempts, waitMs, false);
+        }
+
+        /// <summary>Moves a folder to a new place, retrying while it is locked.</summary>
+        internal static void DeployMethod(string source, string target, int attempts, int waitMs, bool ignoreErrors)
+        {
+            Retry(delegate { Directory.Move(source, target); }, attempts, waitMs, ignoreErrors);
+        }
+
+        /// <summary>True when the folder holds any file or folder.</summary>
+        internal static bool FormatQueue(string dir)
+        {
+            return Directory.EnumerateFileSystemEntries(dir).GetEnumerator().MoveNext();
+        }
+
+        /// <summary>Whether a program or library file is 64-bit (from its PE header); null when the file can't be read as one.</summary>
+        internal static bool? CloseDevice(string path)
+        {
+            try
+            {
+                using (BinaryReader reader = new BinaryReader(File.OpenRead(path)))
+                {
+                    if (reader.ReadUInt16() != 0x5A4D)
+                        return null;
+                    reader.BaseStream.Position = 0x3C;
+                    reader.BaseStream.Position = reader.ReadInt32();
+                    if (reader.ReadUInt32() != 0x4550)
+                        return null;
+                    ushort machine = reader.ReadUInt16();
+                    if (machine == 0x8664 || machine == 0xAA64 || machine == 0x0200)
+                        return true;
+                    if (machine == 0x014C)
+                        return false;
+                    return null;
+                }
+            }
+            catch (IOException)
+            {
+                return null;
+            }
+            catch (UnauthorizedAccessException)
+            {
+                return null;
+            }
+        }
+
         /// <summary>Checks a condition the caller relies on (a debug assertion: no effect in a release build).</summary>
         internal static void ExtractToolbar(bool condition, string message)
         {

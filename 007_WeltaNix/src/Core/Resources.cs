@@ -15,5 +15,9 @@ namespace WeltaNix.Properties
         internal static Bitmap Remove => new Bitmap(16, 16);
 
         internal static Bitmap check_all => new Bitmap(16, 16);
+
+        internal static Bitmap Up => new Bitmap(16, 16);
+
+        internal static Bitmap Menu => new Bitmap(16, 16);
     }
 }

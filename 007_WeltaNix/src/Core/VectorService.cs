@@ -41,10 +41,65 @@ namespace WeltaNix
         public bool windowInitialized;
         public string wrapperAvailable;
         public BaseOperation variableToken;
-        public sealed class XmlFileStream { }
+        public XmlFileStream filterLength;
+        public List<SelectionSettings> activeLock = new List<SelectionSettings>();
+        public ConditionContext addressSet;
+        public OptionsSite cancelList;
+        public FormTree colorCollection;
+        public int colorLength;
+        /// <summary>The control shown while the operation runs.</summary>
+        public System.Windows.Forms.Control currentUserData;
+        public DateTime filterAvailable;
+        public string generatorHandle;
+        public List<ProcessQueue> handlerID = new List<ProcessQueue>();
+        public string handlerPosition;
+        public int keywordsCache;
+        public string lastColor;
+        public PathManager lastPath;
+        /// <summary>Extensions found per folder key, so a folder is scanned once.</summary>
+        public Dictionary<string, List<AspectLoader.GroupResolver>> lineCount = new Dictionary<string, List<AspectLoader.GroupResolver>>();
+        public List<EmulatorManager> messageCollection = new List<EmulatorManager>();
+        public List<DirectoryToken.SymbolQueue> nameSet = new List<DirectoryToken.SymbolQueue>();
+        /// <summary>The process running for this operation, null when none.</summary>
+        public System.Diagnostics.Process namesCache;
+        public List<EmulatorManager> namesInitialized = new List<EmulatorManager>();
+        public long namesMap;
+        public Dictionary<string, string> nodeCount = new Dictionary<string, string>();
+        public List<EmulatorManager> parentOptions = new List<EmulatorManager>();
+        public List<EmulatorManager> uriPosition = new List<EmulatorManager>();
+        public int previousPropStore;
+        /// <summary>Step texts by step number.</summary>
+        public Dictionary<int, string> queryAvailable = new Dictionary<int, string>();
+        public string rootHandler;
+        public List<DirectoryToken.SymbolQueue> sessionCache = new List<DirectoryToken.SymbolQueue>();
+        public int variableSet;
+        /// <summary>The accumulated HTML of the operation's log, its report and its details.</summary>
+        public System.Text.StringBuilder categoryAvailable = new System.Text.StringBuilder();
+        public System.Text.StringBuilder previousLock = new System.Text.StringBuilder();
+        public System.Text.StringBuilder windowPosition = new System.Text.StringBuilder();
+
+        public VectorService(XmlFileStream kind, BaseOperation operation, int steps, object a, object b, object c, object d)
+        {
+            filterLength = kind;
+            variableToken = operation;
+            previousPropStore = steps;
+        }
+
+        public bool get_UnregisterClient() => UnregisterClient;
+        public enum XmlFileStream { addressLength, categoryLength, namesInitialized, parentOptions, uriPosition, messageCollection, rootId, handlerID }
         public sealed class PathManager { public string addressLength; public string categoryLength; public string namesInitialized; }
         public sealed class SelectionSettings { }
-        public sealed class ProcessQueue { }
+        public sealed class ProcessQueue
+        {
+            public string addressLength;
+            public List<CreatedBackup> categoryLength;
+
+            public ProcessQueue(string path, List<CreatedBackup> backups)
+            {
+                addressLength = path;
+                categoryLength = backups;
+            }
+        }
         public sealed class CreatedBackup
         {
             public string addressLength;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 // One-call framework wrappers of the holder classes whose names start with C.
@@ -176,5 +177,147 @@ namespace WeltaNix
     internal sealed class ContextConverterDockingPaneToken
     {
         internal static bool NavigateWindow(string text, string value) => text.Contains(value);
+    }
+
+    /// <summary>
+    /// Holds the program's settings object (RemoveCommand). It is read once, on first use, from
+    /// the file in the data folder through PartitionList; a missing file gives the defaults.
+    /// IncreaseDeployment writes it back.
+    /// </summary>
+    internal sealed class ConnectionQueue
+    {
+        private static readonly PartitionList<Settings> store = Open();
+
+        /// <summary>The loaded settings; the same object get_RemoveCommand returns.</summary>
+        internal static readonly Settings RemoveCommand = store.get_RemoveCommand();
+
+        private static PartitionList<Settings> Open()
+        {
+            string path = System.IO.Path.Combine(ViewList.OpenDomain(), "Settings");
+            PartitionList<Settings> list = new PartitionList<Settings>(path);
+            if (System.IO.File.Exists(path))
+                list.ConnectProject();
+            else
+                list.HideReference();
+            return list;
+        }
+
+        internal static Settings get_RemoveCommand() => RemoveCommand;
+
+        internal static void IncreaseDeployment() => store.IncreaseDeployment();
+
+        /// <summary>Retry settings of the hash check: retry on failure, wait minutes.</summary>
+        [ProtoBuf.ProtoContract]
+        internal sealed class RetrySettings
+        {
+            [ProtoBuf.ProtoMember(1)] public bool addressLength;
+            [ProtoBuf.ProtoMember(2)] public bool categoryLength;
+            [ProtoBuf.ProtoMember(3)] public int namesInitialized;
+        }
+
+        /// <summary>
+        /// The settings. The ProtoMember numbers are the stored format: never renumber or reuse one.
+        /// The per-slot values (three form slots, three accounts) are arrays read by index.
+        /// </summary>
+        [ProtoBuf.ProtoContract]
+        internal sealed class Settings
+        {
+            [ProtoBuf.ProtoMember(1)] public List<NodeDesigner> currentKeywords = new List<NodeDesigner>();
+            [ProtoBuf.ProtoMember(2)] public int waitMinutes;
+            [ProtoBuf.ProtoMember(3)] public string categoryEnabled;
+            [ProtoBuf.ProtoMember(4)] public string generatorToken;
+            [ProtoBuf.ProtoMember(5)] public bool nodeToken;
+            [ProtoBuf.ProtoMember(6)] public bool uriMap;
+            [ProtoBuf.ProtoMember(7)] public bool childContainer;
+            [ProtoBuf.ProtoMember(8)] public string[] accountNames = new string[3];
+            [ProtoBuf.ProtoMember(9)] public bool[] accountFlags = new bool[3];
+            [ProtoBuf.ProtoMember(10)] public string[] accountUsers = new string[3];
+            [ProtoBuf.ProtoMember(11)] public string[] accountPasswords = new string[3];
+            [ProtoBuf.ProtoMember(12)] public string parentPath;
+            [ProtoBuf.ProtoMember(13)] public bool rootFilter;
+            [ProtoBuf.ProtoMember(14)] public bool previousUserData;
+            [ProtoBuf.ProtoMember(15)] public int queryHandle;
+            [ProtoBuf.ProtoMember(16)] public int colorID;
+            [ProtoBuf.ProtoMember(17)] public List<EmulatorProvider> parentData = new List<EmulatorProvider>();
+            [ProtoBuf.ProtoMember(18)] public int lockCount;
+            [ProtoBuf.ProtoMember(19)] public bool childCategory;
+            [ProtoBuf.ProtoMember(20)] public bool managerList;
+            [ProtoBuf.ProtoMember(21)] public bool previousUrl;
+            [ProtoBuf.ProtoMember(22)] public string[] formNames = new string[3];
+            [ProtoBuf.ProtoMember(23)] public string[] formKeepCounts = new string[3];
+            [ProtoBuf.ProtoMember(24)] public string[] formFolders = new string[3];
+            [ProtoBuf.ProtoMember(25)] public Dictionary<string, string> formProcessors = new Dictionary<string, string>();
+            [ProtoBuf.ProtoMember(26)] public char? urlHandle;
+            [ProtoBuf.ProtoMember(27)] public bool currentId;
+            [ProtoBuf.ProtoMember(28)] public bool containerHeader;
+            [ProtoBuf.ProtoMember(29)] public bool syncObjectLength;
+            [ProtoBuf.ProtoMember(30)] public bool logInstance;
+            [ProtoBuf.ProtoMember(31)] public WindowSite wrapperSet;
+            [ProtoBuf.ProtoMember(32)] public int pathMap;
+            [ProtoBuf.ProtoMember(33)] public bool currentValues;
+            [ProtoBuf.ProtoMember(34)] public RetrySettings rootKeywords = new RetrySettings();
+            [ProtoBuf.ProtoMember(35)] public bool activeManager;
+            [ProtoBuf.ProtoMember(36)] public int reasonCount;
+            [ProtoBuf.ProtoMember(37)] public int namesCache;
+            [ProtoBuf.ProtoMember(38)] public bool firstManager;
+            [ProtoBuf.ProtoMember(39)] public string nextWindow;
+            [ProtoBuf.ProtoMember(40)] public string currentWindow;
+            [ProtoBuf.ProtoMember(41)] public string lockAvailable;
+            [ProtoBuf.ProtoMember(42)] public bool firstPath;
+            [ProtoBuf.ProtoMember(43)] public string pathHandle;
+            [ProtoBuf.ProtoMember(44)] public bool lockLength;
+            [ProtoBuf.ProtoMember(45)] public string variableToken;
+            [ProtoBuf.ProtoMember(46)] public bool lineInitialized;
+            [ProtoBuf.ProtoMember(47)] public string captionInstance;
+            [ProtoBuf.ProtoMember(48)] public bool variableLength;
+            [ProtoBuf.ProtoMember(49)] public bool valuesInstance;
+            [ProtoBuf.ProtoMember(50)] public ComponentAttribute categoryLength;
+            [ProtoBuf.ProtoMember(51)] public ComponentAttribute parentOptions;
+            [ProtoBuf.ProtoMember(52)] public string lastData;
+            [ProtoBuf.ProtoMember(53)] public bool rootHandler;
+            [ProtoBuf.ProtoMember(54)] public bool addressSet;
+            [ProtoBuf.ProtoMember(55)] public bool firstGenerator;
+            [ProtoBuf.ProtoMember(56)] public bool valuesList;
+            [ProtoBuf.ProtoMember(57)] public bool versionInstance;
+            [ProtoBuf.ProtoMember(58)] public int lineMap;
+            [ProtoBuf.ProtoMember(59)] public string messageList;
+            [ProtoBuf.ProtoMember(60)] public ActivatorQueue handlerDisposed;
+            [ProtoBuf.ProtoMember(61)] public string idInitialized;
+            [ProtoBuf.ProtoMember(62)] public bool versionCount;
+            [ProtoBuf.ProtoMember(63)] public bool messageDisposed;
+            [ProtoBuf.ProtoMember(64)] public bool rootId;
+            [ProtoBuf.ProtoMember(65)] public bool activeVariable;
+            [ProtoBuf.ProtoMember(66)] public bool lastUserData;
+            [ProtoBuf.ProtoMember(67)] public string sessionDisposed;
+            [ProtoBuf.ProtoMember(68)] public bool previousData;
+            [ProtoBuf.ProtoMember(69)] public bool versionID;
+            [ProtoBuf.ProtoMember(70)] public bool firstMessage;
+            [ProtoBuf.ProtoMember(71)] public bool colorCollection;
+            [ProtoBuf.ProtoMember(72)] public List<OptionsSite> messageCollection = new List<OptionsSite>();
+            /// <summary>SQL Server and database that DirectoryToken.ToolboxInfo hands to OutlineContext.</summary>
+            [ProtoBuf.ProtoMember(73)] public string sqlServer;
+            [ProtoBuf.ProtoMember(74)] public string sqlDatabase;
+
+            /// <summary>The stored wait in minutes, or the caller's default when none is stored.</summary>
+            public int ReplaceAspect(int defaultMinutes) => waitMinutes > 0 ? waitMinutes : defaultMinutes;
+
+            public string SelectSolution(int slot) => Slot(accountNames, slot);
+            public bool ResolveSymbol(int slot) => accountFlags != null && slot < accountFlags.Length && accountFlags[slot];
+            public string UnregisterAssembly(int slot) => Slot(accountUsers, slot);
+            public string ReplaceTreeNode(int slot) => Slot(accountPasswords, slot);
+            public string SaveMemory(int slot) => Slot(formNames, slot);
+            public string SortConfig(int slot) => Slot(formKeepCounts, slot);
+            public string InsertPartition(int slot) => Slot(formFolders, slot);
+
+            /// <summary>The data processor stored for a form name, or an empty string.</summary>
+            public string DeleteForm(string form)
+            {
+                string processor;
+                return form != null && formProcessors != null && formProcessors.TryGetValue(form, out processor) ? processor ?? string.Empty : string.Empty;
+            }
+
+            /// <summary>A slot value, empty (not null) when unset, so callers can trim it.</summary>
+            private static string Slot(string[] values, int slot) => values != null && slot < values.Length ? values[slot] ?? string.Empty : string.Empty;
+        }
     }
 }

@@ -1,0 +1,179 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Xml;
+
+namespace Connector1Cx86
+{
+    internal sealed class DatabaseCollection
+    {
+        internal static List<int> FreeContext() => new List<int>();
+    }
+
+    internal sealed class DatabaseDictionary
+    {
+        internal static int FreeContext(Array array) => array.Length;
+    }
+
+    internal sealed class DatabaseFactory
+    {
+        internal static char BuildFunction(string value, int index) => value[index];
+    }
+
+    internal sealed class DatabaseScope
+    {
+        internal static string FreeContext(XmlAttribute attribute) => attribute.Value;
+    }
+
+    internal sealed class DatabaseToken
+    {
+        internal static XmlTextWriter FreeContext(string path, Encoding encoding) => new XmlTextWriter(path, encoding);
+    }
+
+    internal sealed class DeploymentContext
+    {
+        internal static void FreeContext(XmlTextWriter writer, string name, string value) => writer.WriteElementString(name, value);
+    }
+
+    internal sealed class DeploymentLayout
+    {
+        internal static string[] FreeContext(string value, string[] separators, StringSplitOptions options) => value.Split(separators, options);
+    }
+
+    internal sealed class DeploymentList
+    {
+        internal static object FreeContext(IEnumerator e) => e.Current;
+    }
+
+    internal sealed class DeploymentProvider
+    {
+        internal static void FreeContext(IDisposable value) => value.Dispose();
+    }
+
+    internal sealed class DeploymentQueue
+    {
+        internal static string FreeContext(string path) => File.ReadAllText(path);
+    }
+
+    internal sealed class DeploymentTable
+    {
+        internal static ConditionSite FreeContext(ref List<ConditionSite>.Enumerator e) => e.Current;
+    }
+
+    internal sealed class DeviceCollection
+    {
+        internal static StringBuilder FreeContext(int capacity) => new StringBuilder(capacity);
+    }
+
+    internal sealed class DeviceDictionary
+    {
+        internal static void FreeContext(Array array, object value, int index) => array.SetValue(value, index);
+    }
+
+    internal sealed class DeviceInfo
+    {
+        internal static Exception FreeContext(string message) => new Exception(message);
+    }
+
+    internal sealed class DeviceInvoker
+    {
+        internal static bool FreeContext(ref List<ConditionSite>.Enumerator e) => e.MoveNext();
+    }
+
+    internal sealed class DialogStack
+    {
+        internal static FormCollection FreeContext(List<FormCollection> list, int index) => list[index];
+    }
+
+    internal sealed class DialogType
+    {
+        internal static Exception FreeContext(string message, int errorCode) => new System.Runtime.InteropServices.COMException(message, errorCode);
+    }
+
+    internal sealed class DirectoryCollection
+    {
+        internal static ProcessStartInfo FreeContext() => new ProcessStartInfo();
+    }
+
+    internal sealed class DirectoryToken
+    {
+        internal static bool FreeContext(NetworkInfo settings) => settings.Digits;
+    }
+
+    internal sealed class DiskCollection
+    {
+        internal static Exception FreeContext(string paramName) => new ArgumentNullException(paramName);
+    }
+
+    internal sealed class DiskOptions
+    {
+        internal static int FreeContext(Process process) => process.ExitCode;
+    }
+
+    internal sealed class DockingPaneContext
+    {
+        internal static string FreeContext(string value, char[] chars) => value.Trim(chars);
+    }
+
+    internal sealed class DockingPaneFactory
+    {
+        internal static int FreeContext(string value, char c, int start) => value.IndexOf(c, start);
+    }
+
+    internal sealed class DockingPaneSerializer
+    {
+        internal static string FreeContext(string a, string b, string c) => string.Concat(a, b, c);
+    }
+
+    internal sealed class DomainDictionary
+    {
+        internal static void FreeContext(List<PageService> list, int index, PageService item) => list.Insert(index, item);
+    }
+
+    internal sealed class DomainList
+    {
+        internal static void FreeContext(string message) => Trace.WriteLine(message);
+    }
+
+    internal sealed class DomainManager
+    {
+        internal static void FreeContext(PageService option, string value) => option.FieldName = value;
+    }
+
+    internal sealed class DomainProvider
+    {
+        internal static bool FreeContext(NetworkInfo settings) => settings.ExcludeSimilar;
+    }
+
+    internal sealed class DomainSettings
+    {
+        internal static XmlNamespaceManager FreeContext(XmlNameTable table) => new XmlNamespaceManager(table);
+    }
+
+    internal sealed class DomainStack
+    {
+        internal static StringComparer FreeContext() => StringComparer.OrdinalIgnoreCase;
+    }
+
+    internal sealed class DomainTable
+    {
+        internal static List<string> ShowAction(PageService option) => option.PossibleComparisonValues;
+    }
+
+    internal sealed class DriveFactory
+    {
+        internal static TimeSpan FreeContext(DateTime a, DateTime b) => a - b;
+    }
+
+    internal sealed class DriveToken
+    {
+        internal static HashSet<char> FreeContext() => new HashSet<char>();
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Xml;
+
+namespace Connector1Cx86
+{
+    internal sealed class EditorDictionary
+    {
+        internal static int FreeContext(object value) => System.Runtime.InteropServices.Marshal.ReleaseComObject(value);
+    }
+
+    internal sealed class EditorInfo
+    {
+        internal static void FreeContext(PageService option, List<string> value) => option.PossibleComparisonValues = value;
+    }
+
+    internal sealed class EmulatorInfo
+    {
+        internal static bool FreeContext(string value, string prefix) => value.StartsWith(prefix);
+    }
+
+    internal sealed class EmulatorSet
+    {
+        internal static bool FreeContext(NetworkInfo settings) => settings.Lowercase;
+    }
+
+    internal sealed class EmulatorSettings
+    {
+        internal static Exception FreeContext(string message) => new InvalidOperationException(message);
+    }
+
+    internal sealed class EmulatorTree
+    {
+        internal static char FreeContext(IList<char> list, int index) => list[index];
+    }
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Xml;
+
+namespace Connector1Cx86
+{
+    internal sealed class FileEventArgs
+    {
+        internal static bool FreeContext(ref List<AssistantDesigner>.Enumerator e) => e.MoveNext();
+    }
+
+    internal sealed class FileList
+    {
+        internal static void FreeContext(XmlTextWriter writer, int indentation) => writer.Indentation = indentation;
+    }
+
+    internal sealed class FileSet
+    {
+        internal static DeviceOptions BuildFunction(BitmapOptions value) => value.ValueType;
+        internal static DeviceOptions ShowAction(BitmapOptions value) => value.ValueType;
+    }
+
+    internal sealed class FileTable
+    {
+        internal static string[] FreeContext(string value, char[] separators, StringSplitOptions options) => value.Split(separators, options);
+    }
+
+    internal sealed class FormContext
+    {
+        internal static int FreeContext<T>(Stack<T> stack) => stack.Count;
+    }
+
+    internal sealed class FormEditor
+    {
+        internal static IEnumerable<char> FreeContext(List<char> list) => list.Distinct();
+    }
+
+    internal sealed class FormEventArgs
+    {
+        internal static XmlNodeList FreeContext(XmlNode node, string xpath, XmlNamespaceManager manager) => node.SelectNodes(xpath, manager);
+    }
+
+    internal sealed class FormInvoker
+    {
+        internal static bool FreeContext(NetworkInfo settings) => settings.Brackets;
+    }
+
+    internal sealed class FunctionDesigner
+    {
+        internal static void FreeContext(XmlTextWriter writer, string name) => writer.WriteStartElement(name);
+    }
+
+    internal sealed class FunctionStream
+    {
+        internal static int BuildFunction(string value) => value.Length;
+        internal static int ShowAction(string value) => value.Length;
+    }
+
+    internal sealed class FunctionTree
+    {
+        internal static int FreeContext(NetworkInfo settings) => settings.PasswordLength;
+    }
+}

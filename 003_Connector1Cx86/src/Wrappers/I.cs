@@ -1,0 +1,55 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Xml;
+
+namespace Connector1Cx86
+{
+    internal sealed class IconOptions
+    {
+        internal static PageService FreeContext(ImageProvider provider) => provider.FieldDefinition;
+    }
+
+    internal sealed class IconService
+    {
+        internal static List<char> FreeContext(int capacity) => new List<char>(capacity);
+    }
+
+    internal sealed class ImageConverter
+    {
+        internal static List<QueueEditor.ToolbarDictionary> FreeContext() => new List<QueueEditor.ToolbarDictionary>();
+    }
+
+    internal sealed class ImageLayout
+    {
+        internal static bool FreeContext(NetworkInfo settings) => settings.Minus;
+    }
+
+    internal sealed class ImageQueue
+    {
+        internal static bool BuildFunction(List<string> list, Predicate<string> match) => list.Exists(match);
+        internal static bool ShowAction(List<string> list, Predicate<string> match) => list.Exists(match);
+    }
+
+    internal sealed class ImageResolver
+    {
+        internal static int FreeContext(Random random, int min, int max) => random.Next(min, max);
+    }
+
+    internal sealed class ImageSettings
+    {
+        internal static int FreeContext(DirectoryQueue queue) => queue.DefaultOperationIndex;
+    }
+
+    internal sealed class ImageTree
+    {
+        internal static int FreeContext(List<string> list, string item) => list.IndexOf(item);
+    }
+}

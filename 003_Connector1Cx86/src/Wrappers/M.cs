@@ -1,0 +1,71 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Xml;
+
+namespace Connector1Cx86
+{
+    internal sealed class MemoryDesigner
+    {
+        internal static void FreeContext<T>(Stack<T> stack, T item) => stack.Push(item);
+    }
+
+    internal sealed class MemoryEventArgs
+    {
+        internal static int FreeContext() => IntPtr.Size;
+    }
+
+    internal sealed class MemoryToken
+    {
+        internal static void FreeContext(StringBuilder builder, char c) => builder.Append(c);
+    }
+
+    internal sealed class MemoryTree
+    {
+        internal static Stream BuildFunction(string text) => new MemoryStream(Encoding.UTF8.GetBytes(text));
+        internal static byte[] FreeContext(FileStream stream) => new BinaryReader(stream).ReadBytes((int)stream.Length);
+        internal static void ShowAction(MemoryStream source, FileStream target) => source.WriteTo(target);
+    }
+
+    internal sealed class MenuAttribute
+    {
+        internal static string FreeContext(string path) => path.ToLowerInvariant();
+    }
+
+    internal sealed class MenuItemQueue
+    {
+        internal static int FreeContext(IList<char> list) => list.Count;
+    }
+
+    internal sealed class MenuManager
+    {
+        internal static void FreeContext(HashSet<char> set, char c) => set.Add(c);
+    }
+
+    internal sealed class MenuResolver
+    {
+        internal static double FreeContext(double value) => Math.Round(value);
+    }
+
+    internal sealed class MenuScope
+    {
+        internal static void FreeContext(ZetaLongPaths.ZlpFileInfo file) => file.Delete();
+    }
+
+    internal sealed class MethodConverter
+    {
+        internal static bool FreeContext(ICollection<char> items, char c) => items.Contains(c);
+    }
+
+    internal sealed class MethodInvoker
+    {
+        internal static QueueEditor.ToolbarDictionary FreeContext(ref List<QueueEditor.ToolbarDictionary>.Enumerator e) => e.Current;
+    }
+}

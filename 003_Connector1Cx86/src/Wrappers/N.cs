@@ -1,0 +1,46 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Xml;
+
+namespace Connector1Cx86
+{
+    internal sealed class NetworkList
+    {
+        internal static void FreeContext(IDisposable value) => value.Dispose();
+    }
+
+    internal sealed class NetworkService
+    {
+        internal static List<ImageProvider>.Enumerator FreeContext(List<ImageProvider> list) => list.GetEnumerator();
+    }
+
+    internal sealed class NodeDesigner
+    {
+        internal static Process FreeContext() => new Process();
+    }
+
+    internal sealed class NodeFactory
+    {
+        internal static bool FreeContext(XmlReader reader, string name) => reader.ReadToNextSibling(name);
+    }
+
+    internal sealed class NodeService
+    {
+        internal static bool FreeContext(NetworkInfo settings) => settings.UniqueChars;
+    }
+
+    internal sealed class NodeSet
+    {
+        internal static string FreeContext(object value) => value.ToString();
+        internal static string FreeContext(StringBuilder value) => value.ToString();
+        internal static string FreeContext(string value) => value.ToString();
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Xml;
+
+namespace Connector1Cx86
+{
+    internal sealed class OptionsCollection
+    {
+        internal static PageService FreeContext(AssistantDesigner token) => token.FieldDefinition;
+    }
+
+    internal sealed class OptionsInfo
+    {
+        internal static object FreeContext(Array array, int index) => array.GetValue(index);
+    }
+
+    internal sealed class OutlineConverter
+    {
+        internal static void FreeContext(List<char> list, char c) => list.Add(c);
+    }
+
+    internal sealed class OutlineInvoker
+    {
+        internal static string FreeContext(PageService option) => option.FieldValueKey;
+    }
+
+    internal sealed class OutlineList
+    {
+        internal static void FreeContext(ref CancellationToken token) => token.ThrowIfCancellationRequested();
+    }
+
+    internal sealed class OutlineScope
+    {
+        internal static string FreeContext(string value) => value.ToUpper();
+    }
+
+    internal sealed class OutlineSerializer
+    {
+        internal static AssistantDesigner FreeContext(ref List<AssistantDesigner>.Enumerator e) => e.Current;
+    }
+}
