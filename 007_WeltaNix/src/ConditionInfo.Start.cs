@@ -33,7 +33,7 @@ namespace WeltaNix
         private string nextNode;
         private string nameHeader;
         private bool windowInitialized;
-        private string versionInitialized;
+        private bool? versionInitialized;
         private ComponentAttribute wrapperAvailable;
         private ComponentAttribute parentWindow;
 

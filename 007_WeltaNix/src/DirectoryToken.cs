@@ -678,13 +678,13 @@ namespace WeltaNix
             }
         }
         /// <summary>
-        /// A size in kilobytes for the log, e.g. 1536 bytes gives "1.5 кб" (as PaneDesigner.ClearStub
-        /// of the other version does).
+        /// A size in megabytes for the log ("0" below 0.005 MB): the middle unit of SaveBuilder,
+        /// between ListDisk (GB) and OpenToolbar (KB), as IconDictionary.FormatMethod of the other version.
         /// </summary>
         public static string LoadQueue(long size)
         {
-            double kilobytes = Math.Round((float)size / 1024f, 2, MidpointRounding.AwayFromZero);
-            return kilobytes.ToString() + " кб";
+            double value = Math.Round(size / 1048576d, 2, MidpointRounding.AwayFromZero);
+            return value == 0 ? "0" : value.ToString() + " мб";
         }
 
         /// <summary>
@@ -725,6 +725,332 @@ namespace WeltaNix
         {
             Version version;
             return Version.TryParse(Path.GetFileName(directory), out version);
+        }
+
+        /// <summary>The same environment switch DirectoryToken.10.cs tests inline (set to "yes": no fallback, errors stop the run).</summary>
+        private static bool TogglePage()
+        {
+            return ActionLayout.NavigateWindow(XmlFileTreeDeploymentFactory.NavigateWindow(DeviceType.ExitPciture("ecaUstd-ro1tp-p", 1892917145)), DeviceType.ExitPciture("yes", 1323458474));
+        }
+
+        private static string RoundSize(long size, double unit, string name)
+        {
+            double value = Math.Round(size / unit, 2, MidpointRounding.AwayFromZero);
+            return value.ToString() + name;
+        }
+
+        /// <summary>Size in gigabytes, "0" when below 0.005 (SaveBuilder then tries megabytes).</summary>
+        public static string ListDisk(long size)
+        {
+            double value = Math.Round(size / 1073741824d, 2, MidpointRounding.AwayFromZero);
+            return value == 0 ? "0" : value.ToString() + " гб";
+        }
+
+        /// <summary>Size in kilobytes, e.g. 1536 bytes gives "1.5 кб" (PaneDesigner.ClearStub of the other version).</summary>
+        public static string OpenToolbar(long size)
+        {
+            return RoundSize(size, 1024d, " кб");
+        }
+
+        /// <summary>
+        /// Connection string of the infobase for the platform (PaneDesigner.RebuildPage /
+        /// IconDictionary.CleanMemory of the other versions): Srvr/Ref for a server base, File for a
+        /// file base.
+        /// </summary>
+        public static string ResolveTreeNode(FunctionConverter.ProcessEditor editor)
+        {
+            string path = editor.HideComponent(null) ?? string.Empty;
+            if (editor.uriSet)
+            {
+                int slash = path.IndexOf('\\');
+                string server = slash < 0 ? path : path.Substring(0, slash);
+                string reference = slash < 0 ? string.Empty : path.Substring(slash + 1);
+                return "Srvr=\"" + ActionEventArgs.ExitRegistry(server) + "\";Ref=\"" + ActionEventArgs.ExitRegistry(reference) + "\";";
+            }
+            return "File=\"" + path + "\";";
+        }
+
+        /// <summary>The connection string with the user, password and unlock code (UC) added.</summary>
+        public static string ResolveTreeNode(FunctionConverter.ProcessEditor editor, string user, string password, string unlockCode, string path)
+        {
+            string connection = editor.uriSet ? ResolveTreeNode(editor) : "File=\"" + path + "\";";
+            if (!string.IsNullOrEmpty(user))
+            {
+                connection += "Usr=\"" + ActionEventArgs.ExitRegistry(user) + "\";Pwd=\"" + ActionEventArgs.ExitRegistry(password) + "\";";
+            }
+            return connection + "UC=\"" + ActionEventArgs.ExitRegistry(unlockCode) + "\";";
+        }
+
+        public static string ResolveTreeNode(FunctionConverter.ProcessEditor editor, string user, string password, string unlockCode, VectorService service)
+        {
+            return ResolveTreeNode(editor, user, password, unlockCode, editor.HideComponent(service));
+        }
+
+        /// <summary>
+        /// One HTML table per result set of the script (PaneDesigner.GenerateCondition of the other
+        /// version): a header row of column names, then the rows.
+        /// </summary>
+        internal static System.Text.StringBuilder AllocateWindow(System.Data.SqlClient.SqlDataReader reader)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            const string style = "style='padding: 0px 10px 0px 0px; text-align: left;'";
+            do
+            {
+                sb.Append("<table>").Append("<tr>");
+                for (int i = 0; i < reader.FieldCount; i++)
+                {
+                    sb.Append("<th " + style + ">").Append(reader.GetName(i)).Append("</th>");
+                }
+                sb.Append("</tr>");
+                while (reader.Read())
+                {
+                    sb.Append("<tr>");
+                    for (int i = 0; i < reader.FieldCount; i++)
+                    {
+                        sb.AppendFormat("<td {0}>{1}</td>", style, reader.GetValue(i));
+                    }
+                    sb.Append("</tr>");
+                }
+                sb.Append("</table>");
+            } while (reader.NextResult());
+            return sb;
+        }
+
+        /// <summary>
+        /// Rewrites the script's HTML output lines in place (PaneDesigner.CloseNetwork of the other
+        /// version): the bordered table becomes a plain one, and cells get the padding style.
+        /// </summary>
+        internal static void CloneAspect(string[] lines)
+        {
+            const string style = "style='padding: 0px 10px 0px 0px; text-align: left;' ";
+            for (int i = 0; i < lines.Length; i++)
+            {
+                string line = lines[i].Trim();
+                if (line.StartsWith("<table border=\"1\"", StringComparison.OrdinalIgnoreCase))
+                {
+                    lines[i] = "<table>";
+                }
+                else if (line.StartsWith("<td ", StringComparison.Ordinal))
+                {
+                    lines[i] = "<td " + style + line.Substring(4);
+                }
+                else if (line.StartsWith("<th ", StringComparison.Ordinal))
+                {
+                    lines[i] = "<th " + style + line.Substring(4);
+                }
+            }
+        }
+
+        /// <summary>A version in the form compared between backups and the update: the numbers without leading zeros.</summary>
+        private static string EditActivator(string version)
+        {
+            Version parsed;
+            return Version.TryParse(version, out parsed) ? parsed.ToString() : version;
+        }
+
+        /// <summary>True when version left is newer than version right.</summary>
+        private static bool ResolveDrive(string left, string right)
+        {
+            return ClearConnection(left, right) > 0;
+        }
+
+        /// <summary>True when the version is below the minimum one (e.g. a platform before "8.3.20").</summary>
+        public static bool RemoveDirectory(string version, string minimum)
+        {
+            return ClearConnection(ComponentLoader.ToggleFile(version), ComponentLoader.ToggleFile(minimum)) < 0;
+        }
+
+        /// <summary>The backup's version test: the backup is not newer than the update.</summary>
+        private static bool ToggleFunction(string backupVersion, string updateVersion)
+        {
+            return ClearConnection(backupVersion, ComponentLoader.ToggleFile(updateVersion)) <= 0;
+        }
+
+        /// <summary>
+        /// The kind tag in a copy's file name: the "[...]" tag the infobase-forms mode appends
+        /// (see the filePrefix of DirectoryToken.3), else the name itself for a plain copy, and an
+        /// empty string for an extension copy without a tag.
+        /// </summary>
+        private static string DisableDialog(string name, bool plain, bool extension)
+        {
+            int open = name.LastIndexOf('[');
+            if (open >= 0 && name.EndsWith("]", StringComparison.Ordinal))
+            {
+                return name.Substring(open);
+            }
+            return plain || !extension ? name : string.Empty;
+        }
+
+        /// <summary>True for a copy made in infobase-forms mode (its kind tag is bracketed).</summary>
+        private static bool ExitPane(string tag)
+        {
+            return tag.StartsWith("[", StringComparison.Ordinal);
+        }
+
+        /// <summary>True when the file is still held open by another process (it cannot be opened exclusively).</summary>
+        private static bool EditOptions(string file)
+        {
+            try
+            {
+                using (new FileStream(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                {
+                    return false;
+                }
+            }
+            catch (IOException)
+            {
+                return File.Exists(file);
+            }
+            catch (UnauthorizedAccessException)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>True when the working folder exists.</summary>
+        private static bool EditPackage(string workDir)
+        {
+            return Directory.Exists(workDir);
+        }
+
+        /// <summary>A distribution's version folder: its name holds only digits and '_' or '.' separators (e.g. 3_0_75_100).</summary>
+        private static bool OrderPath(string name)
+        {
+            if (string.IsNullOrEmpty(name) || !char.IsDigit(name[0]))
+            {
+                return false;
+            }
+            foreach (char c in name)
+            {
+                if (!char.IsDigit(c) && c != '_' && c != '.')
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>The folder that holds a distribution file (null for no path).</summary>
+        private static string BatchBuildNode(string file)
+        {
+            return file == null ? null : Path.GetDirectoryName(file);
+        }
+
+        /// <summary>The program's settings folder ("Config" in the application data folder, as IconDictionary.BuildTextFile).</summary>
+        private static string ConnectView()
+        {
+            return Path.Combine(ViewList.FreeDirectory(ViewList.NetworkList.addressLength), "Config");
+        }
+
+        /// <summary>A path the platform cannot use (260 characters or more) stops the step.</summary>
+        private static void ViewPciture(BitmapResolver log, int pathLength)
+        {
+            if (pathLength >= 260)
+            {
+                throw new PathTooLongException();
+            }
+        }
+
+        /// <summary>Removes leftovers of an earlier run in the folder: files named name.~ and name.~*.</summary>
+        private static void DisablePciture(string directory, string name, BitmapResolver log)
+        {
+            if (!Directory.Exists(directory))
+            {
+                return;
+            }
+            foreach (string file in Directory.GetFiles(directory, name + ".~*", SearchOption.TopDirectoryOnly))
+            {
+                try
+                {
+                    File.Delete(file);
+                }
+                catch (Exception ex)
+                {
+                    log(ex.Message);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Deletes a file or a folder with its content and adds the number of files removed to
+        /// the count. A failure is logged when logErrors is set, and the clean-up goes on.
+        /// </summary>
+        private static void AddPciture(string path, ImageSite flags, bool recursive, ref long filesProcessed, bool logErrors, BitmapResolver log)
+        {
+            try
+            {
+                if (Directory.Exists(path))
+                {
+                    filesProcessed += Directory.GetFiles(path, "*", recursive ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly).Length;
+                    Directory.Delete(path, recursive);
+                }
+                else if (File.Exists(path))
+                {
+                    File.SetAttributes(path, FileAttributes.Normal);
+                    File.Delete(path);
+                    filesProcessed++;
+                }
+            }
+            catch (Exception ex)
+            {
+                if (logErrors)
+                {
+                    log(ex.Message);
+                }
+            }
+        }
+
+        private static void JoinDialog(string file, ImageSite flags, bool recursive, ref long filesProcessed, bool logErrors, BitmapResolver log)
+        {
+            AddPciture(file, flags, recursive, ref filesProcessed, logErrors, log);
+        }
+
+        /// <summary>The start of the period (week from Monday, month, quarter or year) that holds the date.</summary>
+        private static DateTime JoinResource(DateTime date, bool isWeek, bool isMonth, bool isQuarter, bool isYear, bool unused)
+        {
+            if (isYear)
+            {
+                return new DateTime(date.Year, 1, 1);
+            }
+            if (isQuarter)
+            {
+                return new DateTime(date.Year, (date.Month - 1) / 3 * 3 + 1, 1);
+            }
+            if (isMonth)
+            {
+                return new DateTime(date.Year, date.Month, 1);
+            }
+            if (isWeek)
+            {
+                return date.Date.AddDays(-(((int)date.DayOfWeek + 6) % 7));
+            }
+            return date.Date;
+        }
+
+        /// <summary>
+        /// The files of the target database (logical name and kind D/L), read from the server's
+        /// catalog: the names the restore moves the backup's files to.
+        /// </summary>
+        private static List<PartitionSettings> FormatTemplate(ref AssemblyDictionary context)
+        {
+            List<PartitionSettings> files = new List<PartitionSettings>();
+            System.Data.SqlClient.SqlCommand command = ComponentSetDeploymentFactory.NavigateWindow("SELECT name, CASE type WHEN 1 THEN 'L' ELSE 'D' END FROM sys.master_files WHERE database_id = DB_ID(@name)", context.windowHeader);
+            try
+            {
+                command.Parameters.AddWithValue("@name", context.categoryLength.firstPath);
+                using (System.Data.SqlClient.SqlDataReader reader = command.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        files.Add(new PartitionSettings { LogicalName = reader.GetString(0), Type = reader.GetString(1) });
+                    }
+                }
+            }
+            finally
+            {
+                command.Dispose();
+            }
+            return files;
         }
 
         /// <summary>

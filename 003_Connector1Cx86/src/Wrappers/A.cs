@@ -17,6 +17,11 @@ namespace Connector1Cx86
         internal static string FreeContext(Microsoft.Win32.RegistryKey key) => key.Name;
     }
 
+    internal sealed class ActionEditor
+    {
+        internal static object BuildFunction(BitmapOptions value) => value.StringValue;
+    }
+
     internal sealed class ActionFactory
     {
         internal static bool FreeContext(NetworkInfo settings) => settings.MustIncludeEachSet;
@@ -27,9 +32,19 @@ namespace Connector1Cx86
         internal static void FreeContext(ProcessStartInfo info, bool value) => info.UseShellExecute = value;
     }
 
+    internal sealed class ActionTable
+    {
+        internal static List<PageService> FreeContext() => new List<PageService>();
+    }
+
     internal sealed class ActivatorFactory
     {
         internal static bool FreeContext(string a, string b) => string.Equals(a, b);
+    }
+
+    internal sealed class ActivatorProvider
+    {
+        internal static void FreeContext(string source, string destination, bool overwrite) => File.Copy(source, destination, overwrite);
     }
 
     internal sealed class ActivatorSet
@@ -37,10 +52,20 @@ namespace Connector1Cx86
         internal static string FreeContext(ref double value) => value.ToString();
     }
 
+    internal sealed class ActivatorStream
+    {
+        internal static int FreeContext(List<TreeNodeEventArgs> list) => list.Count;
+    }
+
     internal sealed class ActivityEditor
     {
         internal static int ShowAction(IEnumerable<char> items) => items.Count();
         internal static int BuildFunction(HashSet<char> set) => set.Count;
+    }
+
+    internal sealed class ActivityHelper
+    {
+        internal static DirectoryResolver FreeContext(PageService option) => option.FieldType;
     }
 
     internal sealed class ActivityInfo
@@ -63,6 +88,16 @@ namespace Connector1Cx86
         internal static DateTime FreeContext(ref DateTime value, int minutes) => value.AddMinutes(minutes);
     }
 
+    internal sealed class AddinInfo
+    {
+        internal static object FreeContext(ref int? value) => value.Value;
+    }
+
+    internal sealed class AddinLayout
+    {
+        internal static object FreeContext(List<object> list, int index) => list[index];
+    }
+
     internal sealed class AddinList
     {
         internal static string FreeContext(string[] values) => string.Concat(values);
@@ -76,6 +111,11 @@ namespace Connector1Cx86
     internal sealed class AddinSerializer
     {
         internal static string FreeContext(int value) => value.ToString();
+    }
+
+    internal sealed class AddinStack
+    {
+        internal static void FreeContext(List<SelectionSite> list, SelectionSite item) => list.Add(item);
     }
 
     internal sealed class Aspect
@@ -118,6 +158,11 @@ namespace Connector1Cx86
         internal static string FreeContext(string value, int start, int length) => value.Substring(start, length);
     }
 
+    internal sealed class Assistant
+    {
+        internal static StringBuilder FreeContext(string value) => new StringBuilder(value);
+    }
+
     internal sealed class AssistantAttribute
     {
         internal static int BuildFunction(List<FormCollection> list) => list.Count;
@@ -127,6 +172,16 @@ namespace Connector1Cx86
     internal sealed class AssistantHelper
     {
         internal static FileStream FreeContext(string path, FileMode mode, FileAccess access, FileShare share) => new FileStream(path, mode, access, share);
+    }
+
+    internal sealed class AssistantList
+    {
+        internal static MenuItemList FreeContext(DockingPaneLoader loader) => loader.Left;
+    }
+
+    internal sealed class AssistantManager
+    {
+        internal static void FreeContext(ref ParameterModifier modifier, int index) => modifier = new ParameterModifier(index);
     }
 
     internal sealed class AssistantOptions

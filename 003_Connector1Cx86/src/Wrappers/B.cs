@@ -12,6 +12,11 @@ using System.Xml;
 
 namespace Connector1Cx86
 {
+    internal sealed class BitmapCollection
+    {
+        internal static object FreeContext(BitmapOptions value) => value.PasswordSettings;
+    }
+
     internal sealed class BitmapInfo
     {
         internal static void FreeContext(string path) => File.Delete(path);
@@ -20,6 +25,16 @@ namespace Connector1Cx86
     internal sealed class BitmapInvoker
     {
         internal static bool FreeContext(NetworkInfo settings) => settings.Uppercase;
+    }
+
+    internal sealed class BitmapScope
+    {
+        internal static int FreeContext(ref DateTime value) => value.Hour;
+    }
+
+    internal sealed class BookmarkContext
+    {
+        internal static void FreeContext(BitmapOptions target, int value) => target.IntValue = value;
     }
 
     internal sealed class BookmarkConverter
@@ -43,6 +58,11 @@ namespace Connector1Cx86
         internal static string FreeContext(ref DateTime value) => value.ToString();
     }
 
+    internal sealed class BookmarkService
+    {
+        internal static int FreeContext(StringBuilder builder) => builder.Length;
+    }
+
     internal sealed class BookmarkTable
     {
         internal static bool FreeContext(ref List<PluginSite>.Enumerator e) => e.MoveNext();
@@ -53,6 +73,11 @@ namespace Connector1Cx86
         internal static List<ConditionSite>.Enumerator FreeContext(List<ConditionSite> list) => list.GetEnumerator();
     }
 
+    internal sealed class BuilderDictionary
+    {
+        internal static int FreeContext(string text, string value, StringComparison comparison) => text.IndexOf(value, comparison);
+    }
+
     internal sealed class BuilderEventArgs
     {
         internal static Exception FreeContext(string message, Exception inner) => new Exception(message, inner);
@@ -61,5 +86,10 @@ namespace Connector1Cx86
     internal sealed class BuilderSet
     {
         internal static char[] FreeContext(List<char> list) => list.ToArray();
+    }
+
+    internal sealed class BuilderTree
+    {
+        internal static byte[] FreeContext(string path) => File.ReadAllBytes(path);
     }
 }

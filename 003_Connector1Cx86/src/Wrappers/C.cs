@@ -17,14 +17,39 @@ namespace Connector1Cx86
         internal static List<AssistantDesigner>.Enumerator FreeContext(List<AssistantDesigner> list) => list.GetEnumerator();
     }
 
+    internal sealed class ClientDictionary
+    {
+        internal static string FreeContext(string path, string extension) => Path.ChangeExtension(path, extension);
+    }
+
+    internal sealed class ClientSet
+    {
+        internal static void FreeContext(List<string> list, string item) => list.Add(item);
+    }
+
+    internal sealed class ClientToken
+    {
+        internal static int FreeContext(string value, char c) => value.IndexOf(c);
+    }
+
     internal sealed class ClientTree
     {
         internal static List<DriveTable.DomainSite> FreeContext() => new List<DriveTable.DomainSite>();
     }
 
+    internal sealed class CommandAttribute
+    {
+        internal static void FreeContext(ImageProvider provider, ImageTable value) => provider.Operation = value;
+    }
+
     internal sealed class CommandCollection
     {
         internal static XmlAttributeCollection FreeContext(XmlElement element) => element.Attributes;
+    }
+
+    internal sealed class CommandEditor
+    {
+        internal static FileInfo FreeContext(string path) => new FileInfo(path);
     }
 
     internal sealed class CommandHelper
@@ -42,6 +67,11 @@ namespace Connector1Cx86
         internal static object FreeContext(AssistantDesigner token) => token.ComparisonValue;
     }
 
+    internal sealed class CommandStack
+    {
+        internal static Type FreeContext(object value) => value.GetType();
+    }
+
     internal sealed class ComponentResolver
     {
         internal static T FreeContext<T>(Stack<T> stack) => stack.Pop();
@@ -57,6 +87,16 @@ namespace Connector1Cx86
         internal static string FreeContext(string a, string b) => string.Concat(a, b);
     }
 
+    internal sealed class ConditionAttribute
+    {
+        internal static string FreeContext(string input, string pattern, string replacement) => System.Text.RegularExpressions.Regex.Replace(input, pattern, replacement);
+    }
+
+    internal sealed class ConditionDictionary
+    {
+        internal static bool FreeContext(string value, ref int result) => int.TryParse(value, out result);
+    }
+
     internal sealed class ConditionEditor
     {
         internal static bool FreeContext(string a, string b) => a == b;
@@ -67,6 +107,16 @@ namespace Connector1Cx86
         internal static void FreeContext(Process process) => process.Kill();
     }
 
+    internal sealed class ConditionLoader
+    {
+        internal static IntPtr FreeContext(int size) => System.Runtime.InteropServices.Marshal.AllocCoTaskMem(size);
+    }
+
+    internal sealed class ConditionStream
+    {
+        internal static MenuItemList FreeContext(DockingPaneLoader loader) => loader.Right;
+    }
+
     internal sealed class ConfigDictionary
     {
         internal static void FreeContext(XmlNamespaceManager manager, string prefix, string uri) => manager.AddNamespace(prefix, uri);
@@ -75,6 +125,11 @@ namespace Connector1Cx86
     internal sealed class ConfigFactory
     {
         internal static void FreeContext(List<AssistantDesigner> list, AssistantDesigner item) => list.Add(item);
+    }
+
+    internal sealed class ConfigHelper
+    {
+        internal static object FreeContext(Func<PluginSite, DiskHelper, object> getter, PluginSite site, DiskHelper helper) => getter(site, helper);
     }
 
     internal sealed class ConfigLayout
@@ -98,6 +153,11 @@ namespace Connector1Cx86
         internal static void FreeContext(string path) => Environment.CurrentDirectory = path;
     }
 
+    internal sealed class ConfigSet
+    {
+        internal static Stack<string> FreeContext() => new Stack<string>();
+    }
+
     internal sealed class ConfigStream
     {
         internal static List<string> FreeContext() => new List<string>();
@@ -119,6 +179,11 @@ namespace Connector1Cx86
         internal static void FreeContext(StringBuilder builder, string value) => builder.Append(value);
     }
 
+    internal sealed class ConnectionEditor
+    {
+        internal static List<object> FreeContext() => new List<object>();
+    }
+
     internal sealed class ConnectionLoader
     {
         internal static bool FreeContext(string version, string minimum) => new Version(version) >= new Version(minimum);
@@ -134,9 +199,19 @@ namespace Connector1Cx86
         internal static string FreeContext(List<string> list, int index) => list[index];
     }
 
+    internal sealed class ConnectionSerializer
+    {
+        internal static bool FreeContext(List<TreeNodeEventArgs> list, Predicate<TreeNodeEventArgs> match) => list.Exists(match);
+    }
+
     internal sealed class ConnectionSet
     {
         internal static T FreeContext<T>(Stack<T> stack) => stack.Pop();
+    }
+
+    internal sealed class ConnectionSite
+    {
+        internal static int FreeContext(Type type) => System.Runtime.InteropServices.Marshal.SizeOf(type);
     }
 
     internal sealed class ContextHelper
@@ -157,6 +232,11 @@ namespace Connector1Cx86
     internal sealed class ContextStack
     {
         internal static void FreeContext(AssistantDesigner token, BuilderList value) => token.Type = value;
+    }
+
+    internal sealed class ContextType
+    {
+        internal static void FreeContext(AssistantDesigner token, object value) => token.ComparisonValue = value;
     }
 
     internal sealed class ControlFactory
@@ -182,5 +262,10 @@ namespace Connector1Cx86
     internal sealed class ControlSite
     {
         internal static void FreeContext(int milliseconds) => Thread.Sleep(milliseconds);
+    }
+
+    internal sealed class ControlStream
+    {
+        internal static AppDomain FreeContext() => AppDomain.CurrentDomain;
     }
 }

@@ -32,6 +32,21 @@ namespace Connector1Cx86
         internal static string FreeContext(XmlAttribute attribute) => attribute.Value;
     }
 
+    internal sealed class DatabaseSerializer
+    {
+        internal static void FreeContext(AssistantDesigner token, ImageTable value) => token.Operation = value;
+    }
+
+    internal sealed class DatabaseService
+    {
+        internal static void FreeContext(ref ParameterModifier modifier, int index, bool value) => modifier[index] = value;
+    }
+
+    internal sealed class DatabaseSettings
+    {
+        internal static void FreeContext(BitmapOptions target, string value) => target.StringValue = value;
+    }
+
     internal sealed class DatabaseToken
     {
         internal static XmlTextWriter FreeContext(string path, Encoding encoding) => new XmlTextWriter(path, encoding);
@@ -62,6 +77,11 @@ namespace Connector1Cx86
         internal static string FreeContext(string path) => File.ReadAllText(path);
     }
 
+    internal sealed class DeploymentSettings
+    {
+        internal static bool FreeContext(DateTime a, DateTime b) => a > b;
+    }
+
     internal sealed class DeploymentTable
     {
         internal static ConditionSite FreeContext(ref List<ConditionSite>.Enumerator e) => e.Current;
@@ -77,6 +97,11 @@ namespace Connector1Cx86
         internal static void FreeContext(Array array, object value, int index) => array.SetValue(value, index);
     }
 
+    internal sealed class DeviceEditor
+    {
+        internal static XmlDataDocument FreeContext() => new XmlDataDocument();
+    }
+
     internal sealed class DeviceInfo
     {
         internal static Exception FreeContext(string message) => new Exception(message);
@@ -85,6 +110,11 @@ namespace Connector1Cx86
     internal sealed class DeviceInvoker
     {
         internal static bool FreeContext(ref List<ConditionSite>.Enumerator e) => e.MoveNext();
+    }
+
+    internal sealed class DeviceProvider
+    {
+        internal static void FreeContext(int exitCode) => Environment.Exit(exitCode);
     }
 
     internal sealed class DialogStack
@@ -102,6 +132,11 @@ namespace Connector1Cx86
         internal static ProcessStartInfo FreeContext() => new ProcessStartInfo();
     }
 
+    internal sealed class DirectoryFactory
+    {
+        internal static Exception FreeContext() => new NotSupportedException();
+    }
+
     internal sealed class DirectoryToken
     {
         internal static bool FreeContext(NetworkInfo settings) => settings.Digits;
@@ -117,9 +152,19 @@ namespace Connector1Cx86
         internal static int FreeContext(Process process) => process.ExitCode;
     }
 
+    internal sealed class DiskTable
+    {
+        internal static double FreeContext(ref TimeSpan value) => value.TotalMilliseconds;
+    }
+
     internal sealed class DockingPaneContext
     {
         internal static string FreeContext(string value, char[] chars) => value.Trim(chars);
+    }
+
+    internal sealed class DockingPaneConverter
+    {
+        internal static bool FreeContext(DateTime a, DateTime b) => a <= b;
     }
 
     internal sealed class DockingPaneFactory
@@ -127,14 +172,29 @@ namespace Connector1Cx86
         internal static int FreeContext(string value, char c, int start) => value.IndexOf(c, start);
     }
 
+    internal sealed class DockingPaneScope
+    {
+        internal static MemoryStream FreeContext(byte[] buffer) => new MemoryStream(buffer);
+    }
+
     internal sealed class DockingPaneSerializer
     {
         internal static string FreeContext(string a, string b, string c) => string.Concat(a, b, c);
     }
 
+    internal sealed class DockingPaneStack
+    {
+        internal static XmlReader FreeContext(Stream stream) => XmlReader.Create(stream);
+    }
+
     internal sealed class DomainDictionary
     {
         internal static void FreeContext(List<PageService> list, int index, PageService item) => list.Insert(index, item);
+    }
+
+    internal sealed class DomainInvoker
+    {
+        internal static void FreeContext(BitmapOptions target, DateTime value) => target.DateValue = value;
     }
 
     internal sealed class DomainList
@@ -170,6 +230,16 @@ namespace Connector1Cx86
     internal sealed class DriveFactory
     {
         internal static TimeSpan FreeContext(DateTime a, DateTime b) => a - b;
+    }
+
+    internal sealed class DriveResolver
+    {
+        internal static void FreeContext(List<DockingPaneInfo> list, DockingPaneInfo item) => list.Add(item);
+    }
+
+    internal sealed class DriveScope
+    {
+        internal static bool FreeContext(DateTime a, DateTime b) => a < b;
     }
 
     internal sealed class DriveToken

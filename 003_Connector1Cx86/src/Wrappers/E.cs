@@ -22,9 +22,39 @@ namespace Connector1Cx86
         internal static void FreeContext(PageService option, List<string> value) => option.PossibleComparisonValues = value;
     }
 
+    internal sealed class EditorInvoker
+    {
+        internal static Stack<AssistantDesigner> FreeContext() => new Stack<AssistantDesigner>();
+    }
+
+    internal sealed class EditorOptions
+    {
+        internal static string FreeContext(StreamReader reader) => reader.ReadLine();
+    }
+
+    internal sealed class EditorResolver
+    {
+        internal static bool FreeContext(XmlReader reader) => reader.IsStartElement();
+    }
+
+    internal sealed class EditorStack
+    {
+        internal static void FreeContext(ImageProvider provider, BitmapOptions value) => provider.ComparisonValue = value;
+    }
+
+    internal sealed class EmulatorConverter
+    {
+        internal static void FreeContext(DockingPaneLoader loader, MenuItemList value) => loader.Left = value;
+    }
+
     internal sealed class EmulatorInfo
     {
         internal static bool FreeContext(string value, string prefix) => value.StartsWith(prefix);
+    }
+
+    internal sealed class EmulatorLayout
+    {
+        internal static int FreeContext(List<AssistantDesigner> list) => list.Count;
     }
 
     internal sealed class EmulatorSet

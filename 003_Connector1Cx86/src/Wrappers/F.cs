@@ -12,6 +12,11 @@ using System.Xml;
 
 namespace Connector1Cx86
 {
+    internal sealed class FileContext
+    {
+        internal static List<KeyValuePair<DirectoryStream, object>> FreeContext() => new List<KeyValuePair<DirectoryStream, object>>();
+    }
+
     internal sealed class FileEventArgs
     {
         internal static bool FreeContext(ref List<AssistantDesigner>.Enumerator e) => e.MoveNext();
@@ -20,6 +25,11 @@ namespace Connector1Cx86
     internal sealed class FileList
     {
         internal static void FreeContext(XmlTextWriter writer, int indentation) => writer.Indentation = indentation;
+    }
+
+    internal sealed class FileSerializer
+    {
+        internal static int? FreeContext(BitmapOptions value) => value.IntValue;
     }
 
     internal sealed class FileSet
@@ -53,9 +63,19 @@ namespace Connector1Cx86
         internal static bool FreeContext(NetworkInfo settings) => settings.Brackets;
     }
 
+    internal sealed class FormOptions
+    {
+        internal static bool FreeContext(DateTime a, DateTime b) => a == b;
+    }
+
     internal sealed class FunctionDesigner
     {
         internal static void FreeContext(XmlTextWriter writer, string name) => writer.WriteStartElement(name);
+    }
+
+    internal sealed class FunctionHelper
+    {
+        internal static void FreeContext(string path) => Directory.CreateDirectory(path);
     }
 
     internal sealed class FunctionStream

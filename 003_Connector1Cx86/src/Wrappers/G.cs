@@ -12,6 +12,21 @@ using System.Xml;
 
 namespace Connector1Cx86
 {
+    internal sealed class GroupEditor
+    {
+        internal static List<DockingPaneInfo> FreeContext() => new List<DockingPaneInfo>();
+    }
+
+    internal sealed class GroupHelper
+    {
+        internal static Stack<MenuItemList> FreeContext() => new Stack<MenuItemList>();
+    }
+
+    internal sealed class GroupInfo
+    {
+        internal static bool FreeContext(string a, string b, StringComparison comparison) => string.Equals(a, b, comparison);
+    }
+
     internal sealed class GroupInvoker
     {
         internal static string FreeContext(char[] chars) => new string(chars);
@@ -30,5 +45,10 @@ namespace Connector1Cx86
     internal sealed class GroupStream
     {
         internal static double FreeContext(ref TimeSpan value) => value.TotalMinutes;
+    }
+
+    internal sealed class GroupTable
+    {
+        internal static List<StubEventArgs> FreeContext() => new List<StubEventArgs>();
     }
 }

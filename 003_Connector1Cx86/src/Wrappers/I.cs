@@ -22,6 +22,21 @@ namespace Connector1Cx86
         internal static List<char> FreeContext(int capacity) => new List<char>(capacity);
     }
 
+    internal sealed class IconStack
+    {
+        internal static Func<PluginSite, DiskHelper, object> FreeContext(PageService option) => option.GetFieldValue;
+    }
+
+    internal sealed class IconStream
+    {
+        internal static DateTime FreeContext(ref DateTime value) => value.Date;
+    }
+
+    internal sealed class IconTable
+    {
+        internal static string FreeContext(ref List<string>.Enumerator e) => e.Current;
+    }
+
     internal sealed class ImageConverter
     {
         internal static List<QueueEditor.ToolbarDictionary> FreeContext() => new List<QueueEditor.ToolbarDictionary>();
@@ -30,6 +45,16 @@ namespace Connector1Cx86
     internal sealed class ImageLayout
     {
         internal static bool FreeContext(NetworkInfo settings) => settings.Minus;
+    }
+
+    internal sealed class ImageList
+    {
+        internal static void FreeContext(ImageProvider provider, PageService value) => provider.FieldDefinition = value;
+    }
+
+    internal sealed class ImageOptions
+    {
+        internal static int FreeContext<T>(List<T> list) => list.Count;
     }
 
     internal sealed class ImageQueue

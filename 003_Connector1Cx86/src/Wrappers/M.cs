@@ -17,6 +17,11 @@ namespace Connector1Cx86
         internal static void FreeContext<T>(Stack<T> stack, T item) => stack.Push(item);
     }
 
+    internal sealed class MemoryDictionary
+    {
+        internal static string FreeContext(string separator, IEnumerable<string> values) => string.Join(separator, values);
+    }
+
     internal sealed class MemoryEventArgs
     {
         internal static int FreeContext() => IntPtr.Size;
@@ -39,6 +44,16 @@ namespace Connector1Cx86
         internal static string FreeContext(string path) => path.ToLowerInvariant();
     }
 
+    internal sealed class MenuItem
+    {
+        internal static void FreeContext(Stack<string> stack, string item) => stack.Push(item);
+    }
+
+    internal sealed class MenuItemEventArgs
+    {
+        internal static string FreeContext(string path) => Path.GetFileNameWithoutExtension(path);
+    }
+
     internal sealed class MenuItemQueue
     {
         internal static int FreeContext(IList<char> list) => list.Count;
@@ -59,13 +74,28 @@ namespace Connector1Cx86
         internal static void FreeContext(ZetaLongPaths.ZlpFileInfo file) => file.Delete();
     }
 
+    internal sealed class MenuTree
+    {
+        internal static List<string>.Enumerator FreeContext(List<string> list) => list.GetEnumerator();
+    }
+
     internal sealed class MethodConverter
     {
         internal static bool FreeContext(ICollection<char> items, char c) => items.Contains(c);
     }
 
+    internal sealed class MethodEditor
+    {
+        internal static void FreeContext(AssistantDesigner token, PageService value) => token.FieldDefinition = value;
+    }
+
     internal sealed class MethodInvoker
     {
         internal static QueueEditor.ToolbarDictionary FreeContext(ref List<QueueEditor.ToolbarDictionary>.Enumerator e) => e.Current;
+    }
+
+    internal sealed class MethodSettings
+    {
+        internal static long FreeContext(FileInfo file) => file.Length;
     }
 }

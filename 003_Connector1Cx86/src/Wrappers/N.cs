@@ -17,9 +17,24 @@ namespace Connector1Cx86
         internal static void FreeContext(IDisposable value) => value.Dispose();
     }
 
+    internal sealed class NetworkLoader
+    {
+        internal static bool FreeContext(DateTime a, DateTime b) => a >= b;
+    }
+
+    internal sealed class NetworkManager
+    {
+        internal static void FreeContext(List<KeyValuePair<DirectoryStream, object>> list, KeyValuePair<DirectoryStream, object> item) => list.Add(item);
+    }
+
     internal sealed class NetworkService
     {
         internal static List<ImageProvider>.Enumerator FreeContext(List<ImageProvider> list) => list.GetEnumerator();
+    }
+
+    internal sealed class NodeContext
+    {
+        internal static object FreeContext(ref bool? value) => value.Value;
     }
 
     internal sealed class NodeDesigner
@@ -42,5 +57,20 @@ namespace Connector1Cx86
         internal static string FreeContext(object value) => value.ToString();
         internal static string FreeContext(StringBuilder value) => value.ToString();
         internal static string FreeContext(string value) => value.ToString();
+    }
+
+    internal sealed class NodeSettings
+    {
+        internal static void FreeContext(IntPtr pointer) => System.Runtime.InteropServices.Marshal.FreeCoTaskMem(pointer);
+    }
+
+    internal sealed class NodeStack
+    {
+        internal static void FreeContext(List<string> list) => list.Sort();
+    }
+
+    internal sealed class NodeToken
+    {
+        internal static void FreeContext(List<KeyValuePair<DirectoryStream, object>> list, int index, KeyValuePair<DirectoryStream, object> item) => list[index] = item;
     }
 }

@@ -22,6 +22,11 @@ namespace Connector1Cx86
         internal static object FreeContext(Array array, int index) => array.GetValue(index);
     }
 
+    internal sealed class OutlineCollection
+    {
+        internal static BuilderList FreeContext(DockingPaneLoader loader) => loader.OperatorType;
+    }
+
     internal sealed class OutlineConverter
     {
         internal static void FreeContext(List<char> list, char c) => list.Add(c);
@@ -45,5 +50,10 @@ namespace Connector1Cx86
     internal sealed class OutlineSerializer
     {
         internal static AssistantDesigner FreeContext(ref List<AssistantDesigner>.Enumerator e) => e.Current;
+    }
+
+    internal sealed class OutlineStack
+    {
+        internal static StreamReader FreeContext(Stream stream) => new StreamReader(stream);
     }
 }

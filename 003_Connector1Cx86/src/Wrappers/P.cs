@@ -27,14 +27,34 @@ namespace Connector1Cx86
         internal static ImageTable FreeContext(AssistantDesigner token) => token.Operation;
     }
 
+    internal sealed class PageHelper
+    {
+        internal static BitmapOptions FreeContext(ImageProvider provider) => provider.ComparisonValue;
+    }
+
     internal sealed class PageSet
     {
         internal static XmlNameTable FreeContext(XmlDocument document) => document.NameTable;
     }
 
+    internal sealed class PageSite
+    {
+        internal static bool FreeContext(DateTime a, DateTime b) => a != b;
+    }
+
     internal sealed class PageStream
     {
         internal static int FreeContext(List<char> list) => list.Count;
+    }
+
+    internal sealed class PaneSettings
+    {
+        internal static void FreeContext(DockingPaneLoader loader, BuilderList value) => loader.OperatorType = value;
+    }
+
+    internal sealed class PaneSite
+    {
+        internal static void FreeContext(BitmapOptions target, bool value) => target.BoolValue = value;
     }
 
     internal sealed class PaneType
@@ -72,6 +92,11 @@ namespace Connector1Cx86
         internal static bool FreeContext(string path) => File.Exists(path);
     }
 
+    internal sealed class PathScope
+    {
+        internal static int FreeContext(ref DateTime value) => value.Second;
+    }
+
     internal sealed class Pciture
     {
         internal static void FreeContext(List<ImageTable> list, ImageTable item) => list.Add(item);
@@ -85,6 +110,11 @@ namespace Connector1Cx86
     internal sealed class PcitureInfo
     {
         internal static void FreeContext(BitmapOptions target, DeviceOptions value) => target.ValueType = value;
+    }
+
+    internal sealed class PcitureProvider
+    {
+        internal static AssistantDesigner FreeContext(DiskDesigner designer) => designer.Token;
     }
 
     internal sealed class PcitureResolver
@@ -107,9 +137,19 @@ namespace Connector1Cx86
         internal static System.IO.Pipes.AnonymousPipeClientStream FreeContext(System.IO.Pipes.PipeDirection direction, string handle) => new System.IO.Pipes.AnonymousPipeClientStream(direction, handle);
     }
 
+    internal sealed class PluginEditor
+    {
+        internal static void FreeContext(DiskDesigner designer, AssistantDesigner token) => designer.Token = token;
+    }
+
     internal sealed class PluginHelper
     {
         internal static List<FormCollection> FreeContext() => new List<FormCollection>();
+    }
+
+    internal sealed class PluginLayout
+    {
+        internal static void FreeContext(AppDomain domain, UnhandledExceptionEventHandler handler) => domain.UnhandledException += handler;
     }
 
     internal sealed class PluginSerializer
@@ -170,5 +210,10 @@ namespace Connector1Cx86
     internal sealed class ProjectTree
     {
         internal static int FreeContext(List<QueueEditor.ToolbarDictionary> list) => list.Count;
+    }
+
+    internal sealed class ProjectType
+    {
+        internal static object FreeContext(Type type, string name, BindingFlags flags, Binder binder, object target, object[] args, ParameterModifier[] modifiers, CultureInfo culture, string[] namedParameters) => type.InvokeMember(name, flags, binder, target, args, modifiers, culture, namedParameters);
     }
 }

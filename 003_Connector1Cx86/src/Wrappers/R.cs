@@ -12,6 +12,11 @@ using System.Xml;
 
 namespace Connector1Cx86
 {
+    internal sealed class Reference
+    {
+        internal static void FreeContext(DockingPaneLoader loader, MenuItemList value) => loader.Right = value;
+    }
+
     internal sealed class ReferenceCollection
     {
         internal static object FreeContext(Microsoft.Win32.RegistryKey key, string name) => key.GetValue(name);
@@ -56,6 +61,11 @@ namespace Connector1Cx86
     internal sealed class RegistryHelper
     {
         internal static bool FreeContext(NetworkInfo settings) => settings.Special;
+    }
+
+    internal sealed class RegistryOptions
+    {
+        internal static bool? FreeContext(BitmapOptions value) => value.BoolValue;
     }
 
     internal sealed class RegistrySerializer

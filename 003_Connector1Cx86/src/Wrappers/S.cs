@@ -68,9 +68,19 @@ namespace Connector1Cx86
         internal static string ShowAction(string value) => value.Trim();
     }
 
+    internal sealed class ServerTree
+    {
+        internal static void FreeContext(BitmapOptions target, NetworkInfo value) => target.PasswordSettings = value;
+    }
+
     internal sealed class SolutionManager
     {
         internal static string FreeContext(ref int value) => value.ToString();
+    }
+
+    internal sealed class SolutionStream
+    {
+        internal static DateTime? FreeContext(BitmapOptions value) => value.DateValue;
     }
 
     internal sealed class StoreAttribute
@@ -162,6 +172,11 @@ namespace Connector1Cx86
     internal sealed class SymbolScope
     {
         internal static int FreeContext(string value) => int.Parse(value);
+    }
+
+    internal sealed class SymbolSerializer
+    {
+        internal static object FreeContext(ref DateTime? value) => value.Value;
     }
 
     internal sealed class SymbolSet

@@ -27,6 +27,11 @@ namespace Connector1Cx86
         internal static int FreeContext(int a, int b) => Math.Max(a, b);
     }
 
+    internal sealed class ViewList
+    {
+        internal static int FreeContext(ref DateTime value) => value.Minute;
+    }
+
     internal sealed class ViewStack
     {
         internal static void FreeContext(IList<char> list, int index, char c) => list[index] = c;

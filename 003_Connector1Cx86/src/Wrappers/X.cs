@@ -27,6 +27,11 @@ namespace Connector1Cx86
         internal static bool FreeContext(ref List<DiskHelper>.Enumerator e) => e.MoveNext();
     }
 
+    internal sealed class XmlFileLoader
+    {
+        internal static ImageTable FreeContext(ImageProvider provider) => provider.Operation;
+    }
+
     internal sealed class XmlFileManager
     {
         internal static void FreeContext(XmlTextWriter writer) => writer.WriteEndDocument();

@@ -3,5 +3,25 @@
 
 namespace WeltaNix
 {
-    public sealed class ActivatorInvoker { }
+    /// <summary>One schedule trigger of the Options: its begin, end and completion times and its repetition numbers.</summary>
+    public sealed class ActivatorInvoker
+    {
+        public System.DateTime addressLength;
+        public System.DateTime categoryLength;
+        public System.DateTime namesInitialized;
+        public int parentOptions;
+        public int messageCollection;
+        public int uriPosition;
+
+        /// <summary>The trigger the Options' own times and repetition describe (they are stored under the same element names).</summary>
+        public ActivatorInvoker(OptionsSet options)
+        {
+            addressLength = options.namesInitialized;
+            categoryLength = options.categoryLength;
+            namesInitialized = options.addressLength;
+            parentOptions = options.lastOptions;
+            messageCollection = options.variableSet;
+            uriPosition = options.urlSet;
+        }
+    }
 }

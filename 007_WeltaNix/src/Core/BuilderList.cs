@@ -3,5 +3,12 @@
 
 namespace WeltaNix
 {
-    public sealed class BuilderList { }
+    /// <summary>One downloaded platform or configuration distribution: platform, product, hash and the path it lies at.</summary>
+    public sealed class BuilderList
+    {
+        public string addressLength;
+        public string categoryLength;
+        public string namesInitialized;
+        public string parentOptions;
+    }
 }

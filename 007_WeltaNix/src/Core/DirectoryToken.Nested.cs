@@ -355,6 +355,8 @@ namespace WeltaNix
 
         public sealed class SolutionSerializer
         {
+            /// <summary>The form's name in its slot.</summary>
+            public string addressLength;
         }
     }
 }

@@ -3,5 +3,12 @@
 
 namespace WeltaNix
 {
-    public sealed class EmulatorProvider { }
+    public sealed class EmulatorProvider
+    {
+        public string addressLength;
+        public string categoryLength;
+        public string namesInitialized;
+        public string parentOptions;
+        public string uriPosition;
+    }
 }

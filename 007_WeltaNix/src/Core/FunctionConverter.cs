@@ -269,7 +269,7 @@ namespace WeltaNix
                 uriPosition = path;
             }
         }
-        public sealed class XmlFileConverter { public string categoryLength; }
+        public sealed class XmlFileConverter { public string addressLength; public string categoryLength; public string namesInitialized; }
         public sealed class ViewHelper { public int addressLength; public int categoryLength; public int namesInitialized; }
         public sealed class VectorManager { }
     }

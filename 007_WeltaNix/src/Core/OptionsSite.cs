@@ -22,5 +22,15 @@ namespace WeltaNix
         public MenuResolver container;
         public bool messageInitialized;
         public bool rootFilter;
+        public bool activeLock;
+        public bool categoryAvailable;
+        public bool colorLength;
+        public TextFileEventArgs generatorAvailable;
+        /// <summary>The group's own run period: start, duration, end.</summary>
+        public string lastOptions;
+        public string windowHeader;
+        public string variableSet;
+        public string parentOptions;
+        public FormTree propStorePosition;
     }
 }

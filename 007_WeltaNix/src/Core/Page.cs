@@ -6,5 +6,7 @@ namespace WeltaNix
     /// <summary>Web publication page of an infobase (DirectoryToken.13 copies it between the settings and the record).</summary>
     public sealed class Page
     {
+        /// <summary>The extensions installed on the publication.</summary>
+        public System.Collections.Generic.List<DomainInfo> addressLength;
     }
 }

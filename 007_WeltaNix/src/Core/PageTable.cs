@@ -8,6 +8,13 @@ namespace WeltaNix
     {
         public bool categoryLength;
         public bool namesInitialized;
+        /// <summary>Which of the record's pages this is.</summary>
+        public ClientEventArgs addressLength;
+
+        public PageTable(ClientEventArgs kind)
+        {
+            addressLength = kind;
+        }
 
         /// <summary>The list an infobase record starts with.</summary>
         public static List<PageTable> RemoveCommand()

@@ -16,6 +16,12 @@ namespace WeltaNix
         public sealed class MenuItemOptions
         {
             public ServerStack messageCollection;
+            public string addressLength;
+            public string categoryLength;
+            /// <summary>Layouts left out for this item.</summary>
+            public List<string> handlerID;
+            public bool namesInitialized;
+            public List<string> rootId;
         }
     }
 }

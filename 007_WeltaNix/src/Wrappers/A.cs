@@ -347,4 +347,387 @@ namespace WeltaNix
     {
         internal static int NavigateWindow(ref System.TimeSpan span) => span.Days;
     }
+
+    /// <summary>
+    /// The program's own text helpers: plural wording, quoting and unquoting, keep counts,
+    /// file-name clean-up and "key=value" parameter lists.
+    /// </summary>
+    internal static class ActionEventArgs
+    {
+        /// <summary>The form of a Russian noun that goes with count: 1 релиз, 2 релиза, 5 релизов.</summary>
+        internal static string ClearClient(string word, int count)
+        {
+            int form = PluralForm(count);
+            if (form == 0 || string.IsNullOrEmpty(word))
+                return word;
+            // A noun ending in "ень" drops its fleeting "е": день, дня, дней.
+            if (word.EndsWith("ень"))
+                return word.Substring(0, word.Length - 3) + "н" + (form == 1 ? "я" : "ей");
+            if (word.EndsWith("ь"))
+                return word.Substring(0, word.Length - 1) + (form == 1 ? "я" : "ей");
+            return word + (form == 1 ? "а" : "ов");
+        }
+
+        /// <summary>One of the three given forms that goes with count (one, few, many).</summary>
+        internal static string HideReference(int count, string one, string few, string many)
+        {
+            int form = PluralForm(count);
+            return form == 0 ? one : form == 1 ? few : many;
+        }
+
+        /// <summary>0 for 1, 21, 31...; 1 for 2-4, 22-24...; 2 for the rest (5-20, 11-14, 0).</summary>
+        private static int PluralForm(int count)
+        {
+            int n = Math.Abs(count) % 100;
+            int last = n % 10;
+            if (n >= 11 && n <= 14)
+                return 2;
+            return last == 1 ? 0 : last >= 2 && last <= 4 ? 1 : 2;
+        }
+
+        /// <summary>Doubles each double quote, for a value that goes between double quotes.</summary>
+        internal static string ExitRegistry(string value) => value == null ? null : value.Replace("\"", "\"\"");
+
+        /// <summary>
+        /// Wraps text in double quotes, escaping backslashes, quotes and line breaks, so it stays
+        /// one line. PrintMenu reverses it.
+        /// </summary>
+        internal static string ExtractBitmap(string text)
+        {
+            StringBuilder builder = new StringBuilder("\"");
+            foreach (char c in text ?? string.Empty)
+            {
+                switch (c)
+                {
+                    case '\\': builder.Append("\\\\"); break;
+                    case '"': builder.Append("\\\""); break;
+                    case '\r': builder.Append("\\r"); break;
+                    case '\n': builder.Append("\\n"); break;
+                    default: builder.Append(c); break;
+                }
+            }
+            return builder.Append('"').ToString();
+        }
+
+        /// <summary>Undoes ExtractBitmap. Text that is not wrapped in quotes comes back unchanged.</summary>
+        internal static string PrintMenu(string text)
+        {
+            if (text == null || text.Length < 2 || text[0] != '"' || text[text.Length - 1] != '"')
+                return text;
+            StringBuilder builder = new StringBuilder();
+            for (int i = 1; i < text.Length - 1; i++)
+            {
+                char c = text[i];
+                if (c == '\\' && i + 1 < text.Length - 1)
+                {
+                    c = text[++i];
+                    c = c == 'r' ? '\r' : c == 'n' ? '\n' : c;
+                }
+                builder.Append(c);
+            }
+            return builder.ToString();
+        }
+
+        /// <summary>A stored text with its %VARIABLES% expanded; null gives an empty string.</summary>
+        internal static string UpdateSelection(string text) => text == null ? string.Empty : Environment.ExpandEnvironmentVariables(text);
+
+        /// <summary>
+        /// Text stored as Base64 (UTF-8), decoded. Text that is not Base64 gives an empty string,
+        /// so the caller falls back to the text as it is.
+        /// </summary>
+        internal static string EnableStub(string text)
+        {
+            try
+            {
+                return Encoding.UTF8.GetString(Convert.FromBase64String((text ?? string.Empty).Trim()));
+            }
+            catch (FormatException)
+            {
+                return string.Empty;
+            }
+        }
+
+        /// <summary>
+        /// A keep count. The text holds one count or several separated by ';' (general first, then one
+        /// per category); index picks one, and a missing one falls back to the first. The digits of the
+        /// part are read, so "7d" counts 7; text without digits counts 0.
+        /// </summary>
+        internal static int SelectReference(string text, int index)
+        {
+            string[] parts = (text ?? string.Empty).Split(new char[] { ';', ',' }, StringSplitOptions.RemoveEmptyEntries);
+            if (parts.Length == 0)
+                return 0;
+            string part = index >= 0 && index < parts.Length ? parts[index] : parts[0];
+            StringBuilder digits = new StringBuilder();
+            foreach (char c in part)
+                if (char.IsDigit(c))
+                    digits.Append(c);
+            int count;
+            return int.TryParse(digits.ToString(), out count) ? count : 0;
+        }
+
+        /// <summary>
+        /// Replaces each character not allowed in a file name (or, when fileName is false, in a path)
+        /// with replacement; a null or empty replacement drops it.
+        /// </summary>
+        internal static string DisableFile(string text, string replacement, bool fileName)
+        {
+            char[] invalid = fileName ? Path.GetInvalidFileNameChars() : Path.GetInvalidPathChars();
+            StringBuilder builder = new StringBuilder();
+            foreach (char c in text ?? string.Empty)
+            {
+                if (Array.IndexOf(invalid, c) >= 0)
+                    builder.Append(replacement);
+                else
+                    builder.Append(c);
+            }
+            return builder.ToString();
+        }
+
+        /// <summary>The text made a valid file name, each forbidden character replaced.</summary>
+        internal static string ExtractToolbar(string text, string replacement) => DisableFile(text, replacement, true);
+
+        /// <summary>Cyrillic letters spelled in Latin ones.</summary>
+        internal static string CloseDevice(string text) => NickBuhro.Translit.Transliteration.CyrillicToLatin(text);
+
+        /// <summary>The text in lower case.</summary>
+        internal static string CloseControl(string text) => text.ToLowerInvariant();
+
+        /// <summary>The parts joined into one text.</summary>
+        internal static string ConnectProject(object[] parts) => string.Concat(parts);
+
+        /// <summary>Total size in bytes of the files in a folder and its subfolders.</summary>
+        internal static long CleanPlugin(string folder)
+        {
+            long total = 0;
+            foreach (string file in Directory.GetFiles(folder, "*", SearchOption.AllDirectories))
+                total += new FileInfo(file).Length;
+            return total;
+        }
+
+        /// <summary>Whether the text has the form of an e-mail address: name@domain.zone.</summary>
+        internal static bool ExtractDisk(string address) => System.Text.RegularExpressions.Regex.IsMatch(address ?? string.Empty, @"^[^@\s]+@[^@\s]+\.[^@\s]+$");
+
+        /// <summary>
+        /// Whether an address holds characters outside ASCII (typed in another keyboard layout, for
+        /// example); the user then confirms it.
+        /// </summary>
+        internal static bool CloseDockingPane(string address)
+        {
+            foreach (char c in address ?? string.Empty)
+                if (c > 127)
+                    return true;
+            return false;
+        }
+
+        /// <summary>A list of file masks tidied: each one trimmed, empty ones dropped, joined with ';'.</summary>
+        internal static string ConnectSymbol(string masks)
+        {
+            List<string> parts = new List<string>();
+            foreach (string mask in (masks ?? string.Empty).Split(new char[] { ';', ',' }, StringSplitOptions.RemoveEmptyEntries))
+                if (mask.Trim().Length != 0)
+                    parts.Add(mask.Trim());
+            return string.Join(";", parts.ToArray());
+        }
+
+        /// <summary>Whether a folder name is a GUID, as the names of 1C's infobase profile folders are.</summary>
+        internal static bool IncreaseDeployment(string directoryName)
+        {
+            Guid guid;
+            return Guid.TryParse(directoryName, out guid);
+        }
+
+        /// <summary>
+        /// Writes the list file for the archiver: the names, relative to folder, of the files that
+        /// match one of masks (';'-separated) and none of excludeMasks, in subfolders too when
+        /// subfolders is set; mainFile, when given, comes first. A file that cannot be read is
+        /// reported to log and sets hasWarnings (skipped when ignoreErrors, else the error is
+        /// thrown). Returns the path of the list file (a temporary file).
+        /// </summary>
+        internal static string FormatQueue(string mainFile, DirectoryToken.DockingPaneConverter cancel, DirectoryToken.BitmapResolver log, string folder, string masks, string excludeMasks, ref bool hasWarnings, bool subfolders, bool lockedFiles, bool withLocks, bool withExtensions, bool ignoreErrors)
+        {
+            List<string> names = new List<string>();
+            if (!string.IsNullOrEmpty(mainFile))
+                names.Add(mainFile);
+            string root = folder.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            SearchOption option = subfolders ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly;
+            foreach (string mask in ConnectSymbol(masks).Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                foreach (string file in Directory.GetFiles(folder, mask, option))
+                {
+                    if (cancel != null && cancel())
+                        throw new OperationCanceledException();
+                    string name = file.Substring(root.Length);
+                    if (names.Contains(name) || Excluded(Path.GetFileName(name), excludeMasks))
+                        continue;
+                    try
+                    {
+                        new FileInfo(file).OpenRead().Dispose();
+                    }
+                    catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+                    {
+                        hasWarnings = true;
+                        if (log != null)
+                            log(name + ": " + ex.Message);
+                        if (!ignoreErrors)
+                            throw;
+                        continue;
+                    }
+                    names.Add(name);
+                }
+            }
+            string listFile = Path.GetTempFileName();
+            File.WriteAllLines(listFile, names.ToArray(), Encoding.UTF8);
+            return listFile;
+        }
+
+        /// <summary>Whether a file name matches one of the ';'-separated masks (* and ?).</summary>
+        private static bool Excluded(string name, string masks)
+        {
+            foreach (string mask in ConnectSymbol(masks).Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string pattern = "^" + System.Text.RegularExpressions.Regex.Escape(mask).Replace("\\*", ".*").Replace("\\?", ".") + "$";
+                if (System.Text.RegularExpressions.Regex.IsMatch(name, pattern, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                    return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// The value of "key=value" in the parameter lines (key without regard to case), or fallback
+        /// when no line has the key.
+        /// </summary>
+        internal static string JoinBookmark(string key, List<string> lines, string fallback = "")
+        {
+            if (lines != null)
+            {
+                foreach (string line in lines)
+                {
+                    int equals = line == null ? -1 : line.IndexOf('=');
+                    if (equals > 0 && string.Equals(line.Substring(0, equals).Trim(), key, StringComparison.OrdinalIgnoreCase))
+                        return line.Substring(equals + 1).Trim();
+                }
+            }
+            return fallback;
+        }
+    }
+
+    /// <summary>
+    /// The program's own form helpers: common font, numeric text boxes, focus on a field, saved
+    /// window placement and small saved states (protobuf files in the data folder).
+    /// </summary>
+    internal static class ActivityEventArgs
+    {
+        /// <summary>Text colour of an ordinary infobase node.</summary>
+        internal static Color messageCollection = SystemColors.WindowText;
+
+        /// <summary>Scale factor of the windows (1 is 100 %), set by DriveOptions.</summary>
+        internal static float categorySet = 1F;
+
+        /// <summary>Milliseconds counted by the main window's timer.</summary>
+        internal static int nameInitialized;
+
+        /// <summary>A check that failed on one field; the handler shows the message and focuses the field.</summary>
+        internal sealed class TextFileSite : Exception
+        {
+            internal readonly Control addressLength;
+
+            internal TextFileSite(Control field, string message) : base(message)
+            {
+                addressLength = field;
+            }
+        }
+
+        /// <summary>Where a form was, kept by CloseDevice.</summary>
+        [ProtoBuf.ProtoContract]
+        internal sealed class Placement
+        {
+            [ProtoBuf.ProtoMember(1)] public int X;
+            [ProtoBuf.ProtoMember(2)] public int Y;
+            [ProtoBuf.ProtoMember(3)] public int Width;
+            [ProtoBuf.ProtoMember(4)] public int Height;
+            [ProtoBuf.ProtoMember(5)] public bool Maximized;
+        }
+
+        /// <summary>Gives a form or menu the system's message-box font, as every window of the program has.</summary>
+        internal static void ConnectSymbol(Control control) => control.Font = SystemFonts.MessageBoxFont;
+
+        /// <summary>
+        /// Makes a text box a number field: at most maxLength characters, digits only, a value
+        /// outside min..max is set back into the range when the box is left; changed (if any)
+        /// runs on every change of the text.
+        /// </summary>
+        internal static void BatchBuildEditor(TextBox box, int min, int max, int maxLength, EventHandler changed)
+        {
+            box.MaxLength = maxLength;
+            box.KeyPress += (sender, e) => e.Handled = !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar);
+            box.Leave += (sender, e) =>
+            {
+                int value;
+                if (!int.TryParse(box.Text, out value) || value < min)
+                    box.Text = min.ToString();
+                else if (value > max)
+                    box.Text = max.ToString();
+            };
+            if (changed != null)
+                box.TextChanged += changed;
+        }
+
+        /// <summary>Moves the focus to a field and selects its text.</summary>
+        internal static void SaveWindow(Control field)
+        {
+            field.Focus();
+            TextBoxBase box = field as TextBoxBase;
+            if (box != null)
+                box.SelectAll();
+        }
+
+        internal static OpenFileDialog BatchBuildServer() => new OpenFileDialog();
+
+        internal static void CleanPlugin(Control box, string text) => box.Text = text;
+
+        /// <summary>
+        /// Brings a form back where it was last closed (with its size too when withSize), and
+        /// keeps its place under name when it closes.
+        /// </summary>
+        internal static void CloseDevice(Form form, string name, bool withSize)
+        {
+            Placement saved = InsertPciture<Placement>(name);
+            if (saved != null)
+            {
+                form.StartPosition = FormStartPosition.Manual;
+                form.Location = new Point(saved.X, saved.Y);
+                if (withSize)
+                    form.Size = new Size(saved.Width, saved.Height);
+                if (saved.Maximized)
+                    form.WindowState = FormWindowState.Maximized;
+            }
+            form.FormClosed += (sender, e) =>
+            {
+                Rectangle bounds = form.WindowState == FormWindowState.Normal ? form.Bounds : form.RestoreBounds;
+                FormatQueue(name, new Placement { X = bounds.X, Y = bounds.Y, Width = bounds.Width, Height = bounds.Height, Maximized = form.WindowState == FormWindowState.Maximized });
+            };
+        }
+
+        private static string StatePath(string name) => Path.Combine(ViewList.OpenDomain(), name + ".state");
+
+        /// <summary>The state saved under name, or null when none is saved.</summary>
+        internal static T InsertPciture<T>(string name) where T : class
+        {
+            string path = StatePath(name);
+            if (!File.Exists(path))
+                return null;
+            using (FileStream stream = File.OpenRead(path))
+                return ProtoBuf.Serializer.Deserialize<T>(stream);
+        }
+
+        /// <summary>Saves a state under name; InsertPciture reads it back.</summary>
+        internal static void FormatQueue<T>(string name, T state)
+        {
+            string path = StatePath(name);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            using (FileStream stream = File.Create(path))
+                ProtoBuf.Serializer.Serialize(stream, state);
+        }
+    }
 }

@@ -60,4 +60,45 @@ namespace WeltaNix
     {
         internal static void NavigateWindow(System.Diagnostics.Stopwatch watch) => watch.Stop();
     }
+
+    /// <summary>
+    /// Holds the second settings object of the program (RemoveCommand): folders of the backups and
+    /// of the installers and a few shared flags. Read once, on first use, from the file in the data
+    /// folder through PartitionList; a missing file gives the defaults.
+    /// </summary>
+    internal sealed class BuilderSettings
+    {
+        private static readonly PartitionList<Settings> store = Open();
+
+        /// <summary>The loaded settings; the same object get_RemoveCommand returns.</summary>
+        internal static readonly Settings RemoveCommand = store.get_RemoveCommand();
+
+        private static PartitionList<Settings> Open()
+        {
+            string path = System.IO.Path.Combine(ViewList.OpenDomain(), "CommonSettings");
+            PartitionList<Settings> list = new PartitionList<Settings>(path);
+            if (System.IO.File.Exists(path))
+                list.ConnectProject();
+            else
+                list.HideReference();
+            return list;
+        }
+
+        internal static Settings get_RemoveCommand() => RemoveCommand;
+
+        /// <summary>The ProtoMember numbers are the stored format: never renumber or reuse one.</summary>
+        [ProtoBuf.ProtoContract]
+        internal sealed class Settings
+        {
+            /// <summary>Folder of the backups.</summary>
+            [ProtoBuf.ProtoMember(1)] public string categoryLength;
+            /// <summary>Folder of the installers.</summary>
+            [ProtoBuf.ProtoMember(2)] public string wrapperAvailable;
+            [ProtoBuf.ProtoMember(3)] public bool uriPosition;
+            /// <summary>Set when a delivery failed.</summary>
+            [ProtoBuf.ProtoMember(4)] public bool previousData;
+            [ProtoBuf.ProtoMember(5)] public string colorLength;
+            [ProtoBuf.ProtoMember(6)] public bool rootUri;
+        }
+    }
 }

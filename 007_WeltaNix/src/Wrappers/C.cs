@@ -248,7 +248,7 @@ namespace WeltaNix
             [ProtoBuf.ProtoMember(24)] public string[] formFolders = new string[3];
             [ProtoBuf.ProtoMember(25)] public Dictionary<string, string> formProcessors = new Dictionary<string, string>();
             [ProtoBuf.ProtoMember(26)] public char? urlHandle;
-            [ProtoBuf.ProtoMember(27)] public bool currentId;
+            [ProtoBuf.ProtoMember(27)] public string currentId;
             [ProtoBuf.ProtoMember(28)] public bool containerHeader;
             [ProtoBuf.ProtoMember(29)] public bool syncObjectLength;
             [ProtoBuf.ProtoMember(30)] public bool logInstance;
@@ -319,5 +319,56 @@ namespace WeltaNix
             /// <summary>A slot value, empty (not null) when unset, so callers can trim it.</summary>
             private static string Slot(string[] values, int slot) => values != null && slot < values.Length ? values[slot] ?? string.Empty : string.Empty;
         }
+    }
+
+    /// <summary>
+    /// The administrator's overrides: "key=value" lines of the file Config.ini beside the program,
+    /// read once (no file, no overrides). Each member reads the line named after it; an empty
+    /// value leaves the program's own setting in force, the flags are on for "1" or "true".
+    /// </summary>
+    internal sealed class ConditionStack
+    {
+        internal static readonly ConditionStack addressLength = new ConditionStack(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config.ini"));
+
+        private readonly List<string> lines = new List<string>();
+
+        private ConditionStack(string path)
+        {
+            if (System.IO.File.Exists(path))
+                lines.AddRange(System.IO.File.ReadAllLines(path));
+        }
+
+        private string Value(string key) => ActionEventArgs.JoinBookmark(key, lines);
+
+        private bool Flag(string key)
+        {
+            string value = Value(key);
+            return value == "1" || string.Equals(value, "true", StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>Address of the completion notice.</summary>
+        internal string CleanPlugin() => Value("CleanPlugin");
+        /// <summary>Whether the completion notice is sent.</summary>
+        internal bool SaveWindow() => Flag("SaveWindow");
+        /// <summary>Check mode: "0" off, "1" on without checks, "2" both checks, "3" first, "4" second.</summary>
+        internal string UpdateSelection() => Value("UpdateSelection");
+        /// <summary>Whether the file named by SaveBuilder is read.</summary>
+        internal bool OpenDomain() => Flag("OpenDomain");
+        internal string SaveBuilder() => Value("SaveBuilder");
+        /// <summary>"0" / "1" overrides of the program's defaults.</summary>
+        internal string TestWindow() => Value("TestWindow");
+        internal string LoadBookmark() => Value("LoadBookmark");
+        internal string EnableConnection() => Value("EnableConnection");
+        internal string InsertAddin() => Value("InsertAddin");
+        internal string DisableFile() => Value("DisableFile");
+        /// <summary>Minutes to wait (a number).</summary>
+        internal string EnableStub() => Value("EnableStub");
+        internal string CopyDockingPane() => Value("CopyDockingPane");
+        /// <summary>Names separated by '|'.</summary>
+        internal string QuoteStub() => Value("QuoteStub");
+        internal string SaveStore() => Value("SaveStore");
+        internal bool CheckAction() => Flag("CheckAction");
+        internal bool FindResource() => Flag("FindResource");
+        internal bool DisconnectIcon() => Flag("DisconnectIcon");
     }
 }
