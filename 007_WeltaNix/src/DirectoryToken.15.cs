@@ -428,5 +428,15 @@ namespace WeltaNix {
 				}
 			}
 		}
+		/// <summary>The shared values of one script run (ReplaceDrive copies its arguments here).</summary>
+		private struct IconSet
+		{
+			public FunctionConverter.ProcessEditor addressLength;
+			public string categoryLength;
+			public VectorService namesInitialized;
+			public PackageContext parentOptions;
+			public string uriPosition;
+			public string messageCollection;
+		}
 	}
 }

@@ -796,7 +796,7 @@ namespace WeltaNix
             const string style = "style='padding: 0px 10px 0px 0px; text-align: left;'";
             do
             {
-                sb.Append("<table>").Append("<tr>");
+                sb.Append(ProjectList.Increase("lbte>a<", 600231, 242941)).Append("<tr>");
                 for (int i = 0; i < reader.FieldCount; i++)
                 {
                     sb.Append("<th " + style + ">").Append(reader.GetName(i)).Append("</th>");
@@ -811,7 +811,7 @@ namespace WeltaNix
                     }
                     sb.Append("</tr>");
                 }
-                sb.Append("</table>");
+                sb.Append(ProjectList.Increase("el<b>t/a", 1446211, 581108));
             } while (reader.NextResult());
             return sb;
         }
@@ -826,9 +826,9 @@ namespace WeltaNix
             for (int i = 0; i < lines.Length; i++)
             {
                 string line = lines[i].Trim();
-                if (line.StartsWith("<table border=\"1\"", StringComparison.OrdinalIgnoreCase))
+                if (line.StartsWith(ProjectList.AddAssembly("l<\"t1ob dbea\"r=r>e", 232190), StringComparison.OrdinalIgnoreCase))
                 {
-                    lines[i] = "<table>";
+                    lines[i] = ProjectList.Increase("ea><tlb", 178951, 75754);
                 }
                 else if (line.StartsWith("<td ", StringComparison.Ordinal))
                 {
@@ -936,10 +936,10 @@ namespace WeltaNix
             return file == null ? null : Path.GetDirectoryName(file);
         }
 
-        /// <summary>The program's settings folder ("Config" in the application data folder, as IconDictionary.BuildTextFile).</summary>
+        /// <summary>The program's settings folder in the application data folder, as IconDictionary.BuildTextFile.</summary>
         private static string ConnectView()
         {
-            return Path.Combine(ViewList.FreeDirectory(ViewList.NetworkList.addressLength), "Config");
+            return Path.Combine(ViewList.FreeDirectory(ViewList.NetworkList.addressLength), ProjectList.AddAssembly("Cnfgio", 158613));
         }
 
         /// <summary>A path the platform cannot use (260 characters or more) stops the step.</summary>
@@ -1051,6 +1051,270 @@ namespace WeltaNix
                 command.Dispose();
             }
             return files;
+        }
+
+        /// <summary>
+        /// Runs a command line through the command interpreter and waits for its end. With
+        /// showOutput, the output lines go to the log through PrintMenu (which masks the login
+        /// arguments; hidePrefix drops its "[cmd]" prefix). The working folder is the folder
+        /// passed when it exists. False when the process could not be started; exitCode is then -1.
+        /// </summary>
+        public static bool HideXmlFile(VectorService service, FunctionConverter.ProcessEditor editor, string command, BitmapResolver log, bool showOutput, out int exitCode, string workDirectory, bool hidePrefix, bool verbose)
+        {
+            exitCode = -1;
+            System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo("cmd.exe", "/c \"" + command + "\"");
+            info.UseShellExecute = false;
+            info.CreateNoWindow = true;
+            info.RedirectStandardOutput = showOutput;
+            info.RedirectStandardError = showOutput;
+            if (!string.IsNullOrEmpty(workDirectory) && Directory.Exists(workDirectory))
+            {
+                info.WorkingDirectory = workDirectory;
+            }
+            try
+            {
+                using (System.Diagnostics.Process process = new System.Diagnostics.Process())
+                {
+                    process.StartInfo = info;
+                    if (showOutput)
+                    {
+                        process.OutputDataReceived += (sender, e) => PrintMenu(sender, e, log, hidePrefix);
+                        process.ErrorDataReceived += (sender, e) => PrintMenu(sender, e, log, hidePrefix);
+                    }
+                    if (!process.Start())
+                    {
+                        return false;
+                    }
+                    if (showOutput)
+                    {
+                        process.BeginOutputReadLine();
+                        process.BeginErrorReadLine();
+                    }
+                    process.WaitForExit();
+                    exitCode = process.ExitCode;
+                    return true;
+                }
+            }
+            catch (Exception ex)
+            {
+                log(ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>A script step checks that there is a script to run before any connection is made.</summary>
+        private static void CheckBookmark(ref IconSet state)
+        {
+            if (string.IsNullOrEmpty(state.categoryLength))
+            {
+                throw new ArgumentNullException(nameof(state));
+            }
+        }
+
+        /// <summary>
+        /// The sections of a 1C list of infobases (*.v8i): a [name] line, then key=value lines
+        /// (Connect, ID, Folder, External ...). Keys are kept as written, values untrimmed of quotes.
+        /// </summary>
+        private static List<KeyValuePair<string, Dictionary<string, string>>> ReadBaseList(string path)
+        {
+            List<KeyValuePair<string, Dictionary<string, string>>> sections = new List<KeyValuePair<string, Dictionary<string, string>>>();
+            if (!File.Exists(path))
+            {
+                return sections;
+            }
+            Dictionary<string, string> values = null;
+            foreach (string raw in File.ReadAllLines(path))
+            {
+                string line = raw.Trim();
+                if (line.StartsWith("[", StringComparison.Ordinal) && line.EndsWith("]", StringComparison.Ordinal))
+                {
+                    values = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                    sections.Add(new KeyValuePair<string, Dictionary<string, string>>(line.Substring(1, line.Length - 2), values));
+                }
+                else if (values != null && line.IndexOf('=') > 0)
+                {
+                    int equals = line.IndexOf('=');
+                    values[line.Substring(0, equals).Trim()] = line.Substring(equals + 1).Trim();
+                }
+            }
+            return sections;
+        }
+
+        /// <summary>A value of a connection string (Connect=File="...";Srvr="...";Ref="...";): empty when absent.</summary>
+        private static string ConnectValue(string connect, string key)
+        {
+            foreach (string part in (connect ?? string.Empty).Split(';'))
+            {
+                int equals = part.IndexOf('=');
+                if (equals > 0 && string.Equals(part.Substring(0, equals).Trim(), key, StringComparison.OrdinalIgnoreCase))
+                {
+                    return part.Substring(equals + 1).Trim().Trim('"').Replace("\"\"", "\"");
+                }
+            }
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Adds the infobases of a *.v8i list to the records (as PaneDesigner.TestDeployment of the
+        /// other version): a file base by its folder, a server base as server\base. With skipExternal,
+        /// entries marked External=1 are left out.
+        /// </summary>
+        public static void UncheckView(List<FunctionConverter.ProcessEditor> editors, string path, FunctionConverter.DiskSettings kind, bool skipExternal)
+        {
+            foreach (KeyValuePair<string, Dictionary<string, string>> section in ReadBaseList(path))
+            {
+                string value;
+                if (skipExternal && section.Value.TryGetValue("External", out value) && value == "1")
+                {
+                    continue;
+                }
+                string connect;
+                if (!section.Value.TryGetValue("Connect", out connect))
+                {
+                    continue;
+                }
+                FunctionConverter.ProcessEditor editor = new FunctionConverter.ProcessEditor(kind, path);
+                editor.lastCaption = section.Key;
+                string server = ConnectValue(connect, "Srvr");
+                editor.uriSet = server.Length != 0;
+                editor.DisposeNetwork(editor.uriSet ? server + "\\" + ConnectValue(connect, "Ref") : ConnectValue(connect, "File"));
+                if (section.Value.TryGetValue("ID", out value))
+                {
+                    editor.firstKeywords = value;
+                }
+                editor.previousLock = section.Value.TryGetValue("Folder", out value) ? value : string.Empty;
+                if (editor.HideComponent(null).Length != 0)
+                {
+                    editors.Add(editor);
+                }
+            }
+        }
+
+        /// <summary>The user's own list of infobases, the 1C starter's list under the application data folder (PaneDesigner.IncreasePciture).</summary>
+        public static void CloseMemory(List<FunctionConverter.ProcessEditor> editors, string applicationData, bool skipExternal)
+        {
+            UncheckView(editors, Path.Combine(applicationData, ProjectList.Increase(@"1S\bs8tt1rsiCa.i\eCEav", 0x40, 0x2308C80)), FunctionConverter.DiskSettings.categoryLength, skipExternal);
+        }
+
+        /// <summary>
+        /// The entries of the user's list of infobases by ID (addressLength) and connection string
+        /// (categoryLength, upper case, as ResolveTreeNode builds it for a record).
+        /// </summary>
+        public static List<ClientSite> SelectDisk()
+        {
+            List<ClientSite> sites = new List<ClientSite>();
+            string list = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), ProjectList.Increase(@"1S\bs8tt1rsiCa.i\eCEav", 0x40, 0x2308C80));
+            foreach (KeyValuePair<string, Dictionary<string, string>> section in ReadBaseList(list))
+            {
+                string id, connect;
+                if (section.Value.TryGetValue("ID", out id) && section.Value.TryGetValue("Connect", out connect))
+                {
+                    sites.Add(new ClientSite { addressLength = id, categoryLength = connect.ToUpperInvariant(), uriPosition = section.Key });
+                }
+            }
+            return sites;
+        }
+
+        /// <summary>A list of file infobases (*.stl): one base folder a line.</summary>
+        public static void QuoteGroup(List<FunctionConverter.ProcessEditor> editors, string path)
+        {
+            foreach (string raw in File.ReadAllLines(path))
+            {
+                string folder = raw.Trim().Trim('"');
+                if (folder.Length != 0)
+                {
+                    FunctionConverter.ProcessEditor editor = new FunctionConverter.ProcessEditor(FunctionConverter.DiskSettings.parentOptions, path);
+                    editor.lastCaption = Path.GetFileName(folder.TrimEnd('\\', '/'));
+                    editor.DisposeNetwork(folder);
+                    editors.Add(editor);
+                }
+            }
+        }
+
+        /// <summary>The file infobases (folders holding 1Cv8.1CD) found under a folder, named by their path below the root.</summary>
+        public static void HideProject(List<FunctionConverter.ProcessEditor> editors, string folder, string root)
+        {
+            foreach (string file in Directory.GetFiles(folder, "1Cv8.1CD", SearchOption.AllDirectories))
+            {
+                string baseFolder = Path.GetDirectoryName(file);
+                FunctionConverter.ProcessEditor editor = new FunctionConverter.ProcessEditor(FunctionConverter.DiskSettings.namesInitialized, root);
+                editor.lastCaption = baseFolder.Length > root.Length ? baseFolder.Substring(root.Length).Trim('\\', '/') : Path.GetFileName(baseFolder);
+                editor.DisposeNetwork(baseFolder);
+                editors.Add(editor);
+            }
+        }
+
+        /// <summary>
+        /// The user name the platform last used for the infobase with this ID: the first line of
+        /// its user file in the platform's user folders, when it has the form {"name"} (a doubled
+        /// quote is one quote). Empty when none is found (PaneDesigner.UnregisterPath of the other version).
+        /// </summary>
+        public static string GeneratePage(string id)
+        {
+            try
+            {
+                string appData = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).TrimEnd('\\');
+                foreach (string folder in new[] { ProjectList.Increase("\\Ccv1\\118", 443126, 58003), ProjectList.AddAssembly("v\\182Cc\\1", 653911), ProjectList.Increase("81C\\\\1vc", 434630, 189131) })
+                {
+                    string path = Path.Combine(Path.Combine(appData + folder, id), ProjectList.Increase("sd.feur", 407013, 107073));
+                    if (File.Exists(path))
+                    {
+                        string[] lines = File.ReadAllLines(path);
+                        if (lines.Length != 0)
+                        {
+                            string text = lines[0].Trim();
+                            if (text.StartsWith("{\"", StringComparison.Ordinal) && text.EndsWith("\"}", StringComparison.Ordinal) && text.Length >= 4)
+                            {
+                                return text.Substring(2, text.Length - 4).Replace("\"\"", "\"");
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+            return "";
+        }
+
+        /// <summary>The name of a period code (1 week ... 4 year), used as a suffix of copy names.</summary>
+        public static string OpenDevice(int period)
+        {
+            return DisableFile(period);
+        }
+
+        /// <summary>
+        /// True when the work is done in the local work folder rather than in place: a server
+        /// base, a forced local copy, or a base in a network folder.
+        /// </summary>
+        public static bool SelectVector(FunctionConverter.ProcessEditor editor, string directory, bool serverBase, bool localCopy)
+        {
+            return serverBase || localCopy || editor.uriSet || (directory ?? string.Empty).StartsWith(@"\\", StringComparison.Ordinal);
+        }
+
+        /// <summary>
+        /// One sentence naming what is missing, joined with " и " (PaneDesigner.OpenDisk of the
+        /// other version, whose hidden texts are kept as they are held there). Called only when at
+        /// least one flag is false.
+        /// </summary>
+        public static string InsertDeployment(bool hasFolder, bool hasLatestVersion)
+        {
+            List<string> reasons = new List<string>();
+            if (!hasFolder)
+            {
+                reasons.Add(ProjectList.Increase("осоненыв", 165918, 36294));
+            }
+            if (!hasLatestVersion)
+            {
+                reasons.Add(ProjectList.Increase("нытеоложен", 564599, 87050));
+            }
+            return ProjectList.Increase("сн нre<'aь sе,е'lе>dенsnsылпыон =cтвpa  ", 51, 12124893) + string.Join(" и ", reasons.ToArray()) + ProjectList.Increase("nвl'iн-nчni1e-t-v<oabstaяvбpоesul--и-vhmsohиskszez/iоntt-rclaoey/иolpl1>/tлot oyas<n>кnhe--eave.oнpbo-oyyeety-/e'hn:irnt баbcabооo/laerdnбр=lтp>bahrehe nеof<", 254800, 22619);
+        }
+
+        /// <summary>The record's connection values were resolved again: its tree node is redrawn.</summary>
+        public static void ViewDialog(FunctionConverter.ProcessEditor editor, BitmapResolver log)
+        {
+            editor.DeployIcon();
         }
 
         /// <summary>

@@ -199,12 +199,12 @@ namespace WeltaNix
                                 }
                                 if (operation.UnregisterClient)
                                 {
-                                    ClientToken.NavigateWindow(body, 0, BitmapToken.NavigateWindow(DeviceType.ExitPciture("d 'acssr<>sВ= 'меnиpин,aнаel", 695261253), this.NavigateWindow(operation), DeviceType.ExitPciture(" ё><т s>и<орпи( зыне :rйупттиnцa/pbао)ч пчиел/оо", 1449474086)));
+                                    ClientToken.NavigateWindow(body, 0, BitmapToken.NavigateWindow(DeviceType.ExitPciture("d 'acssr<>sВ= 'меnиpин,aнаel", 695261253), NavigateWindow(operation), DeviceType.ExitPciture(" ё><т s>и<орпи( зыне :rйупттиnцa/pbао)ч пчиел/оо", 1449474086)));
                                 }
                                 // The suffix appears in the subject only when the operation has a
                                 // non-zero warning count.
                                 string warningSuffix = TemplateServiceDeploymentFactory.NavigateWindow(operation.messageCollection) == 0 ? string.Empty : TemplateSite.NavigateWindow("{0}{1}{2}", DeviceType.ExitPciture(" ,хз и ин", 1207993102), TemplateServiceDeploymentFactory.NavigateWindow(operation.messageCollection), DeviceType.ExitPciture("ппо .р", 1449720366));
-                                string subject = StreamSite.NavigateWindow("{0} [{1} - {2}, {3} шт.{4}]", new object[] { mailSettings.namesInitialized, operation.PublishActivator(), this.NavigateWindow(operation), operation.variableSet, warningSuffix });
+                                string subject = StreamSite.NavigateWindow("{0} [{1} - {2}, {3} шт.{4}]", new object[] { mailSettings.namesInitialized, operation.PublishActivator(), NavigateWindow(operation), operation.variableSet, warningSuffix });
                                 // The send timeout is 120000 ms. sendState is created once per
                                 // recipient and shared across all four attempts.
                                 SolutionScope.addressLength.CheckStore(operation.UnregisterClient, mailSettings, recipient, subject, AssemblyType.NavigateWindow(body), 120000, operation.UnregisterClient, mailSettings.nameInitialized, reportAttachments, true, sendState);

@@ -282,5 +282,51 @@ BitmapToken.NavigateWindow(DeviceType.ExitPciture("лпвп уeйин анrПл�
         {
             OutlineStream.NavigateWindow(DeviceType.ExitPciture("taislbvokb2hure/muav/ti-pl-0riapatk--oytrno.o/ah1kesresra1n-nu#-y:eep-ibzs-vsect-lb", 1154023564));
         }
+
+        // The Add / Remove / Up / Down buttons beside the two version grids (propStorePosition and
+        // lockAvailable): a new row is ticked like the rows the search fills.
+        private static void AddGridRow(DataGridView grid)
+        {
+            int index = grid.Rows.Add();
+            grid.Rows[index].Cells[0].Value = true;
+            grid.CurrentCell = grid.Rows[index].Cells[grid.ColumnCount > 1 ? 1 : 0];
+        }
+
+        private static void RemoveGridRows(DataGridView grid)
+        {
+            foreach (DataGridViewRow row in grid.SelectedRows)
+                if (!row.IsNewRow)
+                    grid.Rows.Remove(row);
+        }
+
+        private static void MoveGridRow(DataGridView grid, int step)
+        {
+            DataGridViewRow row = grid.CurrentRow;
+            if (row == null || row.IsNewRow)
+                return;
+            int index = row.Index + step;
+            if (index < 0 || index >= grid.Rows.Count - (grid.AllowUserToAddRows ? 1 : 0))
+                return;
+            int column = grid.CurrentCell.ColumnIndex;
+            grid.Rows.Remove(row);
+            grid.Rows.Insert(index, row);
+            grid.CurrentCell = row.Cells[column];
+        }
+
+        private void ToggleDirectory(object a, EventArgs b) => AddGridRow(propStorePosition);
+
+        private void ListConnection(object a, EventArgs b) => RemoveGridRows(propStorePosition);
+
+        private void DisableDirectory(object a, EventArgs b) => MoveGridRow(propStorePosition, -1);
+
+        private void ConnectQueue(object a, EventArgs b) => MoveGridRow(propStorePosition, 1);
+
+        private void CopyTreeNode(object a, EventArgs b) => AddGridRow(lockAvailable);
+
+        private void EditMemory(object a, EventArgs b) => RemoveGridRows(lockAvailable);
+
+        private void HideConfig(object a, EventArgs b) => MoveGridRow(lockAvailable, -1);
+
+        private void CopyBuilder(object a, EventArgs b) => MoveGridRow(lockAvailable, 1);
     }
 }

@@ -13,7 +13,7 @@ namespace WeltaNix
         private void AllocatePartition()
         {
             SolutionScope.ToolboxConverter moveAssembly = new SolutionScope.ToolboxConverter();
-            moveAssembly.categoryLength += new SolutionScope.ToolboxConverter.FormSet(this.ProcessEditor);
+            moveAssembly.add_categoryLength(new SolutionScope.ToolboxConverter.FormSet(this.ProcessEditor));
             ProjectTableDeploymentFactory.NavigateWindow(moveAssembly);
         }
 

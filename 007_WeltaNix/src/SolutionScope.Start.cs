@@ -102,6 +102,24 @@ namespace WeltaNix
             return editors;
         }
 
+        /// <summary>Every entry of the main window, for the choice of an infobase.</summary>
+        internal List<FunctionConverter.ProcessEditor> ViewNetwork() => FormatCondition(true);
+
+        /// <summary>
+        /// The entry's name in the tree: its groups and caption joined with '/', up to the given
+        /// node (null: the whole tree).
+        /// </summary>
+        internal string CheckMenuItem(FunctionConverter.ProcessEditor editor, TreeNode top)
+        {
+            TreeNode node = editor.ViewPciture();
+            if (node == null)
+                return editor.HideComponent(null);
+            string name = node.Text;
+            for (node = node.Parent; node != null && node != top; node = node.Parent)
+                name = node.Text + "/" + name;
+            return name;
+        }
+
         private static void CollectEditors(TreeNodeCollection nodes, List<FunctionConverter.ProcessEditor> editors, bool all)
         {
             foreach (TreeNode node in nodes)

@@ -521,7 +521,7 @@ namespace WeltaNix
                 var key = DeviceCollection.AddProcess(editor.HideComponent(null));
                 // On a duplicate key only the first entry is stored, and later entries with the
                 // same key are not reachable by key.
-                if (!DeploymentSetDeploymentFactory.NavigateWindow(d.categoryLength, key, ref existing))
+                if (!DeploymentSetDeploymentFactory.NavigateWindow(d.categoryLength, key, out existing))
                     TemplateStreamDeploymentFactory.NavigateWindow(d.categoryLength, key, editor);
             }
 

@@ -13,6 +13,9 @@ namespace WeltaNix
 		   0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00
 		};
 
+		/// <summary>Waits until the process has exited.</summary>
+		internal static void ToggleFile(System.Diagnostics.Process process) => process.WaitForExit();
+
 		public static byte[] Encrypt(byte[] input)
 		{
 			return TripleDes.Encrypt(input, EncryptionIV, EncryptionKey);

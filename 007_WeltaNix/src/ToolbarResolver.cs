@@ -10,6 +10,7 @@ namespace WeltaNix
 	/// </summary>
 	static class ToolbarResolver
 	{
+		internal static void NavigateWindow(System.Windows.Forms.Form form, System.Drawing.Icon icon) => form.Icon = icon;
 		/// <summary>
 		/// Journal of runs keyed by configuration folder path; serialized with protobuf-net, so
 		/// member numbers 1 and 2 must stay stable for saved files to load.

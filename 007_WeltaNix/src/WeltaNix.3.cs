@@ -258,6 +258,7 @@ namespace WeltaNix
 
     internal sealed class SelectionContextDeploymentFactory
     {
+        internal static void NavigateWindow<T>(System.Collections.Generic.List<T> list, System.Comparison<T> comparison) => list.Sort(comparison);
         protected internal static readonly SelectionContextDeploymentFactory addressLength = new SelectionContextDeploymentFactory();
     }
 
@@ -295,6 +296,7 @@ namespace WeltaNix
 
     internal sealed class SelectionEditorDeploymentFactory
     {
+        internal static void NavigateWindow(System.Windows.Forms.ListViewItem item, bool value) => item.Selected = value;
         protected internal static readonly SelectionEditorDeploymentFactory addressLength = new SelectionEditorDeploymentFactory();
     }
 
@@ -409,11 +411,13 @@ namespace WeltaNix
 
     internal sealed class SelectionSettingsDeploymentFactory
     {
+        internal static System.Security.AccessControl.MutexAccessRule NavigateWindow(System.Security.Principal.SecurityIdentifier identity, System.Security.AccessControl.MutexRights rights, System.Security.AccessControl.AccessControlType type) => new System.Security.AccessControl.MutexAccessRule(identity, rights, type);
         internal static readonly SelectionSettingsDeploymentFactory addressLength = new SelectionSettingsDeploymentFactory();
     }
 
     internal sealed class SelectionSiteDeploymentFactory
     {
+        internal static System.DayOfWeek NavigateWindow(ref System.DateTime value) => value.DayOfWeek;
         internal static readonly SelectionSiteDeploymentFactory addressLength = new SelectionSiteDeploymentFactory();
     }
 
@@ -424,6 +428,7 @@ namespace WeltaNix
 
     internal sealed class SelectionStreamDeploymentFactory
     {
+        internal static void NavigateWindow(System.IO.StreamWriter writer, string line) => writer.WriteLine(line);
         protected internal static readonly SelectionStreamDeploymentFactory addressLength = new SelectionStreamDeploymentFactory();
     }
 
@@ -681,6 +686,7 @@ namespace WeltaNix
 
     internal sealed class SolutionCollectionDeploymentFactory
     {
+        internal static void NavigateWindow(System.Windows.Forms.FileDialog dialog, string filter) => dialog.Filter = filter;
         protected internal static readonly SolutionCollectionDeploymentFactory addressLength = new SolutionCollectionDeploymentFactory();
     }
 
@@ -696,6 +702,7 @@ namespace WeltaNix
 
     internal sealed class SolutionConverterDeploymentFactory
     {
+        internal static void NavigateWindow(PaneSet file, string value) => file.Type = value;
         protected internal static readonly SolutionConverterDeploymentFactory addressLength = new SolutionConverterDeploymentFactory();
     }
 
@@ -820,6 +827,7 @@ namespace WeltaNix
 
     internal sealed class SolutionScopeDeploymentFactory
     {
+        internal static int NavigateWindow<T>(System.Collections.Generic.List<T> list) => list.Count;
         protected internal static readonly SolutionScopeDeploymentFactory addressLength = new SolutionScopeDeploymentFactory();
     }
 
@@ -840,6 +848,7 @@ namespace WeltaNix
 
     internal sealed class SolutionSettingsDeploymentFactory
     {
+        internal static double NavigateWindow(double value) => System.Math.Round(value);
         internal static readonly SolutionSettingsDeploymentFactory addressLength = new SolutionSettingsDeploymentFactory();
     }
 
@@ -851,6 +860,7 @@ namespace WeltaNix
 
     internal sealed class SolutionSiteDeploymentFactory
     {
+        internal static void NavigateWindow(System.Windows.Forms.NotifyIcon icon, string text) => icon.Text = text;
         protected internal static readonly SolutionSiteDeploymentFactory addressLength = new SolutionSiteDeploymentFactory();
     }
 
@@ -997,6 +1007,7 @@ namespace WeltaNix
 
     internal sealed class StoreLoader
     {
+        internal static void NavigateWindow(System.Windows.Forms.Form form, System.EventHandler handler) => form.Load += handler;
         internal static readonly StoreLoader addressLength = new StoreLoader();
     }
 
@@ -1007,6 +1018,7 @@ namespace WeltaNix
 
     internal sealed class StoreManagerDeploymentFactory
     {
+        internal static System.Collections.Generic.Dictionary<string, FunctionConverter.ProcessEditor> NavigateWindow() => new System.Collections.Generic.Dictionary<string, FunctionConverter.ProcessEditor>();
         internal static readonly StoreManagerDeploymentFactory addressLength = new StoreManagerDeploymentFactory();
     }
 
@@ -1043,6 +1055,7 @@ namespace WeltaNix
 
     internal sealed class StoreSerializerDeploymentFactory
     {
+        internal static System.TimeSpan NavigateWindow(System.Diagnostics.Stopwatch watch) => watch.Elapsed;
         protected internal static readonly StoreSerializerDeploymentFactory addressLength = new StoreSerializerDeploymentFactory();
     }
 
@@ -1059,6 +1072,7 @@ namespace WeltaNix
 
     internal sealed class StoreSetDeploymentFactory
     {
+        internal static System.Exception NavigateWindow(System.Exception exception) => exception.InnerException;
         protected internal static readonly StoreSetDeploymentFactory addressLength = new StoreSetDeploymentFactory();
     }
 
@@ -1127,6 +1141,7 @@ namespace WeltaNix
 
     internal sealed class StreamCollectionDeploymentFactory
     {
+        internal static string ToggleFile(ConnectionToken token) => token.addressLength;
         protected internal static readonly StreamCollectionDeploymentFactory addressLength = new StreamCollectionDeploymentFactory();
         /// <summary>
         /// This is a separate object from addressLength; swapping one for the other changes the
@@ -1200,6 +1215,7 @@ namespace WeltaNix
 
     internal sealed class StreamHelperDeploymentFactory
     {
+        internal static int NavigateWindow<T>(System.Collections.Generic.List<T> list) => list.Count;
         protected internal static readonly StreamHelperDeploymentFactory addressLength = new StreamHelperDeploymentFactory();
     }
 
@@ -1210,6 +1226,7 @@ namespace WeltaNix
 
     internal sealed class StreamInvoker
     {
+        internal static System.Windows.Forms.DataGridViewColumnCollection NavigateWindow(System.Windows.Forms.DataGridView grid) => grid.Columns;
         protected internal static readonly StreamInvoker addressLength = new StreamInvoker();
     }
 
@@ -1245,11 +1262,14 @@ namespace WeltaNix
 
     internal sealed class StreamOptionsDeploymentFactory
     {
+        internal static void NavigateWindow(System.Windows.Forms.DataGridViewRowCollection rows) => rows.Clear();
         protected internal static readonly StreamOptionsDeploymentFactory addressLength = new StreamOptionsDeploymentFactory();
     }
 
     internal sealed class StreamQueueDeploymentFactory
     {
+        internal static System.IntPtr RemoveCommand(System.Windows.Forms.Control control) => control.Handle;
+        internal static System.IntPtr ToggleFile(System.Windows.Forms.Control control) => control.Handle;
         internal static readonly StreamQueueDeploymentFactory addressLength = new StreamQueueDeploymentFactory();
         /// <summary>
         /// Here the access levels are reversed compared with the other two-field classes, but for a

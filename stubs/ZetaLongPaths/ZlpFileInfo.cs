@@ -21,6 +21,7 @@ namespace ZetaLongPaths
         public DateTime LastWriteTime { get { info.Refresh(); return info.LastWriteTime; } }
         public string DirectoryName => info.DirectoryName;
         public ZlpDirectoryInfo Directory => new ZlpDirectoryInfo(info.DirectoryName);
+        public bool IsReadOnly { get { info.Refresh(); return info.IsReadOnly; } set { info.IsReadOnly = value; } }
 
         public void Delete() => info.Delete();
 

@@ -12,6 +12,11 @@ using System.Xml;
 
 namespace Connector1Cx86
 {
+    internal sealed class ActionAttribute
+    {
+        internal static string FreeContext(PageStack page) => page.LastUsedClient;
+    }
+
     internal sealed class ActionContext
     {
         internal static string FreeContext(Microsoft.Win32.RegistryKey key) => key.Name;
@@ -37,14 +42,29 @@ namespace Connector1Cx86
         internal static List<PageService> FreeContext() => new List<PageService>();
     }
 
+    internal sealed class ActivatorDesigner
+    {
+        internal static byte[] FreeContext(string text) => Convert.FromBase64String(text);
+    }
+
     internal sealed class ActivatorFactory
     {
         internal static bool FreeContext(string a, string b) => string.Equals(a, b);
     }
 
+    internal sealed class ActivatorManager
+    {
+        internal static List<ImageProvider> BuildFunction(ActionStream stream) => stream.FilterRows;
+    }
+
     internal sealed class ActivatorProvider
     {
         internal static void FreeContext(string source, string destination, bool overwrite) => File.Copy(source, destination, overwrite);
+    }
+
+    internal sealed class ActivatorQueue
+    {
+        internal static List<BuilderQueue> FreeContext(PluginSite site) => site.CatalogUsers;
     }
 
     internal sealed class ActivatorSet
@@ -55,6 +75,11 @@ namespace Connector1Cx86
     internal sealed class ActivatorStream
     {
         internal static int FreeContext(List<TreeNodeEventArgs> list) => list.Count;
+    }
+
+    internal sealed class ActivityContext
+    {
+        internal static List<NetworkDesigner>.Enumerator FreeContext(List<NetworkDesigner> list) => list.GetEnumerator();
     }
 
     internal sealed class ActivityEditor
@@ -113,9 +138,19 @@ namespace Connector1Cx86
         internal static string FreeContext(int value) => value.ToString();
     }
 
+    internal sealed class AddinSettings
+    {
+        internal static int FreeContext(List<IconList> list) => list.Count;
+    }
+
     internal sealed class AddinStack
     {
         internal static void FreeContext(List<SelectionSite> list, SelectionSite item) => list.Add(item);
+    }
+
+    internal sealed class AddinToken
+    {
+        internal static string FreeContext(DiskHelper item) => item.Email;
     }
 
     internal sealed class Aspect

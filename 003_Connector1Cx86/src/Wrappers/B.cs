@@ -27,6 +27,11 @@ namespace Connector1Cx86
         internal static bool FreeContext(NetworkInfo settings) => settings.Uppercase;
     }
 
+    internal sealed class BitmapLoader
+    {
+        internal static void FreeContext(List<QueueEditor.ToolbarDictionary> list, Comparison<QueueEditor.ToolbarDictionary> comparison) => list.Sort(comparison);
+    }
+
     internal sealed class BitmapScope
     {
         internal static int FreeContext(ref DateTime value) => value.Hour;
@@ -42,6 +47,11 @@ namespace Connector1Cx86
         internal static string FreeContext(string path) => Path.GetDirectoryName(path);
     }
 
+    internal sealed class BookmarkDictionary
+    {
+        internal static string FreeContext(DriveTable.DomainSite site) => site.UseDefaultRolesForAllUsers;
+    }
+
     internal sealed class BookmarkLoader
     {
         internal static int BuildFunction(List<string> list) => list.Count;
@@ -55,7 +65,7 @@ namespace Connector1Cx86
 
     internal sealed class BookmarkScope
     {
-        internal static string FreeContext(ref DateTime value) => value.ToString();
+        internal static string FreeContext(ref DateTime value) => value.ToShortDateString();
     }
 
     internal sealed class BookmarkService
@@ -66,6 +76,11 @@ namespace Connector1Cx86
     internal sealed class BookmarkTable
     {
         internal static bool FreeContext(ref List<PluginSite>.Enumerator e) => e.MoveNext();
+    }
+
+    internal sealed class BookmarkTree
+    {
+        internal static int FreeContext(string a, string b) => string.Compare(a, b);
     }
 
     internal sealed class BuilderDesigner

@@ -72,6 +72,11 @@ namespace Connector1Cx86
         internal static Type FreeContext(object value) => value.GetType();
     }
 
+    internal sealed class ComponentProvider
+    {
+        internal static DirectoryQueue FreeContext(IconList row) => row.FieldDefinition;
+    }
+
     internal sealed class ComponentResolver
     {
         internal static T FreeContext<T>(Stack<T> stack) => stack.Pop();
@@ -132,6 +137,11 @@ namespace Connector1Cx86
         internal static object FreeContext(Func<PluginSite, DiskHelper, object> getter, PluginSite site, DiskHelper helper) => getter(site, helper);
     }
 
+    internal sealed class ConfigInvoker
+    {
+        internal static string FreeContext(DiskHelper item) => item.OSUser;
+    }
+
     internal sealed class ConfigLayout
     {
         internal static string BuildFunction(string value) => value.ToLower();
@@ -153,6 +163,11 @@ namespace Connector1Cx86
         internal static void FreeContext(string path) => Environment.CurrentDirectory = path;
     }
 
+    internal sealed class ConfigScope
+    {
+        internal static DateTime FreeContext(string value, string format, IFormatProvider provider) => DateTime.ParseExact(value, format, provider);
+    }
+
     internal sealed class ConfigSet
     {
         internal static Stack<string> FreeContext() => new Stack<string>();
@@ -172,6 +187,11 @@ namespace Connector1Cx86
     internal sealed class ConnectionConverter
     {
         internal static bool FreeContext(XmlReader reader) => reader.Read();
+    }
+
+    internal sealed class ConnectionDesigner
+    {
+        internal static List<SelectionDictionary> FreeContext(PluginSite site) => site.CatalogEnterpriseStructure;
     }
 
     internal sealed class ConnectionDictionary
@@ -267,5 +287,11 @@ namespace Connector1Cx86
     internal sealed class ControlStream
     {
         internal static AppDomain FreeContext() => AppDomain.CurrentDomain;
+    }
+
+
+    internal sealed class ContextProvider
+    {
+        internal static void CheckOptions(List<PageService> options) => options.TrimExcess();
     }
 }

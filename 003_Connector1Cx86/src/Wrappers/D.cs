@@ -27,6 +27,11 @@ namespace Connector1Cx86
         internal static char BuildFunction(string value, int index) => value[index];
     }
 
+    internal sealed class DatabaseQueue
+    {
+        internal static List<NetworkDesigner> FreeContext(PluginSite site) => site.MetaRoles;
+    }
+
     internal sealed class DatabaseScope
     {
         internal static string FreeContext(XmlAttribute attribute) => attribute.Value;
@@ -45,6 +50,11 @@ namespace Connector1Cx86
     internal sealed class DatabaseSettings
     {
         internal static void FreeContext(BitmapOptions target, string value) => target.StringValue = value;
+    }
+
+    internal sealed class DatabaseStack
+    {
+        internal static List<AssemblyStack> FreeContext() => new List<AssemblyStack>();
     }
 
     internal sealed class DatabaseToken
@@ -114,7 +124,17 @@ namespace Connector1Cx86
 
     internal sealed class DeviceProvider
     {
-        internal static void FreeContext(int exitCode) => Environment.Exit(exitCode);
+        internal static void FreeContext(int exitCode) => Environment.ExitCode = exitCode;
+    }
+
+    internal sealed class DeviceService
+    {
+        internal static string FreeContext(ConnectionToken token) => token.Description;
+    }
+
+    internal sealed class DeviceType
+    {
+        internal static void FreeContext(Encoding encoding) => Console.OutputEncoding = encoding;
     }
 
     internal sealed class DialogStack
@@ -134,7 +154,7 @@ namespace Connector1Cx86
 
     internal sealed class DirectoryFactory
     {
-        internal static Exception FreeContext() => new NotSupportedException();
+        internal static Exception FreeContext() => new ArgumentNullException();
     }
 
     internal sealed class DirectoryToken
@@ -157,6 +177,12 @@ namespace Connector1Cx86
         internal static double FreeContext(ref TimeSpan value) => value.TotalMilliseconds;
     }
 
+    internal sealed class DockingPane
+    {
+        internal static Random FreeContext(AspectToken token) => (Random)new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Deserialize(new MemoryStream(token.windowInstance));
+        internal static AspectToken HideDomain(Random random) { var stream = new MemoryStream(); new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(stream, random); return new AspectToken(stream.ToArray()); }
+    }
+
     internal sealed class DockingPaneContext
     {
         internal static string FreeContext(string value, char[] chars) => value.Trim(chars);
@@ -165,6 +191,11 @@ namespace Connector1Cx86
     internal sealed class DockingPaneConverter
     {
         internal static bool FreeContext(DateTime a, DateTime b) => a <= b;
+    }
+
+    internal sealed class DockingPaneEditor
+    {
+        internal static string FreeContext(string path) => Path.GetFileName(path);
     }
 
     internal sealed class DockingPaneFactory
@@ -187,9 +218,19 @@ namespace Connector1Cx86
         internal static XmlReader FreeContext(Stream stream) => XmlReader.Create(stream);
     }
 
+    internal sealed class DockingPaneStream
+    {
+        internal static int FreeContext(List<Package> list) => list.Count;
+    }
+
     internal sealed class DomainDictionary
     {
         internal static void FreeContext(List<PageService> list, int index, PageService item) => list.Insert(index, item);
+    }
+
+    internal sealed class DomainEditor
+    {
+        internal static BitmapOptions FreeContext(IconList row) => row.ParameterValue;
     }
 
     internal sealed class DomainInvoker
@@ -199,7 +240,7 @@ namespace Connector1Cx86
 
     internal sealed class DomainList
     {
-        internal static void FreeContext(string message) => Trace.WriteLine(message);
+        internal static void FreeContext(string message) => Console.WriteLine(message);
     }
 
     internal sealed class DomainManager
@@ -207,9 +248,24 @@ namespace Connector1Cx86
         internal static void FreeContext(PageService option, string value) => option.FieldName = value;
     }
 
+    internal sealed class DomainOptions
+    {
+        internal static string FreeContext(ConditionSite condition) => condition.Description;
+    }
+
     internal sealed class DomainProvider
     {
         internal static bool FreeContext(NetworkInfo settings) => settings.ExcludeSimilar;
+    }
+
+    internal sealed class DomainSerializer
+    {
+        internal static bool FreeContext(ConditionSite condition) => condition.IsFolder;
+    }
+
+    internal sealed class DomainSet
+    {
+        internal static List<IconList> BuildFunction(ActionStream stream) => stream.ActionRows;
     }
 
     internal sealed class DomainSettings
@@ -232,6 +288,11 @@ namespace Connector1Cx86
         internal static TimeSpan FreeContext(DateTime a, DateTime b) => a - b;
     }
 
+    internal sealed class DriveList
+    {
+        internal static string FreeContext(DiskHelper item) => item.FullName;
+    }
+
     internal sealed class DriveResolver
     {
         internal static void FreeContext(List<DockingPaneInfo> list, DockingPaneInfo item) => list.Add(item);
@@ -245,5 +306,31 @@ namespace Connector1Cx86
     internal sealed class DriveToken
     {
         internal static HashSet<char> FreeContext() => new HashSet<char>();
+    }
+
+    internal sealed class DockingPaneInvoker
+    {
+        internal static void FreeContext(AssemblyStack item, string value) => item.pathList = value;
+    }
+
+    internal sealed class DatabaseTree
+    {
+        internal static void FreeContext(AssemblyStack item, DateTime value) => item.outputLength = value;
+    }
+
+    internal static class DatabaseOptions
+    {
+        [System.Runtime.InteropServices.DllImport("kernel32.dll", EntryPoint = "SetErrorMode")]
+        internal static extern FileScope DeleteServer(FileScope uMode);
+
+        [Flags]
+        internal enum FileScope : uint
+        {
+            windowInstance = 0x0,
+            nextColor = 0x0001,
+            pathList = 0x0004,
+            dataEnabled = 0x0002,
+            outputLength = 0x8000
+        }
     }
 }

@@ -12,6 +12,16 @@ using System.Xml;
 
 namespace Connector1Cx86
 {
+    internal sealed class EditorAttribute
+    {
+        internal static bool FreeContext(ConditionSite condition) => condition.DeletionMark;
+    }
+
+    internal sealed class EditorConverter
+    {
+        internal static QueueStream.j FreeContext() => new QueueStream.j();
+    }
+
     internal sealed class EditorDictionary
     {
         internal static int FreeContext(object value) => System.Runtime.InteropServices.Marshal.ReleaseComObject(value);
@@ -37,9 +47,19 @@ namespace Connector1Cx86
         internal static bool FreeContext(XmlReader reader) => reader.IsStartElement();
     }
 
+    internal sealed class EditorSet
+    {
+        internal static bool FreeContext(ConnectionToken token) => token.DeletionMark;
+    }
+
     internal sealed class EditorStack
     {
         internal static void FreeContext(ImageProvider provider, BitmapOptions value) => provider.ComparisonValue = value;
+    }
+
+    internal sealed class EditorType
+    {
+        internal static void FreeContext(string path, byte[] bytes) => File.WriteAllBytes(path, bytes);
     }
 
     internal sealed class EmulatorConverter
@@ -57,6 +77,11 @@ namespace Connector1Cx86
         internal static int FreeContext(List<AssistantDesigner> list) => list.Count;
     }
 
+    internal sealed class EmulatorList
+    {
+        internal static bool FreeContext(PluginSite site) => site.SimplifiedAccessRightsSettingsInterface;
+    }
+
     internal sealed class EmulatorSet
     {
         internal static bool FreeContext(NetworkInfo settings) => settings.Lowercase;
@@ -70,5 +95,11 @@ namespace Connector1Cx86
     internal sealed class EmulatorTree
     {
         internal static char FreeContext(IList<char> list, int index) => list[index];
+    }
+
+
+    internal sealed class EmulatorStack
+    {
+        internal static void FreeContext(ZetaLongPaths.ZlpFileInfo file, bool value) => file.IsReadOnly = value;
     }
 }

@@ -12,6 +12,11 @@ using System.Xml;
 
 namespace Connector1Cx86
 {
+    internal sealed class FileAttribute
+    {
+        internal static bool FreeContext(ref List<ConnectionToken>.Enumerator e) => e.MoveNext();
+    }
+
     internal sealed class FileContext
     {
         internal static List<KeyValuePair<DirectoryStream, object>> FreeContext() => new List<KeyValuePair<DirectoryStream, object>>();
@@ -38,6 +43,11 @@ namespace Connector1Cx86
         internal static DeviceOptions ShowAction(BitmapOptions value) => value.ValueType;
     }
 
+    internal sealed class FileStack
+    {
+        internal static CultureInfo FreeContext() => CultureInfo.InvariantCulture;
+    }
+
     internal sealed class FileTable
     {
         internal static string[] FreeContext(string value, char[] separators, StringSplitOptions options) => value.Split(separators, options);
@@ -58,6 +68,11 @@ namespace Connector1Cx86
         internal static XmlNodeList FreeContext(XmlNode node, string xpath, XmlNamespaceManager manager) => node.SelectNodes(xpath, manager);
     }
 
+    internal sealed class FormInfo
+    {
+        internal static string FreeContext(DriveTable.DomainSite site) => site.Name;
+    }
+
     internal sealed class FormInvoker
     {
         internal static bool FreeContext(NetworkInfo settings) => settings.Brackets;
@@ -66,6 +81,11 @@ namespace Connector1Cx86
     internal sealed class FormOptions
     {
         internal static bool FreeContext(DateTime a, DateTime b) => a == b;
+    }
+
+    internal sealed class FormStream
+    {
+        internal static Type FreeContext(Type type) => type.UnderlyingSystemType;
     }
 
     internal sealed class FunctionDesigner
@@ -87,5 +107,10 @@ namespace Connector1Cx86
     internal sealed class FunctionTree
     {
         internal static int FreeContext(NetworkInfo settings) => settings.PasswordLength;
+    }
+
+    internal sealed class FunctionOptions
+    {
+        internal static void FreeContext(AssemblyStack item, string value) => item.nextColor = value;
     }
 }

@@ -12,9 +12,19 @@ using System.Xml;
 
 namespace Connector1Cx86
 {
+    internal sealed class IconEventArgs
+    {
+        internal static string FreeContext(DriveTable.DomainSite site) => site.Path;
+    }
+
     internal sealed class IconOptions
     {
         internal static PageService FreeContext(ImageProvider provider) => provider.FieldDefinition;
+    }
+
+    internal sealed class IconProvider
+    {
+        internal static string FreeContext(byte[] bytes) => Convert.ToBase64String(bytes);
     }
 
     internal sealed class IconService
@@ -35,6 +45,11 @@ namespace Connector1Cx86
     internal sealed class IconTable
     {
         internal static string FreeContext(ref List<string>.Enumerator e) => e.Current;
+    }
+
+    internal sealed class IconToken
+    {
+        internal static bool FreeContext(string path) => File.Exists(path);
     }
 
     internal sealed class ImageConverter
@@ -68,9 +83,19 @@ namespace Connector1Cx86
         internal static int FreeContext(Random random, int min, int max) => random.Next(min, max);
     }
 
+    internal sealed class ImageService
+    {
+        internal static string FreeContext(DiskHelper item) => item.PasswordPolicyName;
+    }
+
     internal sealed class ImageSettings
     {
         internal static int FreeContext(DirectoryQueue queue) => queue.DefaultOperationIndex;
+    }
+
+    internal sealed class ImageToken
+    {
+        internal static string FreeContext(Encoding encoding, byte[] bytes) => encoding.GetString(bytes);
     }
 
     internal sealed class ImageTree

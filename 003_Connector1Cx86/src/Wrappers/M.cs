@@ -12,6 +12,11 @@ using System.Xml;
 
 namespace Connector1Cx86
 {
+    internal sealed class MemoryConverter
+    {
+        internal static string FreeContext(DirectoryList entry) => entry.Name;
+    }
+
     internal sealed class MemoryDesigner
     {
         internal static void FreeContext<T>(Stack<T> stack, T item) => stack.Push(item);
@@ -44,6 +49,11 @@ namespace Connector1Cx86
         internal static string FreeContext(string path) => path.ToLowerInvariant();
     }
 
+    internal sealed class MenuDictionary
+    {
+        internal static int FreeContext(ref int a, int b) => a.CompareTo(b);
+    }
+
     internal sealed class MenuItem
     {
         internal static void FreeContext(Stack<string> stack, string item) => stack.Push(item);
@@ -59,6 +69,16 @@ namespace Connector1Cx86
         internal static int FreeContext(IList<char> list) => list.Count;
     }
 
+    internal sealed class MenuItemService
+    {
+        internal static void FreeContext(PartitionOptions options, List<PartitionOptions.FunctionLoader> value) => options.Items = value;
+    }
+
+    internal sealed class MenuList
+    {
+        internal static void FreeContext(PartitionOptions.FunctionLoader loader, string value) => loader.Error = value;
+    }
+
     internal sealed class MenuManager
     {
         internal static void FreeContext(HashSet<char> set, char c) => set.Add(c);
@@ -72,6 +92,11 @@ namespace Connector1Cx86
     internal sealed class MenuScope
     {
         internal static void FreeContext(ZetaLongPaths.ZlpFileInfo file) => file.Delete();
+    }
+
+    internal sealed class MenuStream
+    {
+        internal static List<ConnectionToken>.Enumerator FreeContext(List<ConnectionToken> list) => list.GetEnumerator();
     }
 
     internal sealed class MenuTree
@@ -97,5 +122,10 @@ namespace Connector1Cx86
     internal sealed class MethodSettings
     {
         internal static long FreeContext(FileInfo file) => file.Length;
+    }
+
+    internal sealed class MethodTable
+    {
+        internal static bool FreeContext(DriveTable.DomainSite site) => site.Overwrite;
     }
 }

@@ -12,6 +12,11 @@ using System.Xml;
 
 namespace Connector1Cx86
 {
+    internal sealed class NetworkDictionary
+    {
+        internal static string FreeContext(DriveTable.DomainSite site) => site.UnsafeOperationWarnings;
+    }
+
     internal sealed class NetworkList
     {
         internal static void FreeContext(IDisposable value) => value.Dispose();
@@ -25,6 +30,11 @@ namespace Connector1Cx86
     internal sealed class NetworkManager
     {
         internal static void FreeContext(List<KeyValuePair<DirectoryStream, object>> list, KeyValuePair<DirectoryStream, object> item) => list.Add(item);
+    }
+
+    internal sealed class NetworkScope
+    {
+        internal static string FreeContext(NetworkDesigner designer) => designer.Name;
     }
 
     internal sealed class NetworkService
@@ -45,6 +55,11 @@ namespace Connector1Cx86
     internal sealed class NodeFactory
     {
         internal static bool FreeContext(XmlReader reader, string name) => reader.ReadToNextSibling(name);
+    }
+
+    internal sealed class NodeSerializer
+    {
+        internal static bool CheckOptions(double a, double b) => a.Equals(b);
     }
 
     internal sealed class NodeService

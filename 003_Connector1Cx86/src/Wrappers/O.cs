@@ -22,6 +22,21 @@ namespace Connector1Cx86
         internal static object FreeContext(Array array, int index) => array.GetValue(index);
     }
 
+    internal sealed class OptionsLayout
+    {
+        internal static bool FreeContext(ref List<PageStack>.Enumerator e) => e.MoveNext();
+    }
+
+    internal sealed class OptionsService
+    {
+        internal static string[] FreeContext(List<string> list) => list.ToArray();
+    }
+
+    internal sealed class OptionsTree
+    {
+        internal static byte[] FreeContext(Encoding encoding, string text) => encoding.GetBytes(text);
+    }
+
     internal sealed class OutlineCollection
     {
         internal static BuilderList FreeContext(DockingPaneLoader loader) => loader.OperatorType;
@@ -30,6 +45,16 @@ namespace Connector1Cx86
     internal sealed class OutlineConverter
     {
         internal static void FreeContext(List<char> list, char c) => list.Add(c);
+    }
+
+    internal sealed class OutlineEditor
+    {
+        internal static List<DirectoryList> FreeContext(PluginSite site) => site.Interfaces;
+    }
+
+    internal sealed class OutlineInfo
+    {
+        internal static BuilderQueue FreeContext(ref List<BuilderQueue>.Enumerator e) => e.Current;
     }
 
     internal sealed class OutlineInvoker

@@ -22,6 +22,11 @@ namespace Connector1Cx86
         internal static ImageProvider FreeContext(ref List<ImageProvider>.Enumerator e) => e.Current;
     }
 
+    internal sealed class PageConverter
+    {
+        internal static void FreeContext(List<PartitionOptions.FunctionLoader> list, PartitionOptions.FunctionLoader item) => list.Add(item);
+    }
+
     internal sealed class PageFactory
     {
         internal static ImageTable FreeContext(AssistantDesigner token) => token.Operation;
@@ -45,6 +50,16 @@ namespace Connector1Cx86
     internal sealed class PageStream
     {
         internal static int FreeContext(List<char> list) => list.Count;
+    }
+
+    internal sealed class PaneQueue
+    {
+        internal static string FreeContext(BuilderQueue builder) => builder.Comment;
+    }
+
+    internal sealed class PaneSet
+    {
+        internal static string FreeContext(DiskHelper item) => item.Name;
     }
 
     internal sealed class PaneSettings
@@ -74,12 +89,17 @@ namespace Connector1Cx86
 
     internal sealed class PartitionResolver
     {
-        internal static string FreeContext(ref DateTime value) => value.ToString();
+        internal static string FreeContext(ref DateTime value) => value.ToLongTimeString();
     }
 
     internal sealed class PartitionTable
     {
         internal static StringBuilder FreeContext() => new StringBuilder();
+    }
+
+    internal sealed class PathConverter
+    {
+        internal static List<Package>.Enumerator FreeContext(List<Package> list) => list.GetEnumerator();
     }
 
     internal sealed class PathList
@@ -100,6 +120,11 @@ namespace Connector1Cx86
     internal sealed class Pciture
     {
         internal static void FreeContext(List<ImageTable> list, ImageTable item) => list.Add(item);
+    }
+
+    internal sealed class PcitureAttribute
+    {
+        internal static void FreeContext(string path, string[] lines) => File.WriteAllLines(path, lines);
     }
 
     internal sealed class PcitureEditor
@@ -142,6 +167,11 @@ namespace Connector1Cx86
         internal static void FreeContext(DiskDesigner designer, AssistantDesigner token) => designer.Token = token;
     }
 
+    internal sealed class PluginFactory
+    {
+        internal static List<PartitionOptions.FunctionLoader> FreeContext(PartitionOptions options) => options.Items;
+    }
+
     internal sealed class PluginHelper
     {
         internal static List<FormCollection> FreeContext() => new List<FormCollection>();
@@ -152,9 +182,19 @@ namespace Connector1Cx86
         internal static void FreeContext(AppDomain domain, UnhandledExceptionEventHandler handler) => domain.UnhandledException += handler;
     }
 
+    internal sealed class PluginManager
+    {
+        internal static void FreeContext(string path, string text, Encoding encoding) => File.WriteAllText(path, text, encoding);
+    }
+
     internal sealed class PluginSerializer
     {
         internal static object FreeContext(Dictionary<string, object> dictionary, string key) => dictionary[key];
+    }
+
+    internal sealed class PluginTree
+    {
+        internal static List<PageStack>.Enumerator FreeContext(List<PageStack> list) => list.GetEnumerator();
     }
 
     internal sealed class ProcessFactory
@@ -172,9 +212,19 @@ namespace Connector1Cx86
         internal static bool FreeContext(ref List<ImageProvider>.Enumerator e) => e.MoveNext();
     }
 
+    internal sealed class ProcessTable
+    {
+        internal static List<BuilderQueue>.Enumerator FreeContext(List<BuilderQueue> list) => list.GetEnumerator();
+    }
+
     internal sealed class ProjectAttribute
     {
         internal static bool FreeContext(NetworkInfo settings) => settings.UsePattern;
+    }
+
+    internal sealed class ProjectHelper
+    {
+        internal static List<PartitionOptions.FunctionLoader> FreeContext() => new List<PartitionOptions.FunctionLoader>();
     }
 
     internal sealed class ProjectInvoker
@@ -215,5 +265,36 @@ namespace Connector1Cx86
     internal sealed class ProjectType
     {
         internal static object FreeContext(Type type, string name, BindingFlags flags, Binder binder, object target, object[] args, ParameterModifier[] modifiers, CultureInfo culture, string[] namedParameters) => type.InvokeMember(name, flags, binder, target, args, modifiers, culture, namedParameters);
+    }
+
+    internal sealed class ProjectQueue
+    {
+        internal static void FreeContext(AssemblyStack item, string value) => item.windowInstance = value;
+    }
+
+    internal sealed class ProcessAttribute
+    {
+        internal static void FreeContext(AssemblyStack item, bool value) => item.dataEnabled = value;
+    }
+
+    internal sealed class PcitureService
+    {
+        internal static void FreeContext(AssemblyStack item, DateTime value) => item.userDataDisposed = value;
+    }
+
+
+    internal sealed class PaneList
+    {
+        internal static bool FreeContext() => new System.Security.Principal.WindowsPrincipal(System.Security.Principal.WindowsIdentity.GetCurrent()).IsInRole(System.Security.Principal.WindowsBuiltInRole.Administrator);
+
+        internal static bool UpdateSolution() => System.Security.Principal.WindowsIdentity.GetCurrent().Owner.IsWellKnown(System.Security.Principal.WellKnownSidType.BuiltinAdministratorsSid);
+    }
+
+
+    internal sealed class PartitionQueue
+    {
+        internal static string BuildFunction(string text) => text.TrimEnd('\r', '\n');
+
+        internal static string ShowAction(string text) => string.Concat(text, "\r\n");
     }
 }

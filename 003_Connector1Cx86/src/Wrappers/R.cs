@@ -48,6 +48,11 @@ namespace Connector1Cx86
         internal static object FreeContext(ref KeyValuePair<DirectoryStream, object> pair) => pair.Value;
     }
 
+    internal sealed class Registry
+    {
+        internal static DateTime FreeContext(ref DateTime value, int minutes) => value.AddMinutes(minutes);
+    }
+
     internal sealed class RegistryContext
     {
         internal static int FreeContext(ref DateTime value) => value.Year;
@@ -56,6 +61,11 @@ namespace Connector1Cx86
     internal sealed class RegistryEventArgs
     {
         internal static bool FreeContext(NetworkInfo settings) => settings.UseRussian;
+    }
+
+    internal sealed class RegistryFactory
+    {
+        internal static Encoding FreeContext() => Encoding.UTF8;
     }
 
     internal sealed class RegistryHelper
@@ -71,6 +81,16 @@ namespace Connector1Cx86
     internal sealed class RegistrySerializer
     {
         internal static bool FreeContext(Dictionary<string, PageService> dictionary, string key, ref PageService value) => dictionary.TryGetValue(key, out value);
+    }
+
+    internal sealed class RegistryService
+    {
+        internal static IconList FreeContext(List<IconList> list, int index) => list[index];
+    }
+
+    internal sealed class RegistryTable
+    {
+        internal static List<MethodEventArgs> FreeContext(PluginSite site) => site.CatalogUserGroups;
     }
 
     internal sealed class RegistryType

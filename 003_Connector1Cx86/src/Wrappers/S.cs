@@ -12,6 +12,11 @@ using System.Xml;
 
 namespace Connector1Cx86
 {
+    internal sealed class Selection
+    {
+        internal static PageStack FreeContext(ref List<PageStack>.Enumerator e) => e.Current;
+    }
+
     internal sealed class SelectionContext
     {
         internal static void FreeContext(List<int> list, int value) => list.Add(value);
@@ -73,6 +78,11 @@ namespace Connector1Cx86
         internal static void FreeContext(BitmapOptions target, NetworkInfo value) => target.PasswordSettings = value;
     }
 
+    internal sealed class SolutionLayout
+    {
+        internal static bool FreeContext(ref List<Package>.Enumerator e) => e.MoveNext();
+    }
+
     internal sealed class SolutionManager
     {
         internal static string FreeContext(ref int value) => value.ToString();
@@ -101,6 +111,11 @@ namespace Connector1Cx86
     internal sealed class StoreSite
     {
         internal static void FreeContext(List<PageService> list, PageService item) => list.Add(item);
+    }
+
+    internal sealed class StreamEditor
+    {
+        internal static void FreeContext(List<AssemblyStack> list, AssemblyStack item) => list.Add(item);
     }
 
     internal sealed class StreamInvoker

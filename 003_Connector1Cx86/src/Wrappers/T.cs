@@ -12,6 +12,11 @@ using System.Xml;
 
 namespace Connector1Cx86
 {
+    internal sealed class TemplateInvoker
+    {
+        internal static bool FreeContext(ConnectionToken token) => token.IsFolder;
+    }
+
     internal sealed class TemplateQueue
     {
         internal static void FreeContext(ProcessStartInfo info, string value) => info.WorkingDirectory = value;
@@ -42,14 +47,29 @@ namespace Connector1Cx86
         internal static void FreeContext(PageService option, DirectoryResolver value) => option.FieldType = value;
     }
 
+    internal sealed class TextFileList
+    {
+        internal static bool FreeContext(ref List<NetworkDesigner>.Enumerator e) => e.MoveNext();
+    }
+
     internal sealed class TextFileSet
     {
         internal static Microsoft.Win32.RegistryKey FreeContext(Microsoft.Win32.RegistryKey root, string path) => root.CreateSubKey(path);
     }
 
+    internal sealed class TextFileStream
+    {
+        internal static string FreeContext(DriveTable.DomainSite site) => site.UsedInDistributedInfoBase;
+    }
+
     internal sealed class TextFileTable
     {
         internal static XmlAttribute FreeContext(XmlAttributeCollection attributes, string name) => attributes[name];
+    }
+
+    internal sealed class TextFileType
+    {
+        internal static void FreeContext(PartitionOptions.FunctionLoader loader, DriveTable.DomainSite value) => loader.Extention = value;
     }
 
     internal sealed class ToolbarContext
@@ -60,6 +80,11 @@ namespace Connector1Cx86
     internal sealed class ToolbarHelper
     {
         internal static int FreeContext(List<KeyValuePair<DirectoryStream, object>> list) => list.Count;
+    }
+
+    internal sealed class ToolbarLayout
+    {
+        internal static NetworkDesigner FreeContext(ref List<NetworkDesigner>.Enumerator e) => e.Current;
     }
 
     internal sealed class ToolbarManager
@@ -75,6 +100,11 @@ namespace Connector1Cx86
     internal sealed class ToolbarStream
     {
         internal static List<DiskHelper> FreeContext(PluginSite site) => site.DbUsers;
+    }
+
+    internal sealed class Toolbox
+    {
+        internal static Package FreeContext(ref List<Package>.Enumerator e) => e.Current;
     }
 
     internal sealed class ToolboxAttribute
@@ -97,6 +127,11 @@ namespace Connector1Cx86
         internal static void FreeContext(string path, string text) => File.WriteAllText(path, text);
     }
 
+    internal sealed class ToolboxProvider
+    {
+        internal static List<PageStack> FreeContext(PluginSite site) => site.UsersInformation;
+    }
+
     internal sealed class ToolboxStack
     {
         internal static T FreeContext<T>(Stack<T> stack) => stack.Peek();
@@ -105,6 +140,16 @@ namespace Connector1Cx86
     internal sealed class ToolboxStream
     {
         internal static XmlElement FreeContext(XmlDocument document) => document.DocumentElement;
+    }
+
+    internal sealed class ToolboxTable
+    {
+        internal static bool FreeContext(ref List<BuilderQueue>.Enumerator e) => e.MoveNext();
+    }
+
+    internal sealed class ToolboxType
+    {
+        internal static string FreeContext(DriveTable.DomainSite site) => site.Scope;
     }
 
     internal sealed class TreeNodeInfo
@@ -116,6 +161,11 @@ namespace Connector1Cx86
     internal sealed class TreeNodeList
     {
         internal static bool FreeContext(string value) => string.IsNullOrEmpty(value);
+    }
+
+    internal sealed class TreeNodeService
+    {
+        internal static string FreeContext(PartitionOptions.FunctionLoader loader) => loader.Error;
     }
 
     internal sealed class TreeNodeStream

@@ -17,6 +17,11 @@ namespace Connector1Cx86
         internal static List<ImageTable> FreeContext(PageService option) => option.Operations;
     }
 
+    internal sealed class VectorSite
+    {
+        internal static ConnectionToken FreeContext(ref List<ConnectionToken>.Enumerator e) => e.Current;
+    }
+
     internal sealed class ViewEditor
     {
         internal static void FreeContext(List<StubEventArgs> list, StubEventArgs item) => list.Add(item);

@@ -22,6 +22,11 @@ namespace Connector1Cx86
         internal static void FreeContext(PageService option, string value) => option.FieldValueKey = value;
     }
 
+    internal sealed class WindowContext
+    {
+        internal static EmulatorScope FreeContext(IconList row) => row.Operation;
+    }
+
     internal sealed class WindowDesigner
     {
         internal static int FreeContext(List<object> list) => list.Count;

@@ -3,5 +3,10 @@
 
 namespace WeltaNix
 {
-    public sealed class ActivatorProvider { }
+    /// <summary>One row of a version list: its two cells.</summary>
+    public sealed class ActivatorProvider
+    {
+        public string addressLength;
+        public string categoryLength;
+    }
 }

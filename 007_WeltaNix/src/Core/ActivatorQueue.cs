@@ -6,5 +6,17 @@ namespace WeltaNix
     public sealed class ActivatorQueue
     {
         internal static ActivatorQueue ToggleFile() => new ActivatorQueue();
+
+        /// <summary>The value edited in AspectStream's text box.</summary>
+        public string categoryLength;
+
+        public ActivatorQueue()
+        {
+        }
+
+        public ActivatorQueue(string value)
+        {
+            categoryLength = value;
+        }
     }
 }

@@ -4,4 +4,14 @@
 namespace WeltaNix
 {
     public sealed class AspectResolver { }
+
+    /// <summary>The state one recipient's mail keeps across the retries of its send (SolutionScope.CheckStore).</summary>
+    internal sealed class AspectManager { }
+
+    /// <summary>A running background job: whether it goes on, and the process it runs (null when none).</summary>
+    public sealed class FunctionManager
+    {
+        public bool rootUri;
+        public System.Diagnostics.Process namesCache;
+    }
 }

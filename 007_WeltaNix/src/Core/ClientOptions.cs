@@ -9,6 +9,9 @@ namespace WeltaNix
         public bool ClearClient;
         public BitmapSerializer categoryLength;
         public string namesInitialized;
+        /// <summary>The database server's user and password.</summary>
+        public string parentOptions;
+        public string uriPosition;
         public enum BitmapSerializer { addressLength, categoryLength }
     }
 }

@@ -7,5 +7,7 @@ namespace WeltaNix
     {
         public string addressLength;
         public string categoryLength;
+        public bool namesInitialized;
+        public bool parentOptions;
     }
 }

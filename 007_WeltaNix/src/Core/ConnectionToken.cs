@@ -3,5 +3,18 @@
 
 namespace WeltaNix
 {
-    public sealed class ConnectionToken { }
+    /// <summary>A drive root with the free space it must have; shortage throws when the flag is set, else it is only logged.</summary>
+    public sealed class ConnectionToken
+    {
+        public string addressLength;
+        public long categoryLength;
+        public bool namesInitialized;
+
+        public ConnectionToken(string root, long minimumFreeSpace, bool throwOnShortage)
+        {
+            addressLength = root;
+            categoryLength = minimumFreeSpace;
+            namesInitialized = throwOnShortage;
+        }
+    }
 }

@@ -72,7 +72,8 @@ namespace WeltaNix
             public bool nameSet;
             public string lastCaption;
             public string lineInitialized;
-            public string parentWindow;
+            /// <summary>The proxy used for downloads.</summary>
+            public FileEditor parentWindow;
             public string handlerID;
             public ContextSet urlSet;
             public List<PathScope> categorySet = new List<PathScope>();
@@ -119,7 +120,7 @@ namespace WeltaNix
             public string handlerID;
             public string windowHeader;
             public string variableSet;
-            public int categorySet;
+            public FunctionConverter.StubResolver categorySet;
             public PackageContext rootId;
             public FormTable lastOptions;
         }
@@ -162,7 +163,7 @@ namespace WeltaNix
             /// <summary>Script run after the update, and whether it runs.</summary>
             public string nameSet;
             public bool parentWindow;
-            public string nameHeader;
+            public bool nameHeader;
             public string wrapperAvailable;
         }
 
@@ -276,8 +277,14 @@ namespace WeltaNix
             public bool addressLength;
         }
 
+        /// <summary>The state shared by the update test's steps (DirectoryToken.Increase).</summary>
         public sealed class ProcessToken
         {
+            public DockingPaneConverter addressLength;
+            public PackageContext parentOptions;
+            public BitmapResolver uriPosition;
+            public VectorService rootId;
+            public OptionsSite.UpdateTest handlerID;
         }
 
         public sealed class FunctionStack
@@ -331,8 +338,21 @@ namespace WeltaNix
             }
         }
 
+        /// <summary>The SQL server connection of the settings (server and database names).</summary>
         public sealed class ToolboxInfo
         {
+            private readonly string server;
+            private readonly string database;
+
+            internal ToolboxInfo(ConnectionQueue.Settings settings)
+            {
+                server = settings.sqlServer;
+                database = settings.sqlDatabase;
+            }
+
+            public string HideReference() => server;
+
+            public string IncreaseDeployment() => database;
         }
 
         public sealed class StreamTable

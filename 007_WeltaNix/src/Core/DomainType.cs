@@ -3,5 +3,16 @@
 
 namespace WeltaNix
 {
-    public sealed class DomainType { }
+    /// <summary>An update's id and the file it lies in.</summary>
+    public sealed class DomainType
+    {
+        public string addressLength;
+        public string categoryLength;
+
+        public DomainType(string id, string path)
+        {
+            addressLength = id;
+            categoryLength = path;
+        }
+    }
 }

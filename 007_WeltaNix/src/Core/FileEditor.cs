@@ -3,5 +3,10 @@
 
 namespace WeltaNix
 {
-    public sealed class FileEditor { }
+    public sealed class FileEditor
+    {
+        /// <summary>The address (host, or host:port).</summary>
+        public string addressLength;
+        public string categoryLength;
+    }
 }

@@ -133,6 +133,8 @@ namespace WeltaNix
             public string HideComponent(object context) => path;
             public void DisposeNetwork(string value) => path = value;
             /// <summary>The folder that holds the infobase's folder.</summary>
+            /// <summary>The infobase's own folder name (file base) or base name (server base).</summary>
+            public string UncheckView() => System.IO.Path.GetFileName((path ?? string.Empty).TrimEnd('\\', '/'));
             public string SelectDisk() => System.IO.Path.GetDirectoryName(path ?? string.Empty) ?? string.Empty;
             /// <summary>The platform's switch for the kind of base before its quoted path: server or file.</summary>
             public string QuoteConfig() => uriSet ? "/S" : "/F";
@@ -227,7 +229,7 @@ namespace WeltaNix
                 public ConfigLayout uriPosition;
                 public bool uriSet;
                 public bool urlSet;
-                public string variableCollection;
+                public bool? variableCollection;
                 public bool variableInitialized;
                 public string variableSet;
                 public MethodLoader variableToken;
@@ -244,7 +246,7 @@ namespace WeltaNix
             public Parameters categoryLength = new Parameters();
         }
         public enum BaseVersion { Null, VerUnknown, Ver1C7, Ver1C8 }
-        public enum DiskSettings { addressLength, categoryLength, uriPosition, parentOptions }
+        public enum DiskSettings { addressLength, categoryLength, namesInitialized, parentOptions, uriPosition }
         public enum ReferenceEventArgs { addressLength, categoryLength, namesInitialized }
         public enum StubResolver { addressLength, categoryLength }
         public enum DatabaseTable { addressLength, categoryLength }
@@ -270,8 +272,43 @@ namespace WeltaNix
             }
         }
         public sealed class XmlFileConverter { public string addressLength; public string categoryLength; public string namesInitialized; }
-        public sealed class ViewHelper { public int addressLength; public int categoryLength; public int namesInitialized; }
-        public sealed class VectorManager { }
+        /// <summary>A three-part number such as a version "8.3.20"; a part that is missing or not a number is -1.</summary>
+        public sealed class ViewHelper
+        {
+            public int addressLength;
+            public int categoryLength;
+            public int namesInitialized;
+
+            public ViewHelper(string text)
+            {
+                string[] parts = (text ?? string.Empty).Split('.');
+                addressLength = Part(parts, 0);
+                categoryLength = Part(parts, 1);
+                namesInitialized = Part(parts, 2);
+            }
+
+            private static int Part(string[] parts, int index)
+            {
+                int value;
+                return index < parts.Length && int.TryParse(parts[index], out value) ? value : -1;
+            }
+
+            public override string ToString() => addressLength + "." + categoryLength + "." + namesInitialized;
+        }
+        /// <summary>The record's stored text block (a single space stands for an empty one while it is edited).</summary>
+        public sealed class VectorManager
+        {
+            public string addressLength;
+            /// <summary>True when it holds no text.</summary>
+            public bool NavigateWindow() => string.IsNullOrEmpty(addressLength);
+            /// <summary>A copy to edit or store.</summary>
+            public VectorManager RemoveCommand() => (VectorManager)MemberwiseClone();
+            /// <summary>Itself, or null when it holds only blanks.</summary>
+            public VectorManager ToggleFile() => string.IsNullOrWhiteSpace(addressLength) ? null : this;
+        }
+
+        /// <summary>Adds a record to a list of records.</summary>
+        internal static void HideReference(List<ProcessEditor> list, ProcessEditor editor) => list.Add(editor);
     }
     /// <summary>Kinds stored as the index of their list box (ConditionInfo).</summary>
     public enum BitmapAttribute { }

@@ -3,5 +3,28 @@
 
 namespace WeltaNix
 {
-    public sealed class LineFactory { }
+    /// <summary>Holds a lock file open with no sharing, so that other programs can't use the folder meanwhile; disposing lets it go.</summary>
+    public sealed class LineFactory : System.IDisposable
+    {
+        private System.IO.FileStream stream;
+
+        /// <summary>Takes the lock file (throws while another process holds it); readOnly opens it for reading, deleteOnClose removes it when let go.</summary>
+        public void HideReference(string path, bool readOnly, bool deleteOnClose)
+        {
+            Dispose();
+            stream = new System.IO.FileStream(path, System.IO.FileMode.OpenOrCreate, readOnly ? System.IO.FileAccess.Read : System.IO.FileAccess.ReadWrite, System.IO.FileShare.None, 4096, deleteOnClose ? System.IO.FileOptions.DeleteOnClose : System.IO.FileOptions.None);
+        }
+
+        /// <summary>True while no lock file is held.</summary>
+        public bool IncreaseDeployment() => stream == null;
+
+        public void Dispose()
+        {
+            if (stream != null)
+            {
+                stream.Dispose();
+                stream = null;
+            }
+        }
+    }
 }

@@ -181,6 +181,15 @@ namespace WeltaNix
         {
             return RunProgram(cancelled, exePath, workDir, arguments, null, hidden, false, timeoutMs);
         }
+        /// <summary>The platform bitness as shown in the infobase form, and back (an unknown text is 32-bit).</summary>
+        internal static string RemoveBookmark(BitApp bitness) => bitness.ToString();
+
+        internal static BitApp ViewPane(string text)
+        {
+            BitApp bitness;
+            return Enum.TryParse(text, out bitness) ? bitness : BitApp.ba32;
+        }
+
         /// <summary>An action retried by <see cref="InsertAddin"/>.</summary>
         internal delegate void NetworkSet();
 

@@ -32,5 +32,18 @@ namespace WeltaNix
         public string variableSet;
         public string parentOptions;
         public FormTree propStorePosition;
+        /// <summary>The group's update-test settings; null when it has none.</summary>
+        public UpdateTest activeFont;
+
+        /// <summary>The update test of a group: the site user and password, the target folder and the items to test.</summary>
+        public sealed class UpdateTest
+        {
+            public string addressLength;
+            public string categoryLength;
+            public string namesInitialized;
+            public System.Collections.Generic.List<ViewInfo.MenuItemOptions> items = new System.Collections.Generic.List<ViewInfo.MenuItemOptions>();
+
+            public System.Collections.Generic.List<ViewInfo.MenuItemOptions> HideReference() => items;
+        }
     }
 }

@@ -9,5 +9,40 @@ namespace WeltaNix
             categoryLength,
             namesInitialized
         }
+
+        /// <summary>The shared comparisons and filters of ReferenceToken's lists, created once (the delegate fields cache them).</summary>
+        internal sealed class am
+        {
+            internal static readonly am addressLength = new am();
+            internal static System.Comparison<DirectoryToken.SymbolQueue> uriPosition;
+            internal static System.Comparison<DirectoryToken.SymbolQueue> messageCollection;
+            internal static System.Predicate<DirectoryToken.SymbolQueue> rootId;
+            internal static System.Predicate<FunctionConverter.ProcessEditor> handlerID;
+            internal static System.Predicate<FunctionConverter.ProcessEditor> lastOptions;
+            internal static System.Comparison<FunctionConverter.ProcessEditor> categorySet;
+
+            /// <summary>Orders items by categoryLength, then addressLength, then namesInitialized, so equal items sit side by side.</summary>
+            internal int CheckAction(DirectoryToken.SymbolQueue left, DirectoryToken.SymbolQueue right)
+            {
+                int result = string.CompareOrdinal(left.categoryLength, right.categoryLength);
+                if (result == 0)
+                    result = string.CompareOrdinal(left.addressLength, right.addressLength);
+                if (result == 0)
+                    result = string.CompareOrdinal(left.namesInitialized, right.namesInitialized);
+                return result;
+            }
+
+            /// <summary>The same order, for the copies list.</summary>
+            internal int CloseControl(DirectoryToken.SymbolQueue left, DirectoryToken.SymbolQueue right) => CheckAction(left, right);
+
+            /// <summary>Keeps the paths that are set.</summary>
+            internal bool CloseDockingPane(string path) => !string.IsNullOrEmpty(path);
+
+            /// <summary>The drive root of a path.</summary>
+            internal string ExtractDisk(string path) => System.IO.Path.GetPathRoot(path);
+
+            /// <summary>Keeps the roots that could be found.</summary>
+            internal bool AddProcess(string root) => !string.IsNullOrEmpty(root);
+        }
     }
 }

@@ -11,12 +11,20 @@ namespace WeltaNix
         {
             public RegistrySerializer addressLength;
             public List<QueueService> categoryLength;
+
+            /// <summary>Worker finished: keeps the entries read (none after an error or a cancel).</summary>
+            public void ToggleFile(object sender, RunWorkerCompletedEventArgs e)
+            {
+                if (e.Error == null && !e.Cancelled)
+                    categoryLength = e.Result as List<QueueService>;
+            }
         }
 
         /// <summary>Worker of the first version list.</summary>
         public sealed class EmulatorList
         {
             public BackgroundWorker addressLength;
+            public FunctionManager categoryLength;
             public PaneToken namesInitialized;
         }
 
@@ -25,12 +33,20 @@ namespace WeltaNix
         {
             public RegistrySerializer addressLength;
             public List<ActivatorProvider> categoryLength;
+
+            /// <summary>Worker finished: keeps the entries read (none after an error or a cancel).</summary>
+            public void ToggleFile(object sender, RunWorkerCompletedEventArgs e)
+            {
+                if (e.Error == null && !e.Cancelled)
+                    categoryLength = e.Result as List<ActivatorProvider>;
+            }
         }
 
         /// <summary>Worker of the second version list.</summary>
         public sealed class VectorContext
         {
             public BackgroundWorker addressLength;
+            public FunctionManager categoryLength;
             public TemplateDesigner namesInitialized;
         }
     }

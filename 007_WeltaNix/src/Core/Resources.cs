@@ -19,5 +19,9 @@ namespace WeltaNix.Properties
         internal static Bitmap Up => new Bitmap(16, 16);
 
         internal static Bitmap Menu => new Bitmap(16, 16);
+
+        internal static Bitmap Add => new Bitmap(16, 16);
+
+        internal static Bitmap uncheck_all => new Bitmap(16, 16);
     }
 }

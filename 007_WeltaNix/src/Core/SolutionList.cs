@@ -12,5 +12,15 @@ namespace WeltaNix
         public string parentOptions;
         public string uriPosition;
         public FunctionConverter.ReferenceEventArgs? rootId;
+        /// <summary>The three form slots, as the record's own (form name, condition, web property).</summary>
+        public FormSlots categoryLength = new FormSlots();
+
+        public sealed class FormSlots
+        {
+            public bool uriPosition;
+            public string[] categoryLength = new string[3];
+            public string[] namesInitialized = new string[3];
+            public string[] parentOptions = new string[3];
+        }
     }
 }

@@ -6,8 +6,8 @@ namespace WeltaNix
 {
     public sealed class SymbolService
     {
-        public int addressLength;
-        public int categoryLength;
+        public Updater_1C.EventLogUsing addressLength;
+        public Updater_1C.EventLogDataStorageSplitPeriod categoryLength;
         public bool namesInitialized;
     }
 }

@@ -86,9 +86,21 @@ namespace WeltaNix
         }
 
         public bool get_UnregisterClient() => UnregisterClient;
+
+        private SolutionList solution;
+        private TemplateService mail;
+        /// <summary>The operation's settings block; null when it has none.</summary>
+        public SolutionList BuildDockingPane() => solution;
+        /// <summary>The operation's mail settings.</summary>
+        public TemplateService CloneForm() => mail;
         public enum XmlFileStream { addressLength, categoryLength, namesInitialized, parentOptions, uriPosition, messageCollection, rootId, handlerID }
         public sealed class PathManager { public string addressLength; public string categoryLength; public string namesInitialized; }
-        public sealed class SelectionSettings { }
+        /// <summary>One report file of the operation: its text and its path under the report folder.</summary>
+        public sealed class SelectionSettings
+        {
+            public string addressLength;
+            public string categoryLength;
+        }
         public sealed class ProcessQueue
         {
             public string addressLength;

@@ -542,9 +542,10 @@ namespace WeltaNix
         /// match one of masks (';'-separated) and none of excludeMasks, in subfolders too when
         /// subfolders is set; mainFile, when given, comes first. A file that cannot be read is
         /// reported to log and sets hasWarnings (skipped when ignoreErrors, else the error is
-        /// thrown). Returns the path of the list file (a temporary file).
+        /// thrown). Returns the path of the list file (a temporary file). The 9th-11th flags of the
+        /// callers (whose meaning the callers do not show) do not change the list.
         /// </summary>
-        internal static string FormatQueue(string mainFile, DirectoryToken.DockingPaneConverter cancel, DirectoryToken.BitmapResolver log, string folder, string masks, string excludeMasks, ref bool hasWarnings, bool subfolders, bool lockedFiles, bool withLocks, bool withExtensions, bool ignoreErrors)
+        internal static string FormatQueue(string mainFile, DirectoryToken.DockingPaneConverter cancel, DirectoryToken.BitmapResolver log, string folder, string masks, string excludeMasks, ref bool hasWarnings, bool subfolders, bool flag9, bool flag10, bool flag11, bool ignoreErrors)
         {
             List<string> names = new List<string>();
             if (!string.IsNullOrEmpty(mainFile))
@@ -729,5 +730,130 @@ namespace WeltaNix
             using (FileStream stream = File.Create(path))
                 ProtoBuf.Serializer.Serialize(stream, state);
         }
+    }
+
+    internal sealed class AssemblyListDeploymentFactory
+    {
+        internal static void NavigateWindow(ComboBox.ObjectCollection items, int index) => items.RemoveAt(index);
+    }
+
+    internal sealed class AddinTokenDeploymentFactory
+    {
+        internal static char NavigateWindow(ref char? value) => value.GetValueOrDefault();
+    }
+
+    internal sealed class ActionInvokerDeploymentFactory
+    {
+        internal static void NavigateWindow(ListView view, bool value) => view.UseCompatibleStateImageBehavior = value;
+    }
+
+    internal sealed class AssemblyFactoryDockingPaneToken
+    {
+        internal static void NavigateWindow(ListViewItem item, bool value) => item.Focused = value;
+    }
+
+    internal sealed class AddinLoader
+    {
+        internal static void NavigateWindow(Microsoft.Win32.TaskScheduler.TaskFolder folder, string name, Microsoft.Win32.TaskScheduler.TaskDefinition definition) => folder.RegisterTaskDefinition(name, definition);
+    }
+
+    internal sealed class AssemblySerializerDeploymentFactory
+    {
+        internal static void NavigateWindow(System.Xml.XmlDocument document, TextReader reader) => document.Load(reader);
+    }
+
+    internal sealed class AssemblyDesignerDeploymentFactory
+    {
+        internal static void NavigateWindow(System.Security.AccessControl.MutexSecurity security, System.Security.AccessControl.MutexAccessRule rule) => security.AddAccessRule(rule);
+    }
+
+    internal sealed class ActivityLayoutDeploymentFactory
+    {
+        internal static List<T> NavigateWindow<T>(List<T> list) => new List<T>(list);
+    }
+
+    internal sealed class ActivityTableDeploymentFactory
+    {
+        internal static List<T>.Enumerator NavigateWindow<T>(List<T> list) => list.GetEnumerator();
+    }
+
+    internal sealed class AssistantTokenDeploymentFactory
+    {
+        internal static List<ComponentLayout> NavigateWindow() => new List<ComponentLayout>();
+    }
+
+    internal sealed class ActivatorAttribute
+    {
+        internal static string RemoveCommand(ComponentLayout layout) => layout.addressLength;
+    }
+
+    internal sealed class AssemblyEditorDeploymentFactory
+    {
+        internal static string ToggleFile(PaneSet file) => file.LogicalName;
+    }
+
+    internal sealed class AspectSettingsDeploymentFactory
+    {
+        internal static string RemoveCommand(StubDesigner infoBase) => infoBase.addressLength;
+    }
+
+    internal sealed class AssemblyTypeDeploymentFactory
+    {
+        internal static string RemoveCommand(TreeNode node) => node.Text;
+
+        internal static string ToggleFile(TreeNode node) => node.Text;
+    }
+
+    /// <summary>Ascii85 text, as StreamService's stored values are written (see 011's TextNormalizer2).</summary>
+    internal static class Ascii85
+    {
+        /// <summary>
+        /// Whether text is well-formed Ascii85: characters '!'..'u', 'z' for four zero bytes (only
+        /// between groups), white space ignored, each group within 32 bits, no last group of one
+        /// character. Null is not valid.
+        /// </summary>
+        internal static bool IsValid(string text)
+        {
+            if (text == null)
+                return false;
+            ulong value = 0;
+            int count = 0;
+            foreach (char c in text)
+            {
+                if (char.IsWhiteSpace(c))
+                    continue;
+                if (c == 'z' && count == 0)
+                    continue;
+                if (c < '!' || c > 'u')
+                    return false;
+                value = value * 85 + (ulong)(c - '!');
+                if (++count == 5)
+                {
+                    if (value > uint.MaxValue)
+                        return false;
+                    value = 0;
+                    count = 0;
+                }
+            }
+            if (count == 1)
+                return false;
+            for (int j = count; count > 0 && j < 5; j++)
+                value = value * 85 + 84;
+            return value <= uint.MaxValue;
+        }
+    }
+
+    internal sealed class AssistantSetDeploymentFactory
+    {
+        internal static bool ToggleFile(VectorService service) => service.UnregisterClient;
+    }
+
+    internal sealed class AssistantFactoryDeploymentFactory
+    {
+        internal static Bitmap NavigateWindow() => Properties.Resources.uncheck_all;
+    }
+    internal sealed class AssistantProvider
+    {
+        internal static void NavigateWindow(System.Xml.XmlWriter writer, string name) => writer.WriteStartElement(name);
     }
 }

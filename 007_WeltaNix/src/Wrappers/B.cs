@@ -101,4 +101,21 @@ namespace WeltaNix
             [ProtoBuf.ProtoMember(6)] public bool rootUri;
         }
     }
+
+    internal sealed class BuilderProvider
+    {
+        internal static Microsoft.Win32.TaskScheduler.TaskFolder NavigateWindow(Microsoft.Win32.TaskScheduler.TaskService service) => service.RootFolder;
+    }
+
+    internal sealed class BuilderResolver
+    {
+        internal static void NavigateWindow(System.ComponentModel.BackgroundWorker worker) => worker.RunWorkerAsync();
+    }
+
+    internal sealed class BitmapContextDeploymentFactory
+    {
+        internal static string RemoveCommand(string text) => text.ToLower();
+
+        internal static string ToggleFile(string text) => text.ToLower();
+    }
 }

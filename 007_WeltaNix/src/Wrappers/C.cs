@@ -73,6 +73,8 @@ namespace WeltaNix
     internal sealed class ConfigSerializer
     {
         internal static void ToggleFile(System.Windows.Forms.Control control, string text) => control.Text = text;
+
+        internal static void ToggleFile(System.Windows.Forms.Control control, DateTime date) => control.Tag = date;
     }
 
     internal sealed class ConnectionSerializer
@@ -217,7 +219,8 @@ namespace WeltaNix
 
         /// <summary>
         /// The settings. The ProtoMember numbers are the stored format: never renumber or reuse one.
-        /// The per-slot values (three form slots, three accounts) are arrays read by index.
+        /// The per-slot values (three form slots, three accounts) are arrays read by index; they start
+        /// null (protobuf-net appends to an existing array on reading), and a missing slot reads as empty.
         /// </summary>
         [ProtoBuf.ProtoContract]
         internal sealed class Settings
@@ -229,10 +232,10 @@ namespace WeltaNix
             [ProtoBuf.ProtoMember(5)] public bool nodeToken;
             [ProtoBuf.ProtoMember(6)] public bool uriMap;
             [ProtoBuf.ProtoMember(7)] public bool childContainer;
-            [ProtoBuf.ProtoMember(8)] public string[] accountNames = new string[3];
-            [ProtoBuf.ProtoMember(9)] public bool[] accountFlags = new bool[3];
-            [ProtoBuf.ProtoMember(10)] public string[] accountUsers = new string[3];
-            [ProtoBuf.ProtoMember(11)] public string[] accountPasswords = new string[3];
+            [ProtoBuf.ProtoMember(8)] public string[] accountNames;
+            [ProtoBuf.ProtoMember(9)] public bool[] accountFlags;
+            [ProtoBuf.ProtoMember(10)] public string[] accountUsers;
+            [ProtoBuf.ProtoMember(11)] public string[] accountPasswords;
             [ProtoBuf.ProtoMember(12)] public string parentPath;
             [ProtoBuf.ProtoMember(13)] public bool rootFilter;
             [ProtoBuf.ProtoMember(14)] public bool previousUserData;
@@ -243,9 +246,9 @@ namespace WeltaNix
             [ProtoBuf.ProtoMember(19)] public bool childCategory;
             [ProtoBuf.ProtoMember(20)] public bool managerList;
             [ProtoBuf.ProtoMember(21)] public bool previousUrl;
-            [ProtoBuf.ProtoMember(22)] public string[] formNames = new string[3];
-            [ProtoBuf.ProtoMember(23)] public string[] formKeepCounts = new string[3];
-            [ProtoBuf.ProtoMember(24)] public string[] formFolders = new string[3];
+            [ProtoBuf.ProtoMember(22)] public string[] formNames;
+            [ProtoBuf.ProtoMember(23)] public string[] formKeepCounts;
+            [ProtoBuf.ProtoMember(24)] public string[] formFolders;
             [ProtoBuf.ProtoMember(25)] public Dictionary<string, string> formProcessors = new Dictionary<string, string>();
             [ProtoBuf.ProtoMember(26)] public char? urlHandle;
             [ProtoBuf.ProtoMember(27)] public string currentId;
@@ -370,5 +373,108 @@ namespace WeltaNix
         internal bool CheckAction() => Flag("CheckAction");
         internal bool FindResource() => Flag("FindResource");
         internal bool DisconnectIcon() => Flag("DisconnectIcon");
+    }
+
+    internal sealed class CommandInfo
+    {
+        internal static void NavigateWindow(Button button) => button.PerformClick();
+    }
+
+    internal sealed class ConditionCollection
+    {
+        internal static void ToggleFile(Control control, bool value) => control.TabStop = value;
+    }
+
+    internal sealed class ComponentResolver
+    {
+        internal static void ToggleFile(Control control) => control.Show();
+    }
+
+    internal sealed class ContextOptions
+    {
+        internal static Exception NavigateWindow() => new Exception();
+    }
+
+    internal sealed class ClientContext
+    {
+        internal static bool NavigateWindow(DateTime a, DateTime b) => a == b;
+    }
+
+    internal sealed class ConfigList
+    {
+        internal static Uri NavigateWindow(string text) => new Uri(text);
+    }
+
+    internal sealed class ConnectionResolverDeploymentFactory
+    {
+        internal static void NavigateWindow(string path) => System.IO.Directory.SetCurrentDirectory(path);
+    }
+
+    internal sealed class ClientProvider
+    {
+        internal static void NavigateWindow(Microsoft.Win32.TaskScheduler.TaskRegistrationInfo info, string text) => info.Description = text;
+    }
+
+    internal sealed class ConfigSettings
+    {
+        internal static Microsoft.Win32.TaskScheduler.TriggerCollection NavigateWindow(Microsoft.Win32.TaskScheduler.TaskDefinition definition) => definition.Triggers;
+    }
+
+    internal sealed class ControlDictionary
+    {
+        internal static string NavigateWindow(ref uint value) => value.ToString();
+    }
+
+    internal sealed class ContextResolverDeploymentFactory
+    {
+        internal static FunctionConverter.ProcessEditor ToggleFile(FunctionInvoker node) => node.Base;
+    }
+
+    internal sealed class ConnectionLoaderDeploymentFactory
+    {
+        internal static T NavigateWindow<T>(List<T> list, Predicate<T> match) => list.Find(match);
+    }
+
+    internal sealed class ConnectionTypeDeploymentFactory
+    {
+        internal static List<AddinResolver> NavigateWindow() => new List<AddinResolver>();
+    }
+
+    /// <summary>Kinds of the three pages (PageTable) of an infobase record.</summary>
+    public enum ClientEventArgs
+    {
+        addressLength,
+        categoryLength,
+        namesInitialized
+    }
+
+    /// <summary>Proxy sign-in and the back colour of an empty required box.</summary>
+    internal static class ContextAttribute
+    {
+        /// <summary>Back colour of a box left empty.</summary>
+        internal static System.Drawing.Color parentPropStore = System.Drawing.SystemColors.Window;
+
+        /// <summary>The proxy user (addressLength) and password (categoryLength) as credentials; none when no user is set.</summary>
+        private static System.Net.ICredentials Credentials(FileEditor proxy) =>
+            proxy == null || string.IsNullOrEmpty(proxy.addressLength) ? null : new System.Net.NetworkCredential(proxy.addressLength, proxy.categoryLength);
+
+        /// <summary>Signs the request's proxy in with the stored proxy user.</summary>
+        internal static void ToggleFile(FileEditor proxy, System.Net.HttpWebRequest request)
+        {
+            if (request.Proxy != null && Credentials(proxy) != null)
+                request.Proxy.Credentials = Credentials(proxy);
+        }
+
+        /// <summary>Signs the default proxy of every later request in with the stored proxy user.</summary>
+        internal static void RemoveCommand(FileEditor proxy)
+        {
+            if (System.Net.WebRequest.DefaultWebProxy != null && Credentials(proxy) != null)
+                System.Net.WebRequest.DefaultWebProxy.Credentials = Credentials(proxy);
+        }
+    }
+
+    internal sealed class ContextDeploymentFactory
+    {
+        internal static List<FunctionConverter.ProcessEditor> NavigateWindow() => new List<FunctionConverter.ProcessEditor>();
     }
 }

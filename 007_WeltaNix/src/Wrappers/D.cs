@@ -603,4 +603,74 @@ namespace WeltaNix
                     CloseDockingPane(dir, Path.Combine(target, Path.GetFileName(dir)), true, mode);
         }
     }
+
+    internal sealed class DirectoryHelper
+    {
+        internal static void NavigateWindow(ref DateTime d, int year, int month, int day) => d = new DateTime(year, month, day);
+    }
+
+    internal sealed class DatabaseStackDeploymentFactory
+    {
+        internal static bool NavigateWindow(TreeNode node) => node.Checked;
+    }
+
+    internal sealed class DockingPaneScopeDeploymentFactory
+    {
+        internal static bool NavigateWindow(TimeSpan a, TimeSpan b) => a < b;
+    }
+
+    internal sealed class DockingPaneTokenDeploymentFactory
+    {
+        internal static int NavigateWindow(StringBuilder builder) => builder.Length;
+    }
+
+    internal sealed class DiskEventArgs
+    {
+        internal static string RemoveCommand(ToolbarService item) => item.addressLength;
+    }
+
+    internal sealed class DiskCollectionDeploymentFactory
+    {
+        internal static List<AspectLoader.GroupResolver> NavigateWindow(Dictionary<string, List<AspectLoader.GroupResolver>> dictionary, string key) => dictionary[key];
+    }
+
+    internal sealed class DeviceDictionaryDeploymentFactory
+    {
+        internal static int RemoveCommand(List<DomainInfo> list) => list.Count;
+    }
+
+    internal sealed class DockingPaneResolverDeploymentFactory
+    {
+        internal static FunctionConverter.ReferenceEventArgs NavigateWindow(ref FunctionConverter.ReferenceEventArgs? value) => value.GetValueOrDefault();
+    }
+
+    internal sealed class DiskScopeDeploymentFactory
+    {
+        internal static bool NavigateWindow(SolutionScope.DeviceToken<bool, string> match, string value) => match(value);
+    }
+
+    // Own helpers of the DF version (not in the first commit); behaviour worked out from the callers.
+    internal static class DirectoryFactory
+    {
+        /// <summary>The first character that a file name may not hold, or null when the name is valid
+        /// (AspectStream puts it into its "invalid character" message).</summary>
+        internal static string ToggleFile(string name)
+        {
+            int index = name.IndexOfAny(Path.GetInvalidFileNameChars());
+            return index < 0 ? null : name[index].ToString();
+        }
+    }
+
+    /// <summary>The 1C:Enterprise 8 user folders that the cleanup in DirectoryToken.12.cs prunes.</summary>
+    internal static class DeviceDictionary
+    {
+        /// <summary>Roaming user folder of 1C 8 (%APPDATA%\1C\1cv8).</summary>
+        internal static string ToggleFile() => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "1C", "1cv8");
+
+        /// <summary>Local user folder of 1C 8, the cache (%LOCALAPPDATA%\1C\1cv8).</summary>
+        internal static string NavigateWindow() => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "1C", "1cv8");
+
+        /// <summary>True for a per-infobase subfolder, whose name is the infobase id (a GUID).</summary>
+        internal static bool RemoveCommand(string dir) => Guid.TryParse(Path.GetFileName(dir), out _);
+    }
 }
