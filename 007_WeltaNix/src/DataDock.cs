@@ -167,7 +167,6 @@ namespace WeltaNix
     /// </summary>
     public interface DockingPaneSettings
     {
-        internal static int NavigateWindow(int value) => System.Math.Abs(value);
         void DetachReference();
 
         void SplitTemplate();

@@ -14,6 +14,11 @@ using System.Windows.Forms;
 
 namespace WeltaNix
 {
+    internal sealed class DockingPaneSettings
+    {
+        internal static int NavigateWindow(int value) => Math.Abs(value);
+    }
+
     internal sealed class DriveManager
     {
         internal static Exception NavigateWindow(string message) => new Exception(message);
