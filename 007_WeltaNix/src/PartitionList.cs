@@ -40,6 +40,18 @@ namespace WeltaNix
 			this.value = newValue;
 		}
 
+		/// <summary>The settings file of this name in the data folder: loaded when it exists, else the defaults.</summary>
+		internal static PartitionList<A> Open(string name)
+		{
+			string path = Path.Combine(ViewList.OpenDomain(), name);
+			PartitionList<A> list = new PartitionList<A>(path);
+			if (File.Exists(path))
+				list.ConnectProject();
+			else
+				list.HideReference();
+			return list;
+		}
+
 		/// <summary>
 		/// Resets to a fresh default instance and marks it loaded, so it can be saved.
 		/// </summary>

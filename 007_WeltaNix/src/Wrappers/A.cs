@@ -807,40 +807,8 @@ namespace WeltaNix
     /// <summary>Ascii85 text, as StreamService's stored values are written (see 011's TextNormalizer2).</summary>
     internal static class Ascii85
     {
-        /// <summary>
-        /// Whether text is well-formed Ascii85: characters '!'..'u', 'z' for four zero bytes (only
-        /// between groups), white space ignored, each group within 32 bits, no last group of one
-        /// character. Null is not valid.
-        /// </summary>
-        internal static bool IsValid(string text)
-        {
-            if (text == null)
-                return false;
-            ulong value = 0;
-            int count = 0;
-            foreach (char c in text)
-            {
-                if (char.IsWhiteSpace(c))
-                    continue;
-                if (c == 'z' && count == 0)
-                    continue;
-                if (c < '!' || c > 'u')
-                    return false;
-                value = value * 85 + (ulong)(c - '!');
-                if (++count == 5)
-                {
-                    if (value > uint.MaxValue)
-                        return false;
-                    value = 0;
-                    count = 0;
-                }
-            }
-            if (count == 1)
-                return false;
-            for (int j = count; count > 0 && j < 5; j++)
-                value = value * 85 + 84;
-            return value <= uint.MaxValue;
-        }
+        /// <summary>Whether text is well-formed Ascii85; null is not.</summary>
+        internal static bool IsValid(string text) => App.InstanceHolders.TextNormalizer2.IsAscii85(text);
     }
 
     internal sealed class AssistantSetDeploymentFactory

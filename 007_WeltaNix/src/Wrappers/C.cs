@@ -188,21 +188,10 @@ namespace WeltaNix
     /// </summary>
     internal sealed class ConnectionQueue
     {
-        private static readonly PartitionList<Settings> store = Open();
+        private static readonly PartitionList<Settings> store = PartitionList<Settings>.Open("Settings");
 
         /// <summary>The loaded settings; the same object get_RemoveCommand returns.</summary>
         internal static readonly Settings RemoveCommand = store.get_RemoveCommand();
-
-        private static PartitionList<Settings> Open()
-        {
-            string path = System.IO.Path.Combine(ViewList.OpenDomain(), "Settings");
-            PartitionList<Settings> list = new PartitionList<Settings>(path);
-            if (System.IO.File.Exists(path))
-                list.ConnectProject();
-            else
-                list.HideReference();
-            return list;
-        }
 
         internal static Settings get_RemoveCommand() => RemoveCommand;
 

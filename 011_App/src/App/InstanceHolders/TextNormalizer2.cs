@@ -74,6 +74,14 @@ namespace App.InstanceHolders
 			return text.ToString();
 		}
 
+		/// <summary>Whether text is well-formed Ascii85 ('!'..'u', 'z' between groups, white space ignored,
+		/// each group within 32 bits, no last group of one character); null is not.</summary>
+		public static bool IsAscii85(string text)
+		{
+			byte[] data;
+			return text != null && TryFromAscii85(text, out data);
+		}
+
 		private static bool TryFromAscii85(string text, out byte[] data)
 		{
 			data = null;
