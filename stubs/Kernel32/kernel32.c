@@ -12,3 +12,61 @@ unsigned int SetErrorMode(unsigned int mode)
     error_mode = mode;
     return previous;
 }
+
+/* The library loader calls (the 1C connector loads comcntr.dll by path): over dlopen/dlsym, the
+   path converted from UTF-16 to the UTF-8 that Linux file names use. SetDllDirectory only keeps
+   the folder: dlopen is always given a full path here. */
+#include <dlfcn.h>
+#include <stdint.h>
+#include <stddef.h>
+
+static char dll_directory[4096];
+
+static void to_utf8(const uint16_t *text, char *out, size_t size)
+{
+    size_t length = 0;
+    for (; *text && length + 4 < size; text++)
+    {
+        uint32_t c = *text;
+        if (c < 0x80)
+            out[length++] = (char)c;
+        else if (c < 0x800)
+        {
+            out[length++] = (char)(0xC0 | (c >> 6));
+            out[length++] = (char)(0x80 | (c & 63));
+        }
+        else
+        {
+            out[length++] = (char)(0xE0 | (c >> 12));
+            out[length++] = (char)(0x80 | ((c >> 6) & 63));
+            out[length++] = (char)(0x80 | (c & 63));
+        }
+    }
+    out[length] = 0;
+}
+
+int SetDllDirectoryW(const uint16_t *path)
+{
+    if (!path)
+        dll_directory[0] = 0;
+    else
+        to_utf8(path, dll_directory, sizeof dll_directory);
+    return 1;
+}
+
+void *LoadLibraryW(const uint16_t *path)
+{
+    char file[4096];
+    to_utf8(path, file, sizeof file);
+    return dlopen(file, RTLD_NOW);
+}
+
+void *GetProcAddress(void *module, const char *name)
+{
+    return dlsym(module, name);
+}
+
+int FreeLibrary(void *module)
+{
+    return dlclose(module) == 0;
+}

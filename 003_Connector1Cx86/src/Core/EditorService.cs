@@ -17,12 +17,12 @@ namespace Connector1Cx86
         public enum PluginProvider { windowInstance }
 
         /// <summary>
-        /// The working folder: the TempFolder option of the command line (002's DeploymentSite),
+        /// The working folder: the temp-folder option of the command line (002's DeploymentSite, its hidden name as held),
         /// else the process's current folder.
         /// </summary>
         public static string UncheckPane(PluginProvider kind)
         {
-            string folder = QueueEditor.firstGenerator?.ShowAction("TempFolder");
+            string folder = QueueEditor.firstGenerator?.ShowAction(ActivatorService.SortPane(307539, "dForeTlmpe", 335759));
             return string.IsNullOrEmpty(folder) ? Environment.CurrentDirectory : folder;
         }
 
@@ -81,11 +81,11 @@ namespace Connector1Cx86
         /// <summary>A copy of a contract object.</summary>
         public static T ListOptions<T>(T value) => Serializer.DeepClone(value);
 
-        /// <summary>Class id of the COM connector of this platform version (V83.COMConnector ...), as registered for all users.</summary>
-        public static string TestBookmark(string version) => FreeContext(Microsoft.Win32.Registry.ClassesRoot, "V" + version + ".COMConnector\\CLSID");
+        /// <summary>Class id of the COM connector of this platform version ("V", the version and the connector's name as the code holds it), as registered for all users.</summary>
+        public static string TestBookmark(string version) => FreeContext(Microsoft.Win32.Registry.ClassesRoot, "V" + version + EditorQueue.UnregisterAddin("MnretoOo.nCCc", 1184196) + "\\CLSID");
 
         /// <summary>The same lookup in the current user's classes (a per-user registration).</summary>
-        public static string SortDrive(string version) => FreeContext(Microsoft.Win32.Registry.CurrentUser, "Software\\Classes\\V" + version + ".COMConnector\\CLSID");
+        public static string SortDrive(string version) => FreeContext(Microsoft.Win32.Registry.CurrentUser, "Software\\Classes\\V" + version + EditorQueue.UnregisterAddin("MnretoOo.nCCc", 1184196) + "\\CLSID");
 
         private static string FreeContext(RegistryKey root, string path)
         {

@@ -12,6 +12,12 @@ using System.Xml;
 
 namespace Connector1Cx86
 {
+    internal sealed class ActivatorInfo
+    {
+        internal static bool ShowAction(ResourceSet layout) => layout.nextColor;
+        internal static bool BuildFunction(MethodLayout layout) => layout.windowInstance;
+    }
+
     internal sealed class ActionAttribute
     {
         internal static string FreeContext(PageStack page) => page.LastUsedClient;

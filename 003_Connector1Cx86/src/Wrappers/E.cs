@@ -24,7 +24,8 @@ namespace Connector1Cx86
 
     internal sealed class EditorDictionary
     {
-        internal static int FreeContext(object value) => System.Runtime.InteropServices.Marshal.ReleaseComObject(value);
+        // A managed target (the 1C stand-in on Mono) holds no COM count: 0.
+        internal static int FreeContext(object value) => System.Runtime.InteropServices.Marshal.IsComObject(value) ? System.Runtime.InteropServices.Marshal.ReleaseComObject(value) : 0;
     }
 
     internal sealed class EditorInfo

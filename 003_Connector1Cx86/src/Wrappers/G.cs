@@ -34,7 +34,8 @@ namespace Connector1Cx86
 
     internal sealed class GroupScope
     {
-        internal static int FreeContext(object value) => System.Runtime.InteropServices.Marshal.FinalReleaseComObject(value);
+        // A managed target (the 1C stand-in on Mono) holds no COM count: 0.
+        internal static int FreeContext(object value) => System.Runtime.InteropServices.Marshal.IsComObject(value) ? System.Runtime.InteropServices.Marshal.FinalReleaseComObject(value) : 0;
     }
 
     internal sealed class GroupSet

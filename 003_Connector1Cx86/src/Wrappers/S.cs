@@ -34,7 +34,8 @@ namespace Connector1Cx86
 
     internal sealed class SelectionInfo
     {
-        internal static object FreeContext(Type type, string name, BindingFlags flags, Binder binder, object target, object[] args) => type.InvokeMember(name, flags, binder, target, args);
+        // Instance is added for a managed target (the 1C stand-in on Mono): IDispatch ignores it, reflection needs it.
+        internal static object FreeContext(Type type, string name, BindingFlags flags, Binder binder, object target, object[] args) => type.InvokeMember(name, flags | BindingFlags.Instance, binder, target, args);
     }
 
     internal sealed class SelectionOptions
