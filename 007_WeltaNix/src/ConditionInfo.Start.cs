@@ -48,6 +48,11 @@ namespace WeltaNix
             categoryLength = editors[0];
             namesInitialized = editors.Count == 1 ? AssistantTable.addressLength : AssistantTable.categoryLength;
             PrintToolbar(categoryLength);
+            // The page flags of the other entries: a flag they do not share is left as each has it.
+            for (int i = 1; i < editors.Count; i++)
+                variableInitialized.BatchBuildDisk(editors[i].categoryLength.activeFont);
+            if (editors.Count > 1)
+                RemoveMemory();
             if (namesInitialized == AssistantTable.addressLength)
                 activeUserData.Text = categoryLength.messageInitialized;
             foreach (Control control in flowLayoutPanel1.Controls)

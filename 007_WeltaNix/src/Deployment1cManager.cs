@@ -896,7 +896,7 @@ namespace WeltaNix
 	}
 	internal sealed class ComponentEditorDeploymentFactory
 	{
-	    internal static bool NavigateWindow(System.ComponentModel.BackgroundWorker worker) => !worker.IsBusy;
+	    internal static bool NavigateWindow(System.ComponentModel.BackgroundWorker worker) => worker.IsBusy;
 		protected internal static readonly ComponentEditorDeploymentFactory addressLength = new ComponentEditorDeploymentFactory();
 	}
 	internal sealed class ComponentEventArgsDeploymentFactory

@@ -102,6 +102,7 @@ namespace WeltaNix
 
     sealed class ConditionDictionaryDeploymentFactory
     {
+        internal static ReportData NavigateWindow(FunctionConverter.ProcessEditor editor, VectorService session) => new ReportData(editor, session);
         internal static readonly ConditionDictionaryDeploymentFactory addressLength;
     }
 
@@ -268,6 +269,7 @@ namespace WeltaNix
 
     sealed class ConditionTableDeploymentFactory
     {
+        internal static long ToggleFile(ConnectionToken token) => token.categoryLength;
         /// <summary>
         /// The class is sealed, so "protected internal" is effectively "internal". Both fields stay
         /// null.
@@ -478,6 +480,7 @@ namespace WeltaNix
     sealed class ConfigSetDeploymentFactory
     {
         internal static void RemoveCommand(System.Windows.Forms.Timer timer) => timer.Stop();
+        internal static void RemoveCommand(System.Timers.Timer timer) => timer.Stop();
         internal static readonly ConfigSetDeploymentFactory addressLength;
         protected internal static readonly ConfigSetDeploymentFactory categoryLength;
     }

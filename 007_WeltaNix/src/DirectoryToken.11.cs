@@ -26,7 +26,7 @@ namespace WeltaNix
 				ListBuilder(closure.addressLength, infobase, operation);
 				if (!infobase.categoryLength.nextPropStore)
 				{
-					if (infobase.windowSet == FunctionConverter.ProcessEditor.BoServerType.BstWindows)
+					if (infobase.windowSet == FunctionConverter.BaseVersion.Ver1C8)
 					{
 						EditDockingPane(closure.addressLength, settings);
 					}
@@ -250,7 +250,7 @@ namespace WeltaNix
 						// The whole cleanup block runs even when the job failed or was cancelled,
 						// so any step here must tolerate a half-finished job with partly filled
 						// menuSettings and result.
-						if (storeSettings.versionInitialized && infobase.windowSet == FunctionConverter.ProcessEditor.BoServerType.BstWindows && operation.variableToken == VectorService.BaseOperation.BoUpdate)
+						if (storeSettings.versionInitialized && infobase.windowSet == FunctionConverter.BaseVersion.Ver1C8 && operation.variableToken == VectorService.BaseOperation.BoUpdate)
 						{
 							if (result.FormatActivator() || result.CopyRegistry())
 							{

@@ -1006,8 +1006,13 @@ namespace WeltaNix
         }
 
         /// <summary>The start of the period (week from Monday, month, quarter or year) that holds the date.</summary>
-        private static DateTime JoinResource(DateTime date, bool isWeek, bool isMonth, bool isQuarter, bool isYear, bool unused)
+        private static DateTime JoinResource(DateTime date, bool isWeek, bool isMonth, bool isQuarter, bool isYear, PeriodShift shift)
         {
+            int days = shift?.addressLength ?? 0;
+            if (days != 0)
+            {
+                return JoinResource(date.AddDays(-days), isWeek, isMonth, isQuarter, isYear, null).AddDays(days);
+            }
             if (isYear)
             {
                 return new DateTime(date.Year, 1, 1);
@@ -1285,11 +1290,11 @@ namespace WeltaNix
 
         /// <summary>
         /// True when the work is done in the local work folder rather than in place: a server
-        /// base, a forced local copy, or a base in a network folder.
+        /// base, work under another account, or a base in a network folder.
         /// </summary>
-        public static bool SelectVector(FunctionConverter.ProcessEditor editor, string directory, bool serverBase, bool localCopy)
+        public static bool SelectVector(FunctionConverter.ProcessEditor editor, string directory, bool serverBase, ToolboxInfo account)
         {
-            return serverBase || localCopy || editor.uriSet || (directory ?? string.Empty).StartsWith(@"\\", StringComparison.Ordinal);
+            return serverBase || (account != null && !account.BatchBuildDisk()) || editor.uriSet || (directory ?? string.Empty).StartsWith(@"\\", StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -1327,6 +1332,7 @@ namespace WeltaNix
         internal sealed class f
         {
             public static readonly f addressLength = new f();
+            public static StreamQueue.PageDictionary versionInitialized;
             public static ControlEditor.ToolbarTree categoryLength;
             public static Comparison<string> namesInitialized;
             public static Comparison<string> parentOptions;
@@ -1376,6 +1382,15 @@ namespace WeltaNix
             internal int ResolveAddin(string left, string right) => OldestFirst(left, right);
 
             internal int RegisterForm(string left, string right) => OldestFirst(left, right);
+
+            /// <summary>A test download only proves the file can be fetched: what it wrote is removed again.</summary>
+            internal void RemoveDirectory(string path)
+            {
+                if (Directory.Exists(path))
+                    Directory.Delete(path, true);
+                else if (File.Exists(path))
+                    File.Delete(path);
+            }
 
             internal int PrintMenu(string left, string right) => OldestFirst(left, right);
 

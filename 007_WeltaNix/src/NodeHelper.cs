@@ -7,7 +7,7 @@ namespace WeltaNix
     /// <summary>
     /// Класс для работы со строками/массивами байт/потоками
     /// </summary>
-    public static class NodeHelper
+    public partial class NodeHelper : Form
     {
         /// <summary>
         /// Разбивает массив байт на строки

@@ -344,7 +344,7 @@ namespace WeltaNix
 			// "from", "to", and three values.
 			var periods = QueueSiteDeploymentFactory.NavigateWindow();
 			var lines = DirectoryQueue.NavigateWindow(ControlEditor.ExitPciture(ImageStack.NavigateWindow(path, DeviceType.ExitPciture("tnda.atsiBeSstYge", 1064738548)), true, true));
-			var enumerator = lines.GetEnumerator();
+			var enumerator = lines;
 			try
 			{
 				while (Memory.NavigateWindow(ref enumerator))

@@ -666,6 +666,7 @@ namespace WeltaNix
 
     internal sealed class ServerTokenDeploymentFactory
     {
+        internal static System.Version NavigateWindow(string text) => System.Version.Parse(text);
         internal static readonly ServerTokenDeploymentFactory addressLength = new ServerTokenDeploymentFactory();
     }
 
@@ -1110,6 +1111,7 @@ namespace WeltaNix
 
     internal sealed class StoreTableDeploymentFactory
     {
+        internal static System.Windows.Forms.Cursor NavigateWindow() => System.Windows.Forms.Cursors.Arrow;
         internal static readonly StoreTableDeploymentFactory addressLength = new StoreTableDeploymentFactory();
     }
 
@@ -1136,6 +1138,7 @@ namespace WeltaNix
 
     internal sealed class StreamAttributeDeploymentFactory
     {
+        internal static void NavigateWindow(string name, string value) => System.Environment.SetEnvironmentVariable(name, value);
         internal static readonly StreamAttributeDeploymentFactory addressLength = new StreamAttributeDeploymentFactory();
     }
 

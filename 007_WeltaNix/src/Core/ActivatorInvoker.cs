@@ -23,5 +23,23 @@ namespace WeltaNix
             messageCollection = options.variableSet;
             uriPosition = options.urlSet;
         }
+
+        /// <summary>The trigger as text for the Options' description: the start time, the end time when it has one, and the repetition numbers that are set.</summary>
+        public string ConnectProject()
+        {
+            string text = addressLength.ToString("HH:mm");
+            if (categoryLength > addressLength)
+            {
+                text += "-" + categoryLength.ToString("HH:mm");
+            }
+            foreach (int number in new[] { parentOptions, messageCollection, uriPosition })
+            {
+                if (number != 0)
+                {
+                    text += " /" + number;
+                }
+            }
+            return text;
+        }
     }
 }

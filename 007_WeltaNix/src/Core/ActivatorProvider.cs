@@ -4,9 +4,10 @@
 namespace WeltaNix
 {
     /// <summary>One row of a version list: its two cells.</summary>
+    [ProtoBuf.ProtoContract]
     public sealed class ActivatorProvider
     {
-        public string addressLength;
-        public string categoryLength;
+        [ProtoBuf.ProtoMember(1)] public string addressLength;
+        [ProtoBuf.ProtoMember(2)] public string categoryLength;
     }
 }

@@ -3,12 +3,13 @@
 
 namespace WeltaNix
 {
+    [ProtoBuf.ProtoContract]
     public sealed class ActivatorQueue
     {
         internal static ActivatorQueue ToggleFile() => new ActivatorQueue();
 
         /// <summary>The value edited in AspectStream's text box.</summary>
-        public string categoryLength;
+        [ProtoBuf.ProtoMember(1)] public string categoryLength;
 
         public ActivatorQueue()
         {

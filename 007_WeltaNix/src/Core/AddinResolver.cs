@@ -2,11 +2,12 @@
 namespace WeltaNix
 {
     /// <summary>One extra step of the update (Auxiliary_tasks.cs): a command line run when enabled.</summary>
+    [ProtoBuf.ProtoContract]
     public sealed class AddinResolver
     {
         /// <summary>The step is enabled (only enabled steps are run).</summary>
-        public bool parentOptions;
+        [ProtoBuf.ProtoMember(1)] public bool parentOptions;
         /// <summary>The command line of the step.</summary>
-        public string addressLength;
+        [ProtoBuf.ProtoMember(2)] public string addressLength;
     }
 }

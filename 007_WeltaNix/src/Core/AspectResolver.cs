@@ -3,7 +3,12 @@
 
 namespace WeltaNix
 {
-    public sealed class AspectResolver { }
+    /// <summary>A request to start a scheduled job now (AssistantSettings.HideDomain).</summary>
+    public sealed class AspectResolver
+    {
+        /// <summary>The name of the scheduler's task to start.</summary>
+        public string windowInstance;
+    }
 
     /// <summary>The state one recipient's mail keeps across the retries of its send (SolutionScope.CheckStore).</summary>
     internal sealed class AspectManager { }

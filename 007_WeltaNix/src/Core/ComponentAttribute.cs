@@ -3,11 +3,12 @@
 
 namespace WeltaNix
 {
-    public sealed class ComponentAttribute
+    [ProtoBuf.ProtoContract]
+    public class ComponentAttribute
     {
-        public string addressLength;
-        public string categoryLength;
-        public bool namesInitialized;
-        public bool parentOptions;
+        [ProtoBuf.ProtoMember(1)] public string addressLength;
+        [ProtoBuf.ProtoMember(2)] public string categoryLength;
+        [ProtoBuf.ProtoMember(3)] public bool namesInitialized;
+        [ProtoBuf.ProtoMember(4)] public bool parentOptions;
     }
 }

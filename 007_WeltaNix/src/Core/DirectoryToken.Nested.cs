@@ -104,7 +104,8 @@ namespace WeltaNix
             public bool nameHeader;
             public bool versionInitialized;
             public bool versionCount;
-            public bool variableInitialized;
+            /// <summary>Further infobases the update covers (their count is logged as "(+n)").</summary>
+            public List<string> variableInitialized = new List<string>();
             public bool windowInitialized;
         }
 
@@ -118,7 +119,8 @@ namespace WeltaNix
             public string uriPosition;
             public string messageCollection;
             public string handlerID;
-            public string windowHeader;
+            /// <summary>The open connection to the SQL server.</summary>
+            public System.Data.SqlClient.SqlConnection windowHeader;
             public string variableSet;
             public FunctionConverter.StubResolver categorySet;
             public PackageContext rootId;
@@ -137,9 +139,22 @@ namespace WeltaNix
             public string categoryLength;
             public string windowHeader;
             public string categorySet;
-            public bool lastOptions;
+            /// <summary>The account the folders are reached with (none by default).</summary>
+            public ToolboxInfo lastOptions = new ToolboxInfo(null, null);
             public List<FunctionConverter.RegistryToken> handlerID = new List<FunctionConverter.RegistryToken>();
-            public string windowInitialized;
+            /// <summary>The shift of the archive periods (days after the usual period start).</summary>
+            public PeriodShift windowInitialized = new PeriodShift();
+        }
+
+        /// <summary>A shift of the archive periods in days; 0 is the usual start (Monday, the 1st...).</summary>
+        public sealed class PeriodShift
+        {
+            public int addressLength;
+
+            /// <summary>True when there is no shift.</summary>
+            public bool RemoveCommand() => addressLength == 0;
+
+            public override string ToString() => addressLength.ToString();
         }
 
         /// <summary>An extension or file of an infobase listed in the settings.</summary>
@@ -201,7 +216,8 @@ namespace WeltaNix
         public sealed class MenuSettings
         {
             public string addressLength;
-            public string categoryLength;
+            /// <summary>The web-path mode the copy was made with.</summary>
+            public int categoryLength;
             public string namesInitialized;
             public bool parentOptions;
             public string uriPosition;
@@ -233,9 +249,13 @@ namespace WeltaNix
             }
         }
 
-        /// <summary>Contents of a dump file read back (see DirectoryToken.8/17).</summary>
+        /// <summary>Contents of a dump file read back (see DirectoryToken.8/17): the entries it lists.</summary>
         public sealed class FormTable
         {
+            public List<string> addressLength = new List<string>();
+
+            /// <summary>The entries, passed after the fixed arguments of the designer run that applies them.</summary>
+            public IEnumerable<string> ClearClient() => addressLength;
         }
 
         /// <summary>Result of a package load.</summary>
@@ -285,6 +305,18 @@ namespace WeltaNix
             public BitmapResolver uriPosition;
             public VectorService rootId;
             public OptionsSite.UpdateTest handlerID;
+            /// <summary>The signed-in session of the test.</summary>
+            internal LineStack namesInitialized;
+
+            /// <summary>
+            /// Records a failure of one item: written to the log as an error line (as the other
+            /// failures of the update steps are) and the package marked as failed; the loop goes on.
+            /// </summary>
+            public void CopyRegistry(string message)
+            {
+                parentOptions.cancelCache = true;
+                MenuLayoutDeploymentFactory.NavigateWindow(uriPosition, BitmapToken.NavigateWindow(DeviceType.ExitPciture("l='rsecs<nd saa>'p", 1872384243), message, DeviceType.ExitPciture("nap<>s/", 171770929)), false, true, true, false);
+            }
         }
 
         public sealed class FunctionStack
@@ -338,21 +370,31 @@ namespace WeltaNix
             }
         }
 
-        /// <summary>The SQL server connection of the settings (server and database names).</summary>
+        /// <summary>
+        /// The account (user and password) an OutlineContext is opened with to reach the work folders;
+        /// from the settings, or none.
+        /// </summary>
         public sealed class ToolboxInfo
         {
             private readonly string server;
             private readonly string database;
 
-            internal ToolboxInfo(ConnectionQueue.Settings settings)
+            internal ToolboxInfo(ConnectionQueue.Settings settings) : this(settings.sqlServer, settings.sqlDatabase)
             {
-                server = settings.sqlServer;
-                database = settings.sqlDatabase;
+            }
+
+            internal ToolboxInfo(string user, string password)
+            {
+                server = user;
+                database = password;
             }
 
             public string HideReference() => server;
 
             public string IncreaseDeployment() => database;
+
+            /// <summary>True when no account is set, so the current one is used.</summary>
+            public bool BatchBuildDisk() => string.IsNullOrEmpty(server);
         }
 
         public sealed class StreamTable
@@ -377,6 +419,9 @@ namespace WeltaNix
         {
             /// <summary>The form's name in its slot.</summary>
             public string addressLength;
+
+            /// <summary>True for the form of this slot (matched by its name, as Toolbar.ToString shows it first).</summary>
+            public bool NavigateWindow(Toolbar form) => form != null && string.Equals(form.messageCollection, addressLength, StringComparison.OrdinalIgnoreCase);
         }
     }
 }

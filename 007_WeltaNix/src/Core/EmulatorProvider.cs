@@ -3,12 +3,13 @@
 
 namespace WeltaNix
 {
+    [ProtoBuf.ProtoContract]
     public sealed class EmulatorProvider
     {
-        public string addressLength;
-        public string categoryLength;
-        public string namesInitialized;
-        public string parentOptions;
-        public string uriPosition;
+        [ProtoBuf.ProtoMember(1)] public string addressLength;
+        [ProtoBuf.ProtoMember(2)] public string categoryLength;
+        [ProtoBuf.ProtoMember(3)] public string namesInitialized;
+        [ProtoBuf.ProtoMember(4)] public string parentOptions;
+        [ProtoBuf.ProtoMember(5)] public string uriPosition;
     }
 }

@@ -155,17 +155,256 @@ namespace WeltaNix
             public void EnableWindow(string category) => domainCategory = category;
             /// <summary>Updates are switched off until the stored date.</summary>
             public bool PublishEmulator() => categoryLength.uriEnabled > DateTime.Now;
+            /// <summary>Value of the record's own placeholder in an action's text (DirectoryToken.15 fills it in).</summary>
+            public string PrintConnection;
+            // Kept while the program runs, not stored with the record.
+            private ClientOptions dbms;
+            private bool busy;
+            private DateTime infoRead;
+            private ServerInfo server;
+            /// <summary>The record's 1C server as kept by the program (server bases only): its name, admin user and password, port and data folder.</summary>
+            public sealed class ServerInfo
+            {
+                public string categoryLength;
+                public string parentOptions;
+                public string uriPosition;
+                public int namesInitialized;
+                public string windowHeader;
+            }
+            /// <summary>The 1C server of a server base (null for a file base), made on first use from the path's server part.</summary>
+            public ServerInfo ProcessProcess()
+            {
+                if (!uriSet)
+                {
+                    return null;
+                }
+                if (server == null)
+                {
+                    server = new ServerInfo { categoryLength = ServerPart() };
+                }
+                return server;
+            }
+            /// <summary>Redraws the record's node on the thread of its tree (jobs change the record from worker threads).</summary>
+            private void Redraw()
+            {
+                System.Windows.Forms.TreeView tree = node?.TreeView;
+                if (tree != null && tree.InvokeRequired)
+                {
+                    tree.BeginInvoke((Action)DeployIcon);
+                }
+                else
+                {
+                    DeployIcon();
+                }
+            }
+            private string ServerPart()
+            {
+                string text = path ?? string.Empty;
+                int slash = text.IndexOf('\\');
+                return slash < 0 ? text : text.Substring(0, slash);
+            }
+            /// <summary>True when the record keeps its own cluster address apart from the path's server (old records carried it in parentWindow).</summary>
+            public bool Increase() => categoryLength.uriSet && !string.IsNullOrEmpty(categoryLength.lastColor);
+            /// <summary>The cluster address, "server[:port]": the record's own one, else the server part of the path.</summary>
+            public string RegisterMemory() => Increase() ? categoryLength.lastColor : ServerPart();
+            /// <summary>The text shown for the record in the list's first column: its caption, else its folder name.</summary>
+            public string AllocateView() => string.IsNullOrEmpty(messageInitialized) ? UncheckView() : messageInitialized;
+            /// <summary>The configuration the base holds, name and version, as last read.</summary>
+            public string SortDatabase() => ((rootFilter ?? string.Empty) + " " + (handlerEnabled ?? string.Empty)).Trim();
+            /// <summary>True when the configuration's name and version have been read (the update search can use them without starting the platform).</summary>
+            public bool ClosePage() => !string.IsNullOrEmpty(rootFilter) && !string.IsNullOrEmpty(handlerEnabled);
+            /// <summary>True when a file base's folder was written after the configuration details were read, so they may be out of date.</summary>
+            public bool OpenCommand()
+            {
+                if (uriSet || !System.IO.Directory.Exists(path ?? string.Empty))
+                {
+                    return false;
+                }
+                return System.IO.Directory.GetLastWriteTime(path) > infoRead;
+            }
+            /// <summary>The record's marker "[р]" in the list and tree: an operation runs on the base now.</summary>
+            public bool HideSolution() => busy;
+            /// <summary>An operation starts on the base's files (working folder, copy, restore).</summary>
+            public void ProcessDevice()
+            {
+                busy = true;
+                Redraw();
+            }
+            /// <summary>Notes the time the base's details (configuration, DBMS settings) were last read or set.</summary>
+            public void EditMemory()
+            {
+                infoRead = DateTime.Now;
+                Redraw();
+            }
+            /// <summary>The operation on the base is over: clears the busy mark and reads a file base's size and date again.</summary>
+            public void JoinControl()
+            {
+                busy = false;
+                if (!uriSet && System.IO.Directory.Exists(path ?? string.Empty))
+                {
+                    long size = 0;
+                    DateTime date = DateTime.MinValue;
+                    foreach (string file in System.IO.Directory.GetFiles(path))
+                    {
+                        System.IO.FileInfo info = new System.IO.FileInfo(file);
+                        size += info.Length;
+                        if (info.LastWriteTime > date)
+                        {
+                            date = info.LastWriteTime;
+                        }
+                    }
+                    childColor = size;
+                    cancelCollection = date;
+                }
+                Redraw();
+            }
+            /// <summary>Forgets what was worked out from the base's path (DBMS settings, server), e.g. after the path changed.</summary>
+            public void DisableEditor()
+            {
+                dbms = null;
+                server = null;
+                Redraw();
+            }
+            /// <summary>The DBMS settings of the base (server, user, password, kind) when they are switched on (nodeCount), else null.</summary>
+            public ClientOptions UpdateReference()
+            {
+                dbms = nodeCount ? new ClientOptions
+                {
+                    categoryLength = categoryLength.cancelCache == DatabaseTable.addressLength ? ClientOptions.BitmapSerializer.addressLength : ClientOptions.BitmapSerializer.categoryLength,
+                    namesInitialized = valuesHandle,
+                    parentOptions = lastUserData,
+                    uriPosition = activeUrl,
+                    ClearClient = categoryLength.activeUrl
+                } : null;
+                return dbms;
+            }
+            /// <summary>The DBMS settings for a backup or restore; a record without them gets empty ones.</summary>
+            public ClientOptions ViewBitmap() => dbms ?? UpdateReference() ?? new ClientOptions();
+            /// <summary>Works out the values that the shown columns need: the busy mark redraw and the DBMS server.</summary>
+            public void ExitQueue(bool marker, bool dbmsServer)
+            {
+                if (dbmsServer)
+                {
+                    UpdateReference();
+                }
+                if (marker)
+                {
+                    Redraw();
+                }
+            }
+            /// <summary>Takes the stored parameters of another record (new records of a group copy the first one's).</summary>
+            public void HideDatabase(ProcessEditor source, object unused)
+            {
+                categoryLength = (Parameters)source.categoryLength.MemberwiseCopy();
+            }
+            /// <summary>True when the record has user data lines ("name=value") that AttachMemory puts into a command.</summary>
+            public bool AllocateAssistant() => categoryLength.currentUserData != null && categoryLength.currentUserData.Count > 0;
+            /// <summary>
+            /// Puts the record's user data ("name=value" lines, as %name%) and the process environment into a command,
+            /// and gives the folder the command runs in: a file base's own folder, none for a server base.
+            /// </summary>
+            public void AttachMemory(ref string command, out string workDirectory, VectorService service)
+            {
+                if (AllocateAssistant())
+                {
+                    foreach (string line in categoryLength.currentUserData)
+                    {
+                        int equals = (line ?? string.Empty).IndexOf('=');
+                        if (equals > 0)
+                        {
+                            command = command.Replace("%" + line.Substring(0, equals).Trim() + "%", line.Substring(equals + 1));
+                        }
+                    }
+                }
+                command = Environment.ExpandEnvironmentVariables(command ?? string.Empty);
+                workDirectory = uriSet ? string.Empty : HideComponent(service);
+            }
+            /// <summary>
+            /// Fills a command's numbered items {0}..{6} with the run's values: the platform's program, its version,
+            /// the user, the password, the extra keys, the extra text and the short version.
+            /// </summary>
+            public void JoinResource(ref string command, string program, string version, string user, string password, string keys, string extra, string shortVersion, VectorService service)
+            {
+                string[] values = { program, version, user, password, keys, extra, shortVersion };
+                for (int i = 0; i < values.Length; i++)
+                {
+                    command = command.Replace("{" + i + "}", values[i] ?? string.Empty);
+                }
+            }
+            /// <summary>
+            /// The name of a backup file: the prefix, the base (long form: caption and folder name, short form: folder
+            /// name) and the time; characters a file name cannot hold become '_', blanks the given character.
+            /// </summary>
+            public string SearchPath(string prefix, DateTime time, bool longName, char? blank)
+            {
+                string name = (prefix ?? string.Empty) + (longName && AllocateView() != UncheckView() ? AllocateView() + "_" : string.Empty) + UncheckView() + "_" + time.ToString("yyyy-MM-dd_HH-mm-ss");
+                foreach (char c in System.IO.Path.GetInvalidFileNameChars())
+                {
+                    name = name.Replace(c, '_');
+                }
+                return blank.HasValue ? name.Replace(' ', blank.Value) : name;
+            }
+            /// <summary>The name of a period's archive copy: the base's name and the period the date falls in (year, quarter, month or week).</summary>
+            public string ProcessDomain(bool quarter, bool year, bool month, bool week, bool longName, bool loadActivity, bool stagingOption, DateTime date, object unused)
+            {
+                string period = year ? date.ToString("yyyy")
+                    : quarter ? date.Year + "-Q" + ((date.Month - 1) / 3 + 1)
+                    : month ? date.ToString("yyyy-MM")
+                    : date.Date.AddDays(-(((int)date.DayOfWeek + 6) % 7)).ToString("yyyy-MM-dd");
+                string name = SearchPath(null, date, longName, null);
+                return name.Substring(0, name.Length - 20) + "_" + period;
+            }
+            /// <summary>Writes the record's base and the reason last noted for it (ListPath) to the log.</summary>
+            public void ShowImage(bool withPath, DirectoryToken.BitmapResolver log, bool verbose, bool onlyFullReport, bool hidden, DirectoryToken.ImageSite flags)
+            {
+                if (log == null)
+                {
+                    return;
+                }
+                if (withPath || verbose)
+                {
+                    log(HideComponent(null), onlyFullReport, true, true, hidden);
+                }
+                if (!string.IsNullOrEmpty(lastReason))
+                {
+                    log(lastReason, onlyFullReport, true, true, hidden);
+                }
+            }
+            /// <summary>True when packages may be loaded into the base now (its updates are not switched off).</summary>
+            public bool UncheckBookmark() => !PublishEmulator();
+            /// <summary>True while the base's updates are switched off, so a failed step may be passed over.</summary>
+            public bool CleanClient() => PublishEmulator();
+            /// <summary>A step was passed over: the configuration details count as out of date (OpenCommand) until read again.</summary>
+            public void ReduceAspect() => infoRead = DateTime.MinValue;
+            /// <summary>The folder that holds a file base's folder; empty for a server base.</summary>
+            public string ExitPane() => uriSet ? string.Empty : SelectDisk();
+            /// <summary>The platform's connection keys for the base: "/D" and the folder for a 7.x platform, else /S or /F and the quoted path.</summary>
+            public string RemoveControl(string platformVersion)
+            {
+                bool old = windowSet == BaseVersion.Ver1C7 || (platformVersion ?? string.Empty).StartsWith("7", StringComparison.Ordinal);
+                return (old ? "/D" : QuoteConfig()) + "\"" + HideComponent(null) + "\"";
+            }
+            /// <summary>The wait mode a record gets when none is stored: the plain one.</summary>
+            public PartitionScope DisableDirectory() => new OptionsStack();
             public string GenerateForm;
             public string EnableToolbar;
             public bool get_DisablePciture() => DisablePciture;
             public bool get_SelectVector() => SelectVector;
             public string get_GenerateForm() => GenerateForm;
             public string get_EnableToolbar() => EnableToolbar;
-            public sealed class Stub { }
+            /// <summary>Stored parameters as an older list saved them: with the record's id and the cluster address in parentWindow.</summary>
+            public sealed class Stub : Parameters
+            {
+                public string addressLength;
+                public string parentWindow;
+            }
             public enum BoServerType { BstWindows }
             /// <summary>The record's stored parameters (<see cref="categoryLength"/>).</summary>
-            public sealed class Parameters
+            [System.Xml.Serialization.XmlInclude(typeof(ConnectionScope))]
+            [System.Xml.Serialization.XmlInclude(typeof(OptionsStack))]
+            public class Parameters
             {
+                internal object MemberwiseCopy() => MemberwiseClone();
                 public List<PageTable> activeFont;
                 public bool? activeLock;
                 public bool activeUrl;
@@ -221,7 +460,7 @@ namespace WeltaNix
                 public bool reasonMap;
                 public string rootCancel;
                 public BuilderInfo rootHandler;
-                public string rootId;
+                public List<string> rootId = new List<string>();
                 public string rootUri;
                 public bool sessionCache;
                 public DateTime uriEnabled;
@@ -279,6 +518,11 @@ namespace WeltaNix
             public int categoryLength;
             public int namesInitialized;
 
+            /// <summary>For XmlSerializer: every part missing until the stored ones are read.</summary>
+            public ViewHelper() : this(null)
+            {
+            }
+
             public ViewHelper(string text)
             {
                 string[] parts = (text ?? string.Empty).Split('.');
@@ -306,6 +550,9 @@ namespace WeltaNix
             /// <summary>Itself, or null when it holds only blanks.</summary>
             public VectorManager ToggleFile() => string.IsNullOrWhiteSpace(addressLength) ? null : this;
         }
+
+        /// <summary>The version text of an entry that is a plain folder of the user (no platform version).</summary>
+        public static readonly string categoryLength = string.Empty;
 
         /// <summary>Adds a record to a list of records.</summary>
         internal static void HideReference(List<ProcessEditor> list, ProcessEditor editor) => list.Add(editor);

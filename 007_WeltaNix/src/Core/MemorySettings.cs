@@ -7,6 +7,6 @@ namespace WeltaNix
     public sealed class MemorySettings
     {
         public bool addressLength;
-        public List<NodeQueue> categoryLength;
+        public NodeQueue categoryLength;
     }
 }

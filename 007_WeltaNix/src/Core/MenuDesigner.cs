@@ -7,5 +7,9 @@ namespace WeltaNix
     /// <summary>A group of plugins listed in the plugin chooser (PluginStack).</summary>
     public sealed class MenuDesigner
     {
+        /// <summary>Name of the group.</summary>
+        public string addressLength;
+        /// <summary>The plugins of the group.</summary>
+        public System.Collections.Generic.List<ToolbarService> categoryLength = new System.Collections.Generic.List<ToolbarService>();
     }
 }

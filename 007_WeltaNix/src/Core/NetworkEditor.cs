@@ -171,13 +171,13 @@ namespace WeltaNix
         }
 
         /// <summary>Runs the archiver with the given command line; its output is logged when logOutput is set.</summary>
-        internal static int ExtractResource(VectorService service, DirectoryToken.DockingPaneConverter cancelled, string exePath, string workDir, DirectoryToken.BitmapResolver log, string arguments, bool hidden, bool logOutput)
+        internal static int ExtractResource(VectorService service, DirectoryToken.DockingPaneConverter cancelled, string workDir, string exePath, DirectoryToken.BitmapResolver log, string arguments, bool hidden, bool logOutput)
         {
             return RunProgram(cancelled, exePath, workDir, arguments, log, hidden, logOutput, 0);
         }
 
         /// <summary>Runs the archiver with the given command line without logging its output; a positive timeout stops it.</summary>
-        internal static int NavigateLine(VectorService service, DirectoryToken.DockingPaneConverter cancelled, string exePath, string workDir, string arguments, bool hidden, string input, int timeoutMs)
+        internal static int NavigateLine(VectorService service, DirectoryToken.DockingPaneConverter cancelled, string workDir, string exePath, string arguments, bool hidden, string input, int timeoutMs)
         {
             return RunProgram(cancelled, exePath, workDir, arguments, null, hidden, false, timeoutMs);
         }
@@ -252,6 +252,104 @@ namespace WeltaNix
             {
                 return null;
             }
+        }
+
+        /// <summary>
+        /// Runs a platform program (the designer) in the working folder with the command line and waits for it;
+        /// with verbose its output goes to the log. A nonzero exit code sets error. Returns the exit code.
+        /// </summary>
+        internal static int ResolveMenuItem(VectorService service, DirectoryToken.DockingPaneConverter cancelled, string workDir, string exePath, string arguments, DirectoryToken.BitmapResolver log, bool hidden, FunctionConverter.ProcessEditor editor, bool verbose, ref bool error, bool onlyFullReport, bool hiddenReport, AssistantQueue queue, string color, DirectoryToken.ToolbarSerializer serializer)
+        {
+            int exitCode = RunProgram(cancelled, exePath, workDir, arguments, log, true, verbose, 0);
+            if (exitCode != 0)
+            {
+                error = true;
+            }
+            return exitCode;
+        }
+
+        /// <summary>
+        /// Runs the platform of the package (its program in the platform folder) on the record's base with the
+        /// given command parts, the user and password and the extra keys, stopping it after the timeout in minutes.
+        /// Returns the exit code (-1 when stopped).
+        /// </summary>
+        internal static int ClearPackage(VectorService service, DirectoryToken.DockingPaneConverter cancelled, FunctionConverter.ProcessEditor editor, string user, string password, string[] parts, DirectoryToken.BitmapResolver log, double timeoutMinutes, string platformVersion, string platformFolder, bool hidden, int attempts, string[] keys, string outFile, string extra, int x, double y, object z)
+        {
+            string program = ImageStack.NavigateWindow(platformFolder, BitmapToken.NavigateWindow(DeviceType.ExitPciture("ib\\n", 563826), XmlFileOptions.nameInitialized, DeviceType.ExitPciture("x.ee", 250837156)));
+            System.Text.StringBuilder arguments = new System.Text.StringBuilder();
+            foreach (string part in parts ?? new string[0])
+            {
+                if (!string.IsNullOrEmpty(part))
+                    arguments.Append(part).Append(' ');
+            }
+            arguments.Append(editor.QuoteConfig()).Append('"').Append(editor.HideComponent(service)).Append('"');
+            if (!string.IsNullOrEmpty(user))
+                arguments.Append(" /N\"").Append(user).Append('"');
+            if (!string.IsNullOrEmpty(password))
+                arguments.Append(" /P\"").Append(password).Append('"');
+            foreach (string key in keys ?? new string[0])
+            {
+                if (!string.IsNullOrEmpty(key))
+                    arguments.Append(' ').Append(key);
+            }
+            int timeoutMs = timeoutMinutes > 0 ? (int)(timeoutMinutes * 60000) : 0;
+            return RunProgram(cancelled, program, ViewList.LoadConnection(), arguments.ToString(), log, hidden, log != null, timeoutMs);
+        }
+
+        /// <summary>True on Windows Vista or later (the roaming application data folder then sits two levels below the user's profile, not one).</summary>
+        internal static bool BatchBuildServer() => Environment.OSVersion.Version.Major >= 6;
+
+        /// <summary>The computer's name, with its domain when asked, and the user's name when asked.</summary>
+        internal static string ClearClient(bool withDomain, bool withUser)
+        {
+            string host = Environment.MachineName;
+            if (withDomain && !string.IsNullOrEmpty(Environment.UserDomainName))
+                host = Environment.UserDomainName + "\\" + host;
+            return withUser ? host + " (" + Environment.UserName + ")" : host;
+        }
+
+        /// <summary>True when Windows waits for a restart to finish installing updates.</summary>
+        internal static bool CloseRegistry()
+        {
+            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\WindowsUpdate\Auto Update\RebootRequired"))
+            {
+                return key != null;
+            }
+        }
+
+        /// <summary>The program's own name: used for its working folder inside a base's folder and for its scheduled tasks.</summary>
+        internal static string DisableFile() => Path.GetFileNameWithoutExtension(System.Windows.Forms.Application.ExecutablePath);
+
+        /// <summary>True when the file is a readable .NET assembly (an optional library of the program that is not damaged).</summary>
+        internal static bool FindResource(string path)
+        {
+            try
+            {
+                System.Reflection.AssemblyName.GetAssemblyName(path);
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>Removes the empty folders under a folder, deepest first.</summary>
+        internal static void InsertPciture(string root)
+        {
+            foreach (string dir in Directory.GetDirectories(root))
+            {
+                InsertPciture(dir);
+                if (!FormatQueue(dir))
+                    Directory.Delete(dir);
+            }
+        }
+
+        /// <summary>Lets a scheduled task run on battery power and keep running when the computer switches to it.</summary>
+        internal static void JoinBookmark(Microsoft.Win32.TaskScheduler.TaskSettings settings)
+        {
+            settings.DisallowStartIfOnBatteries = false;
+            settings.StopIfGoingOnBatteries = false;
         }
 
         /// <summary>Checks a condition the caller relies on (a debug assertion: no effect in a release build).</summary>

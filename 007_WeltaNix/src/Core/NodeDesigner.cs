@@ -5,9 +5,10 @@ using System.Collections.Generic;
 namespace WeltaNix
 {
     /// <summary>Candidate entry matched in Auxiliary_tasks.</summary>
+    [ProtoBuf.ProtoContract]
     internal sealed class NodeDesigner
     {
-        public string addressLength;
-        public string windowHeader;
+        [ProtoBuf.ProtoMember(1)] public string addressLength;
+        [ProtoBuf.ProtoMember(2)] public string windowHeader;
     }
 }

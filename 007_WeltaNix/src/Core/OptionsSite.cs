@@ -34,6 +34,17 @@ namespace WeltaNix
         public FormTree propStorePosition;
         /// <summary>The group's update-test settings; null when it has none.</summary>
         public UpdateTest activeFont;
+        /// <summary>The script a group of the script kind runs; null for the other kinds.</summary>
+        public Script queryAvailable;
+
+        /// <summary>The script of a group: its text.</summary>
+        public sealed class Script
+        {
+            public string addressLength;
+
+            /// <summary>The script's text; empty when none was written.</summary>
+            public string LoadConnection() => addressLength ?? string.Empty;
+        }
 
         /// <summary>The update test of a group: the site user and password, the target folder and the items to test.</summary>
         public sealed class UpdateTest

@@ -47,6 +47,7 @@ namespace WeltaNix
 
         public void Dispose()
         {
+            DomainToken.Release(this);
             if (connection != null)
             {
                 connection.Dispose();

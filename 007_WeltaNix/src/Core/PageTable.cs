@@ -11,6 +11,11 @@ namespace WeltaNix
         /// <summary>Which of the record's pages this is.</summary>
         public ClientEventArgs addressLength;
 
+        /// <summary>For XmlSerializer (the record's parameters are stored as XML).</summary>
+        public PageTable()
+        {
+        }
+
         public PageTable(ClientEventArgs kind)
         {
             addressLength = kind;

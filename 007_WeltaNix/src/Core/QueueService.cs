@@ -5,9 +5,10 @@ using System.Collections.Generic;
 namespace WeltaNix
 {
     /// <summary>An entry of the list ConditionInfo builds for an operation.</summary>
+    [ProtoBuf.ProtoContract]
     public sealed class QueueService
     {
-        public string addressLength;
-        public string categoryLength;
+        [ProtoBuf.ProtoMember(1)] public string addressLength;
+        [ProtoBuf.ProtoMember(2)] public string categoryLength;
     }
 }

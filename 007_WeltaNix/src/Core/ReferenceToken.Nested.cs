@@ -1,3 +1,4 @@
+using System;
 namespace WeltaNix
 {
     internal sealed partial class ReferenceToken
@@ -43,6 +44,18 @@ namespace WeltaNix
 
             /// <summary>Keeps the roots that could be found.</summary>
             internal bool AddProcess(string root) => !string.IsNullOrEmpty(root);
+
+            /// <summary>File bases (not uriSet): their database file date is read and they are sorted by it.</summary>
+            internal bool RegisterToolbox(FunctionConverter.ProcessEditor editor) => !editor.uriSet;
+
+            /// <summary>The file bases by the date of their database file, oldest first.</summary>
+            internal int ExtractToolbar(FunctionConverter.ProcessEditor left, FunctionConverter.ProcessEditor right) => DateTime.Compare(left.cancelCollection, right.cancelCollection);
+
+            /// <summary>The uriSet bases, which keep their order and come before the file bases.</summary>
+            internal bool SplitPath(FunctionConverter.ProcessEditor editor) => editor.uriSet;
+
+            /// <summary>The updates of the operation that were taken (the flag of the copy task).</summary>
+            internal bool FreeDirectory(DirectoryToken.SymbolQueue update) => update.uriPosition;
         }
     }
 }

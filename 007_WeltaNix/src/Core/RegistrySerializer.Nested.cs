@@ -3,7 +3,7 @@ using System.ComponentModel;
 
 namespace WeltaNix
 {
-    // State holders of the RegistrySerializer version-list loads (their background-work handlers are still missing).
+    // State holders of the RegistrySerializer version-list loads .
     public sealed partial class RegistrySerializer
     {
         /// <summary>State of the first version list: the form and the entries read.</summary>
@@ -26,6 +26,12 @@ namespace WeltaNix
             public BackgroundWorker addressLength;
             public FunctionManager categoryLength;
             public PaneToken namesInitialized;
+
+            /// <summary>Worker body: reads the list (no operation of its own runs meanwhile).</summary>
+            public void RemoveCommand(object sender, DoWorkEventArgs e)
+            {
+                e.Result = ConditionInfo.ListVersions(new VectorService(VectorService.XmlFileStream.addressLength, VectorService.BaseOperation.BoNone, 0, null, null, null, null));
+            }
         }
 
         /// <summary>State of the second version list: the form and the entries read.</summary>
@@ -48,6 +54,12 @@ namespace WeltaNix
             public BackgroundWorker addressLength;
             public FunctionManager categoryLength;
             public TemplateDesigner namesInitialized;
+
+            /// <summary>Worker body: reads the list (no operation of its own runs meanwhile).</summary>
+            public void RemoveCommand(object sender, DoWorkEventArgs e)
+            {
+                e.Result = ConditionInfo.ListSecondVersions(new VectorService(VectorService.XmlFileStream.addressLength, VectorService.BaseOperation.BoNone, 0, null, null, null, null));
+            }
         }
     }
 }

@@ -8,6 +8,8 @@ namespace WeltaNix.Properties
     {
         internal static Bitmap Collapse => new Bitmap(16, 16);
 
+        internal static Bitmap Down => new Bitmap(16, 16);
+
         internal static Bitmap Expand => new Bitmap(16, 16);
 
         internal static Bitmap Edit => new Bitmap(16, 16);

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 // Own class of the DF version that the first commit uses but does not hold; shape from its callers.
 namespace WeltaNix
 {
+    [ProtoBuf.ProtoContract]
     public sealed class SelectionEditor
     {
     }

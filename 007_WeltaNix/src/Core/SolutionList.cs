@@ -8,7 +8,7 @@ namespace WeltaNix
     public sealed class SolutionList
     {
         public AssemblyLoader addressLength;
-        public bool messageCollection;
+        public bool? messageCollection;
         public string parentOptions;
         public string uriPosition;
         public FunctionConverter.ReferenceEventArgs? rootId;

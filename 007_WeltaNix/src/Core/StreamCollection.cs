@@ -7,10 +7,10 @@ namespace WeltaNix
     /// <summary>Holder of the ActivityType kind that SolutionScope keeps.</summary>
     public sealed class StreamCollection
     {
-        public enum ActivityType
+        /// <summary>The entries gathered for one kind of job (SolutionScope.PageConverter).</summary>
+        internal sealed class ActivityType
         {
-            addressLength,
-            categoryLength
+            public List<PackageEditor.MemoryEventArgs> windowHeader = new List<PackageEditor.MemoryEventArgs>();
         }
     }
 }

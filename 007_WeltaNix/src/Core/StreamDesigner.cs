@@ -7,10 +7,10 @@ namespace WeltaNix
     /// <summary>Data shown by FormTree.</summary>
     public sealed class StreamDesigner
     {
-        public string variableSet;
-        public bool windowInitialized;
-        public string urlSet;
-        public string container;
+        public int variableSet;
+        public int windowInitialized;
+        public int urlSet;
+        public int container;
         public bool messageInitialized;
     }
 }

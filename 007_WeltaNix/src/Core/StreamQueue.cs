@@ -6,5 +6,7 @@ namespace WeltaNix
 {
     public sealed class StreamQueue
     {
+        /// <summary>Called with each file or folder a test download has written (DirectoryToken's update test removes it).</summary>
+        public delegate void PageDictionary(string path);
     }
 }

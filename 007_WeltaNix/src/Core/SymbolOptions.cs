@@ -12,5 +12,16 @@ namespace WeltaNix
             addressLength,
             categoryLength
         }
+
+        /// <summary>The install's kind.</summary>
+        internal NodeSite addressLength;
+        /// <summary>The install's own settings text; empty when it has none.</summary>
+        internal string categoryLength;
+
+        /// <summary>True when the install has no settings of its own.</summary>
+        internal bool ToggleFile() => string.IsNullOrEmpty(categoryLength);
+
+        /// <summary>The settings text written beside an update for an install of the kind that reads it.</summary>
+        internal static string RemoveCommand(SymbolOptions platform) => platform.categoryLength;
     }
 }

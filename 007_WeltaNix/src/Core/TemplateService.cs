@@ -18,5 +18,7 @@ namespace WeltaNix
         public string nameInitialized;
         public bool messageCollection;
         public bool uriPosition;
+        /// <summary>The server entry the settings name (nameInitialized) among the given ones; null when absent.</summary>
+        public EmulatorProvider CloseControl(List<EmulatorProvider> servers) => servers.Find(entry => entry.addressLength == nameInitialized);
     }
 }

@@ -9,5 +9,7 @@ namespace WeltaNix
     {
         /// <summary>Name of the plugin.</summary>
         public string addressLength;
+        /// <summary>The plugin's parts.</summary>
+        public System.Collections.Generic.List<ComponentLayout> categoryLength = new System.Collections.Generic.List<ComponentLayout>();
     }
 }

@@ -93,6 +93,64 @@ namespace WeltaNix
         public SolutionList BuildDockingPane() => solution;
         /// <summary>The operation's mail settings.</summary>
         public TemplateService CloneForm() => mail;
+        private readonly System.Text.StringBuilder details = new System.Text.StringBuilder();
+        private DateTime detailsShown;
+        private string logFile;
+        /// <summary>The operation's name (its kind without the prefix).</summary>
+        public string BuildAssistant() => variableToken.ToString().Substring(2);
+        /// <summary>The operation as named in a mail subject: the computer and the operation.</summary>
+        public string PublishActivator() => Environment.MachineName + ": " + BuildAssistant();
+        /// <summary>True when the operation noted warnings.</summary>
+        public bool CleanAddin() => messageCollection.Count > 0;
+        /// <summary>The operation's log file (HTML), one per run, in the program's Logs folder.</summary>
+        public string EnableNetwork()
+        {
+            if (logFile == null)
+            {
+                string folder = System.IO.Path.Combine(ViewList.OpenDomain(), "Logs");
+                System.IO.Directory.CreateDirectory(folder);
+                DateTime start = filterAvailable == default(DateTime) ? DateTime.Now : filterAvailable;
+                logFile = System.IO.Path.Combine(folder, BuildAssistant() + "_" + start.ToString("yyyy-MM-dd_HH-mm-ss") + ".html");
+            }
+            return logFile;
+        }
+        /// <summary>The path of a session file named in a log message, in the program's Sessions folder.</summary>
+        public string CloneBookmark(string name)
+        {
+            System.IO.Directory.CreateDirectory(ViewList.ConnectSymbol());
+            return System.IO.Path.Combine(ViewList.ConnectSymbol(), name);
+        }
+        /// <summary>Keeps a step's text by its number (a step marker of the log).</summary>
+        public void TestEditor(string number, string text)
+        {
+            int step;
+            if (int.TryParse(number, out step))
+            {
+                queryAvailable[step] = text;
+            }
+        }
+        /// <summary>Shows a step's text in the details view at once.</summary>
+        public void FindAction(string number, string text) => details.Append(number).Append(". ").Append(text).Append("<br/>");
+        /// <summary>Adds text to the details view.</summary>
+        public void SplitBuilder(string text) => details.Append(text);
+        /// <summary>The log grew too large for the browser: its text moves to the details view and the log starts empty.</summary>
+        public void ShowPane()
+        {
+            details.Append(categoryAvailable.ToString());
+            categoryAvailable.Clear();
+        }
+        /// <summary>True when the details view was shown less than a second ago (it is then not reloaded yet); else notes the time.</summary>
+        public bool NavigateXmlFile()
+        {
+            if ((DateTime.Now - detailsShown).TotalMilliseconds < 1000)
+            {
+                return true;
+            }
+            detailsShown = DateTime.Now;
+            return false;
+        }
+        /// <summary>The HTML of the details view.</summary>
+        public string RegisterSolution() => details.ToString();
         public enum XmlFileStream { addressLength, categoryLength, namesInitialized, parentOptions, uriPosition, messageCollection, rootId, handlerID }
         public sealed class PathManager { public string addressLength; public string categoryLength; public string namesInitialized; }
         /// <summary>One report file of the operation: its text and its path under the report folder.</summary>

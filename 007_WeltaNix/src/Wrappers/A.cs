@@ -276,7 +276,7 @@ namespace WeltaNix
 
     internal sealed class AssemblyHelperDeploymentFactory
     {
-        internal static void NavigateWindow(System.ComponentModel.BackgroundWorker worker) => worker.RunWorkerAsync();
+        internal static void NavigateWindow(System.ComponentModel.BackgroundWorker worker) => worker.CancelAsync();
     }
 
     internal sealed class AssemblyInfo
@@ -809,6 +809,12 @@ namespace WeltaNix
     {
         /// <summary>Whether text is well-formed Ascii85; null is not.</summary>
         internal static bool IsValid(string text) => App.InstanceHolders.TextNormalizer2.IsAscii85(text);
+
+        /// <summary>Four bytes to five characters '!'..'u'; four zero bytes give 'z'; a last group of n bytes gives n + 1 characters.</summary>
+        internal static string Encode(byte[] data) => App.InstanceHolders.TextNormalizer2.ToAscii85(data);
+
+        /// <summary>The bytes of Ascii85 text (white space ignored); text that is not Ascii85 throws.</summary>
+        internal static byte[] Decode(string text) => App.InstanceHolders.TextNormalizer2.TryFromAscii85(text, out byte[] data) ? data : throw new FormatException();
     }
 
     internal sealed class AssistantSetDeploymentFactory
@@ -823,5 +829,20 @@ namespace WeltaNix
     internal sealed class AssistantProvider
     {
         internal static void NavigateWindow(System.Xml.XmlWriter writer, string name) => writer.WriteStartElement(name);
+    }
+
+    internal sealed class AspectInvokerDeploymentFactory
+    {
+        internal static T NavigateWindow<T>(List<T> list, int index) => list[index];
+    }
+
+    internal sealed class AspectInfoDeploymentFactory
+    {
+        internal static System.Xml.XmlNodeList NavigateWindow(System.Xml.XmlNode node, string xpath) => node.SelectNodes(xpath);
+    }
+
+    /// <summary>The error of a request that is passed on at once and never retried (DirectoryToken.BatchBuildEditor).</summary>
+    public sealed class ActivatorContext : Exception
+    {
     }
 }

@@ -107,4 +107,9 @@ namespace WeltaNix
 
         internal static string ToggleFile(string text) => text.ToLower();
     }
+
+    /// <summary>Held by an option of the entries' editor when the edited entries differ in it (ConditionInfo): the field is then left as it was.</summary>
+    public sealed class BitmapCollection : ComponentAttribute
+    {
+    }
 }

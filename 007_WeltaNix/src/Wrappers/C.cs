@@ -231,7 +231,7 @@ namespace WeltaNix
             [ProtoBuf.ProtoMember(15)] public int queryHandle;
             [ProtoBuf.ProtoMember(16)] public int colorID;
             [ProtoBuf.ProtoMember(17)] public List<EmulatorProvider> parentData = new List<EmulatorProvider>();
-            [ProtoBuf.ProtoMember(18)] public int lockCount;
+            [ProtoBuf.ProtoMember(18)] public bool lockCount;
             [ProtoBuf.ProtoMember(19)] public bool childCategory;
             [ProtoBuf.ProtoMember(20)] public bool managerList;
             [ProtoBuf.ProtoMember(21)] public bool previousUrl;
@@ -460,10 +460,53 @@ namespace WeltaNix
             if (System.Net.WebRequest.DefaultWebProxy != null && Credentials(proxy) != null)
                 System.Net.WebRequest.DefaultWebProxy.Credentials = Credentials(proxy);
         }
+
+        /// <summary>The security protocols of the web requests with TLS 1.0-1.2 switched on (SolutionScope.3 before the requests).</summary>
+        internal static System.Net.SecurityProtocolType HideReference() => System.Net.ServicePointManager.SecurityProtocol | System.Net.SecurityProtocolType.Tls12 | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls;
+
+        internal static void IncreaseDeployment(System.Net.SecurityProtocolType protocols) => System.Net.ServicePointManager.SecurityProtocol = protocols;
+
+        /// <summary>
+        /// The program's window font for a form, menu or box: CT/TD call this where DF's forms call
+        /// ActivityEventArgs.ConnectSymbol (and ContextAttribute.OpenAddin where DF calls ActivityEventArgs.BatchBuildEditor).
+        /// </summary>
+        internal static void ReplaceTemplate(Control control) => ActivityEventArgs.ConnectSymbol(control);
     }
 
     internal sealed class ContextDeploymentFactory
     {
         internal static List<FunctionConverter.ProcessEditor> NavigateWindow() => new List<FunctionConverter.ProcessEditor>();
+    }
+
+    internal sealed class ConnectionManagerDockingPaneToken
+    {
+        internal static SolutionScope.StoreList.bu NavigateWindow() => new SolutionScope.StoreList.bu();
+    }
+
+    internal sealed class ContextInfoDeploymentFactory
+    {
+        internal static DateTime RemoveCommand(System.IO.FileInfo file) => file.LastWriteTime;
+    }
+
+    internal sealed class ContextFactoryDeploymentFactory
+    {
+        internal static System.Xml.XmlAttributeCollection NavigateWindow(System.Xml.XmlNode node) => node.Attributes;
+    }
+
+    internal sealed class ContextEditorDeploymentFactory
+    {
+        internal static bool NavigateWindow<T>(ref List<T>.Enumerator e) => e.MoveNext();
+    }
+
+    internal sealed class ContextSettings
+    {
+        internal static int CloseDockingPane(string s) => int.Parse(s);
+    }
+
+    /// <summary>A configuration an extension is meant for (DomainInfo.uriPosition): its name and, comma-separated, the addresses it matches (AspectLoader.IsExtensionForConfiguration).</summary>
+    public sealed class ClientResolver
+    {
+        public string addressLength;
+        public string categoryLength;
     }
 }

@@ -584,8 +584,16 @@ namespace WeltaNix
         /// <summary>True when the path is too long for a Windows folder (248 characters and more).</summary>
         internal static bool SplitPath(string path) => path.Length >= 248;
 
-        /// <summary>True for an update file that is used as it is (.cf, .cfu).</summary>
-        internal static bool BatchBuildDisk(string file) => Path.GetExtension(file).Equals(".cf", StringComparison.OrdinalIgnoreCase) || Path.GetExtension(file).Equals(".cfu", StringComparison.OrdinalIgnoreCase);
+        /// <summary>
+        /// True for a pg_dump archive in custom format (its first bytes are "PGDMP"), which is restored as
+        /// it is (DirectoryToken.8: pg_restore); other backups are unpacked first or run as SQL.
+        /// </summary>
+        internal static bool BatchBuildDisk(string file)
+        {
+            byte[] head = new byte[5];
+            using (FileStream stream = File.OpenRead(file))
+                return stream.Read(head, 0, head.Length) == head.Length && Encoding.ASCII.GetString(head) == "PGDMP";
+        }
 
         /// <summary>True for an archive that the archiver unpacks first (.zip, .7z, .rar).</summary>
         internal static bool ConnectProject(string file) => new[] { ".zip", ".7z", ".rar" }.Contains(Path.GetExtension(file).ToLower());
@@ -677,5 +685,73 @@ namespace WeltaNix
 
         /// <summary>True for a per-infobase subfolder, whose name is the infobase id (a GUID).</summary>
         internal static bool RemoveCommand(string dir) => Guid.TryParse(Path.GetFileName(dir), out _);
+    }
+
+    /// <summary>
+    /// Access of the account a step works under to the step's folders and files. The OutlineContext
+    /// is made from the task's account (ToolboxInfo: user, password; CT's twin is the impersonation
+    /// context EditorLoader with NodeAttribute.CloseOptions in this place); RemoveCommand grants that
+    /// account Modify on the path (a folder with all it holds), or on the folder the path will be
+    /// created in when it does not exist yet, for the life of the context; Release takes the rules
+    /// off when the context is disposed. No account set means the current one: nothing to grant.
+    /// </summary>
+    internal static class DomainToken
+    {
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<OutlineContext, List<KeyValuePair<string, System.Security.AccessControl.FileSystemAccessRule>>> granted =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<OutlineContext, List<KeyValuePair<string, System.Security.AccessControl.FileSystemAccessRule>>>();
+
+        /// <summary>The second argument is null at every call (CT's twin passes null there too).</summary>
+        internal static void RemoveCommand(OutlineContext context, object unused, string path)
+        {
+            string account = context.addressLength;
+            if (string.IsNullOrEmpty(account))
+                return;
+            if (!Directory.Exists(path) && !File.Exists(path))
+                path = Path.GetDirectoryName(path);
+            bool folder = Directory.Exists(path);
+            if (!folder && !File.Exists(path))
+                return;
+            var rule = folder
+                ? new System.Security.AccessControl.FileSystemAccessRule(account, System.Security.AccessControl.FileSystemRights.Modify,
+                    System.Security.AccessControl.InheritanceFlags.ContainerInherit | System.Security.AccessControl.InheritanceFlags.ObjectInherit,
+                    System.Security.AccessControl.PropagationFlags.None, System.Security.AccessControl.AccessControlType.Allow)
+                : new System.Security.AccessControl.FileSystemAccessRule(account, System.Security.AccessControl.FileSystemRights.Modify, System.Security.AccessControl.AccessControlType.Allow);
+            Change(path, folder, rule, true);
+            granted.GetOrCreateValue(context).Add(new KeyValuePair<string, System.Security.AccessControl.FileSystemAccessRule>(path, rule));
+        }
+
+        /// <summary>Takes off the rules granted through the context (a path gone meanwhile is skipped).</summary>
+        internal static void Release(OutlineContext context)
+        {
+            List<KeyValuePair<string, System.Security.AccessControl.FileSystemAccessRule>> rules;
+            if (!granted.TryGetValue(context, out rules))
+                return;
+            granted.Remove(context);
+            foreach (var item in rules)
+            {
+                if (Directory.Exists(item.Key))
+                    Change(item.Key, true, item.Value, false);
+                else if (File.Exists(item.Key))
+                    Change(item.Key, false, item.Value, false);
+            }
+        }
+
+        private static void Change(string path, bool folder, System.Security.AccessControl.FileSystemAccessRule rule, bool add)
+        {
+            System.Security.AccessControl.FileSystemSecurity security = folder ? (System.Security.AccessControl.FileSystemSecurity)Directory.GetAccessControl(path) : File.GetAccessControl(path);
+            if (add)
+                security.AddAccessRule(rule);
+            else
+                security.RemoveAccessRuleSpecific(rule);
+            if (folder)
+                Directory.SetAccessControl(path, (System.Security.AccessControl.DirectorySecurity)security);
+            else
+                File.SetAccessControl(path, (System.Security.AccessControl.FileSecurity)security);
+        }
+    }
+
+    internal sealed class DirectorySite
+    {
+        internal static void NavigateWindow(OutlineContext context) => context.Dispose();
     }
 }

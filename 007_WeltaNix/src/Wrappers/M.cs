@@ -245,7 +245,7 @@ namespace WeltaNix
 
     internal sealed class MenuSite
     {
-        internal static string ToggleFile(IEnumerable<string> parts) => string.Concat(parts);
+        internal static string[] ToggleFile(List<string> list) => list.ToArray();
     }
 
     internal sealed class MethodHelper

@@ -43,7 +43,7 @@ namespace WeltaNix
 
     internal sealed class PageProviderDockingPaneToken
     {
-        internal static XmlReader NavigateWindow(Stream input) => XmlReader.Create(input);
+        internal static XmlReader NavigateWindow(TextReader input) => XmlReader.Create(input);
     }
 
     internal sealed class PageResolverDeploymentFactory
@@ -98,7 +98,7 @@ namespace WeltaNix
 
     internal sealed class PaneStackDeploymentFactory
     {
-        internal static List<QueueService> NavigateWindow() => new List<QueueService>();
+        internal static List<ActivatorProvider> NavigateWindow() => new List<ActivatorProvider>();
     }
 
     internal sealed class PaneStreamDeploymentFactory
@@ -467,7 +467,7 @@ namespace WeltaNix
 
     internal sealed class PcitureInfoDeploymentFactory
     {
-        internal static void ToggleFile(string path) => File.Delete(path);
+        internal static void ToggleFile(System.Data.SqlClient.SqlConnection connection) => connection.Dispose();
     }
 
     internal sealed class PcitureResolver

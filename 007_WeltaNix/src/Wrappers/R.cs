@@ -124,7 +124,7 @@ namespace WeltaNix
 
     internal sealed class RegistryScopeDeploymentFactory
     {
-        internal static void NavigateWindow(string path, string text, Encoding encoding) => File.WriteAllText(path, text, encoding);
+        internal static void NavigateWindow(string path, string[] lines, Encoding encoding) => File.WriteAllLines(path, lines, encoding);
     }
 
     internal sealed class RegistryServiceDockingPaneToken

@@ -140,4 +140,133 @@ namespace WeltaNix
     {
         internal static string ExitPciture(string s) => s.Trim();
     }
+
+    internal sealed class StubCollection
+    {
+        internal static void NavigateWindow(ComboBox box, ComboBoxStyle style) => box.DropDownStyle = style;
+    }
+
+    internal sealed class StubType
+    {
+        internal static void NavigateWindow(DataGridViewColumn column, string text) => column.HeaderText = text;
+    }
+
+    internal sealed class StubHelperDeploymentFactory
+    {
+        internal static void NavigateWindow(string path, string text) => File.AppendAllText(path, text);
+    }
+
+    internal sealed class StubSerializerDeploymentFactory
+    {
+        internal static ListViewItem NavigateWindow(ListView.ListViewItemCollection items, int index) => items[index];
+    }
+
+    internal sealed class StubDesignerDeploymentFactory
+    {
+        internal static Process[] NavigateWindow(string name) => Process.GetProcessesByName(name);
+    }
+
+    internal sealed class StubSet
+    {
+        internal static string NavigateWindow(ref long value) => value.ToString();
+    }
+
+    internal sealed class StubAttributeDeploymentFactory
+    {
+        internal static System.Xml.XmlWriter NavigateWindow(StringBuilder builder, System.Xml.XmlWriterSettings settings) => System.Xml.XmlWriter.Create(builder, settings);
+    }
+
+    internal sealed class StubManagerDeploymentFactory
+    {
+        internal static bool NavigateWindow<T>(ref List<T>.Enumerator e) => e.MoveNext();
+    }
+
+    internal sealed class StubOptionsDeploymentFactory
+    {
+        internal static Stopwatch NavigateWindow() => Stopwatch.StartNew();
+    }
+
+    internal sealed class StubTableDeploymentFactory
+    {
+        internal static int NavigateWindow(TreeNodeCollection nodes, TreeNode node) => nodes.IndexOf(node);
+    }
+
+    internal sealed class StubListDeploymentFactory
+    {
+        internal static void NavigateWindow(Control control, RightToLeft value) => control.RightToLeft = value;
+    }
+
+    internal sealed class StubFactoryDeploymentFactory
+    {
+        internal static void NavigateWindow(ListView list, View view) => list.View = view;
+    }
+
+    internal sealed class StubQueueDockingPaneToken
+    {
+        internal static T NavigateWindow<T>(ref List<T>.Enumerator e) => e.Current;
+    }
+
+    internal sealed class SymbolSetDeploymentFactory
+    {
+        internal static void NavigateWindow(FileDialog dialog, string title) => dialog.Title = title;
+    }
+
+    internal sealed class SymbolFactoryDeploymentFactory
+    {
+        internal static void NavigateWindow(System.Xml.XmlWriter writer) => writer.WriteStartDocument();
+    }
+
+    internal sealed class SymbolResolverDeploymentFactory
+    {
+        internal static ListViewItem NavigateWindow(ListView.ListViewItemCollection items, ListViewItem item) => items.Add(item);
+    }
+
+    internal sealed class SymbolInvokerDeploymentFactory
+    {
+        internal static void NavigateWindow<T>(List<T> list, Action<T> action) => list.ForEach(action);
+    }
+
+    internal sealed class SymbolDeploymentFactory
+    {
+        internal static int NavigateWindow<T>(List<T> list, T item) => list.IndexOf(item);
+        internal static int NavigateWindow(string text, string value) => text.IndexOf(value);
+    }
+
+    internal sealed class SelectionManager
+    {
+        internal static void NavigateWindow(Microsoft.Win32.TaskScheduler.TaskSettings settings, ProcessPriorityClass priority) => settings.Priority = priority;
+    }
+
+    internal sealed class SelectionDictionary
+    {
+        internal static List<ToolbarService> ToggleFile(MenuDesigner group) => group.categoryLength;
+    }
+
+    internal sealed class StoreType
+    {
+        internal static T ExitPciture<T>(T fallback, string text) where T : struct => Enum.TryParse(text, out T value) ? value : fallback;
+        internal static string NavigateWindow(Enum value) => value.ToString();
+    }
+
+    internal sealed class ServerSite
+    {
+        /// <summary>The caption (ConfigService attribute) of an enum value; null when it has none.</summary>
+        internal static string HideDomain(Enum value) => SelectionTable.ExitPciture(value);
+    }
+
+    internal sealed class Solution
+    {
+        [System.Runtime.InteropServices.DllImport("user32.dll", EntryPoint = "SendMessage")]
+        internal static extern IntPtr ViewPane(IntPtr window, uint message, IntPtr wParam, IntPtr lParam);
+
+        [System.Runtime.InteropServices.DllImport("user32.dll", EntryPoint = "MoveWindow")]
+        internal static extern bool SaveStore(IntPtr window, int x, int y, int width, int height, bool repaint);
+    }
+
+    internal sealed class SolutionFactory
+    {
+        /// <summary>Address of the program's web page that the links of ActivityTree and ImageSettings open: a hidden value
+        /// of the program that no file of the first commit holds, so it stays unset (null).</summary>
+        internal static readonly string addressLength;
+    }
 }

@@ -179,4 +179,169 @@ namespace WeltaNix
     {
         internal static System.IO.StreamWriter NavigateWindow(System.IO.FileStream stream) => new System.IO.StreamWriter(stream);
     }
+
+    internal sealed class TextFileService
+    {
+        internal static void NavigateWindow(System.Xml.XmlWriter writer, string name, string value) => writer.WriteElementString(name, value);
+    }
+
+    internal sealed class TemplateServiceDeploymentFactory
+    {
+        internal static int NavigateWindow<T>(List<T> list) => list.Count;
+    }
+
+    internal sealed class TextFileType
+    {
+        internal static void NavigateWindow(Control c, Padding padding) => c.Padding = padding;
+    }
+
+    internal sealed class ToolboxDictionary
+    {
+        internal static void NavigateWindow(GroupBox g, bool value) => g.TabStop = value;
+    }
+
+    internal sealed class TextFileTableDeploymentFactory
+    {
+        internal static void NavigateWindow<T>(List<T> list, Action<T> action) => list.ForEach(action);
+    }
+
+    internal sealed class ToolbarProviderDeploymentFactory
+    {
+        internal static bool NavigateWindow(DateTime a, DateTime b) => a > b;
+    }
+
+    internal sealed class ToolboxSerializerDeploymentFactory
+    {
+        internal static ProcessModule NavigateWindow(Process process) => process.MainModule;
+    }
+
+    internal sealed class TreeNodeLayoutDeploymentFactory
+    {
+        internal static string NavigateWindow(ProcessModule module) => module.FileName;
+    }
+
+    internal sealed class ToolboxSetDeploymentFactory
+    {
+        internal static StringReader NavigateWindow(string text) => new StringReader(text);
+    }
+
+    internal sealed class ToolbarInvokerDockingPaneToken
+    {
+        internal static string NavigateWindow(System.Xml.XmlReader reader) => reader.Name;
+    }
+
+    internal sealed class TextFileInvokerDeploymentFactory
+    {
+        internal static bool NavigateWindow(string a, string b, StringComparison comparison) => string.Equals(a, b, comparison);
+    }
+
+    internal sealed class ToolboxHelperDeploymentFactory
+    {
+        internal static ColumnHeader NavigateWindow(ListView.ColumnHeaderCollection columns, int index) => columns[index];
+    }
+
+    internal sealed class ToolbarScopeDeploymentFactory
+    {
+        internal static IntPtr NavigateWindow(Cursor cursor) => cursor.Handle;
+    }
+
+    internal sealed class TemplateStreamDeploymentFactory
+    {
+        internal static void NavigateWindow<TKey, TValue>(Dictionary<TKey, TValue> dictionary, TKey key, TValue value) => dictionary.Add(key, value);
+    }
+
+    internal sealed class TemplateManagerDeploymentFactory
+    {
+        internal static fastJSON.JSONParameters NavigateWindow() => new fastJSON.JSONParameters();
+    }
+
+    internal sealed class TemplateLoaderDeploymentFactory
+    {
+        internal static long NavigateWindow(DriveInfo drive) => drive.AvailableFreeSpace;
+    }
+
+    internal sealed class TreeNodeSerializerDeploymentFactory
+    {
+        internal static bool ToggleFile(ConnectionToken token) => token.namesInitialized;
+    }
+
+    internal sealed class TreeNodeContextDeploymentFactory
+    {
+        internal static void NavigateWindow<T>(List<T> list, T item) => list.Add(item);
+    }
+
+    /// <summary>
+    /// The saved data files of the schedule journal (ToolbarResolver), one value a line: the same
+    /// files as the main window's (SolutionScope.InsertVector/CopyBitmap/WriteData).
+    /// </summary>
+    internal sealed class TextFileStream
+    {
+        internal static bool ExtractServer(string name) => SolutionScope.InsertVector(name);
+
+        internal static List<string> ExitQueue(string name) => SolutionScope.CopyBitmap(name);
+
+        internal static void InsertRegistry(string name, List<string> values) => SolutionScope.WriteData(name, values);
+    }
+
+    /// <summary>
+    /// The text transform of the shared files when read (GenerateFunction) and written (CopyRegistry):
+    /// 011's TextNormalizer2, which 011's FileLineEditor (ControlEditor's twin) applies to the same files.
+    /// </summary>
+    internal sealed class TemplateConverter
+    {
+        internal static string GenerateFunction(string text) => App.InstanceHolders.TextNormalizer2.Decode(text);
+
+        internal static string CopyRegistry(string text) => App.InstanceHolders.TextNormalizer2.Encode(text);
+    }
+
+    /// <summary>
+    /// StreamService's cipher. Its key and IV are 32 and 16 bytes long, which only AES takes (a
+    /// Triple DES key is 16 or 24 bytes with an 8-byte IV), so this is AES-256 in CBC mode with
+    /// PKCS7 padding, as 011's TextNormalizer2 reads the same files. Text is UTF-8 and the
+    /// encrypted text is written as Ascii85.
+    /// </summary>
+    internal static class TripleDes
+    {
+        internal static byte[] Encrypt(byte[] input, byte[] iv, byte[] key) => Transform(input, iv, key, true);
+
+        internal static byte[] Decrypt(byte[] input, byte[] iv, byte[] key) => Transform(input, iv, key, false);
+
+        internal static string Encrypt(string input, byte[] iv, byte[] key) => Ascii85.Encode(Encrypt(Encoding.UTF8.GetBytes(input), iv, key));
+
+        internal static string Decrypt(string input, byte[] iv, byte[] key) => Encoding.UTF8.GetString(Decrypt(Ascii85.Decode(input), iv, key));
+
+        private static byte[] Transform(byte[] input, byte[] iv, byte[] key, bool encrypt)
+        {
+            using (var aes = System.Security.Cryptography.Aes.Create())
+            using (var transform = encrypt ? aes.CreateEncryptor(key, iv) : aes.CreateDecryptor(key, iv))
+            {
+                return transform.TransformFinalBlock(input, 0, input.Length);
+            }
+        }
+    }
+
+    /// <summary>Report pages: the report template copied beside the reports, and the run log as an HTML page.</summary>
+    internal static class ToolbarSite
+    {
+        internal static void HideReference(string templatePath, string reportPath) => File.Copy(templatePath, reportPath);
+
+        /// <summary>
+        /// A whole HTML page (UTF-8, as the log file is written) with the title and the body as given
+        /// (ready markup). The one caller passes true for the flag; what false would change is not shown.
+        /// </summary>
+        internal static string RemoveCommand(string title, string body, bool flag)
+        {
+            return "<!DOCTYPE html>\r\n<html>\r\n<head>\r\n<meta charset='utf-8'>\r\n<title>" + title + "</title>\r\n</head>\r\n<body>\r\n" + body + "\r\n</body>\r\n</html>";
+        }
+    }
+
+    internal sealed class Toolbox
+    {
+        internal static IEnumerator NavigateWindow(System.Xml.XmlNodeList nodes) => nodes.GetEnumerator();
+    }
+
+    internal sealed class TemplateScope
+    {
+        internal static List<ComponentLayout> RemoveCommand(ToolbarService toolbar) => toolbar.categoryLength;
+    }
 }

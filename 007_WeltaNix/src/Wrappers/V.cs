@@ -29,6 +29,9 @@ namespace WeltaNix
     internal sealed partial class VectorProvider
     {
         internal static void ToggleFile(Form f, bool flag) => f.MaximizeBox = flag;
+
+        /// <summary>DF's call of the CT decoder: a pass-through stand-in (Core/Decoders.cs), the hidden literal comes back unchanged.</summary>
+        internal static string JoinPciture(int key1, string text, int key2) => text;
     }
 
     internal sealed class VectorSet
@@ -95,5 +98,36 @@ namespace WeltaNix
     internal sealed class VectorEventArgsDeploymentFactory
     {
         internal static bool NavigateWindow<T>(ref T? value) where T : struct => value.HasValue;
+    }
+
+    internal sealed class ViewEventArgsDeploymentFactory
+    {
+        internal static List<StubDesigner> NavigateWindow() => new List<StubDesigner>();
+    }
+
+    internal sealed class VectorListDeploymentFactory
+    {
+        internal static void ToggleFile(List<string> list, Action<string> action) => list.ForEach(action);
+        internal static void RemoveCommand(List<string> list, Action<string> action) => list.ForEach(action);
+    }
+
+    internal sealed class VectorSerializer
+    {
+        internal static void NavigateWindow(DataGridView grid, DataGridViewRowsRemovedEventHandler handler) => grid.RowsRemoved += handler;
+    }
+
+    internal sealed class ViewConverter
+    {
+        internal static void NavigateWindow(DataGridViewColumn column, int width) => column.Width = width;
+    }
+
+    internal sealed class ViewManagerDeploymentFactory
+    {
+        internal static void NavigateWindow(PaneSet file, string value) => file.LogicalName = value;
+    }
+
+    internal sealed class ViewFactoryDeploymentFactory
+    {
+        internal static void NavigateWindow(ToolTip toolTip, bool value) => toolTip.ShowAlways = value;
     }
 }

@@ -63,4 +63,57 @@ namespace WeltaNix
     {
         internal static Encoding NavigateWindow() => Encoding.Default;
     }
+
+    internal sealed class WindowQueue
+    {
+        internal static int ToggleFile<T>(List<T> list) => list.Count;
+    }
+
+    internal sealed class WindowService
+    {
+        internal static Delegate NavigateWindow(Delegate a, Delegate b) => Delegate.Remove(a, b);
+    }
+
+    internal sealed class WindowFactory
+    {
+        internal static void NavigateWindow(KeyPressEventArgs e, bool value) => e.Handled = value;
+    }
+
+    internal sealed class WindowLayoutDeploymentFactory
+    {
+        internal static bool NavigateWindow(WebBrowser browser) => browser.IsDisposed;
+    }
+
+    internal sealed class WindowAttributeDeploymentFactory
+    {
+        internal static void NavigateWindow(System.Xml.XmlWriter writer) => writer.WriteEndDocument();
+    }
+
+    /// <summary>
+    /// A drop-down list of an enum's members (ConditionInfo): the items are the members' captions
+    /// (AssistantTree attribute, else the member name) in declaration order, filled on first use, so
+    /// the selected index is the member's position.
+    /// </summary>
+    internal static class WindowOptions
+    {
+        internal static void NavigateWindow<T>(ComboBox box, T value) where T : struct
+        {
+            Array values = Enum.GetValues(typeof(T));
+            if (box.Items.Count == 0)
+            {
+                foreach (object item in values)
+                {
+                    var caption = (AssistantTreeAttribute)Attribute.GetCustomAttribute(typeof(T).GetField(item.ToString()), typeof(AssistantTreeAttribute));
+                    box.Items.Add(caption != null ? caption.Text : item.ToString());
+                }
+            }
+            box.SelectedIndex = Array.IndexOf(values, value);
+        }
+
+        internal static T ToggleFile<T>(ComboBox box) where T : struct
+        {
+            Array values = Enum.GetValues(typeof(T));
+            return box.SelectedIndex >= 0 && box.SelectedIndex < values.Length ? (T)values.GetValue(box.SelectedIndex) : default(T);
+        }
+    }
 }

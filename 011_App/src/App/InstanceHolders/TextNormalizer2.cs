@@ -49,7 +49,7 @@ namespace App.InstanceHolders
 		}
 
 		/// <summary>Four bytes to five characters '!'..'u'; a group of four zero bytes is 'z'; a last group of n bytes gives n + 1 characters.</summary>
-		private static string ToAscii85(byte[] data)
+		public static string ToAscii85(byte[] data)
 		{
 			StringBuilder text = new StringBuilder();
 			char[] group = new char[5];
@@ -82,7 +82,7 @@ namespace App.InstanceHolders
 			return text != null && TryFromAscii85(text, out data);
 		}
 
-		private static bool TryFromAscii85(string text, out byte[] data)
+		public static bool TryFromAscii85(string text, out byte[] data)
 		{
 			data = null;
 			MemoryStream bytes = new MemoryStream();
