@@ -1,7 +1,9 @@
 using System.Diagnostics;
 using System.IO;
+using System.IO.Pipes;
 using System.Linq;
 using System.Text;
+using System.Threading.Tasks;
 using Xunit;
 
 // Runs the built bin/Connector1Cx86.exe under mono, one command a run, against the 1C connector stand-in
@@ -34,8 +36,9 @@ public class Connector1Cx86Tests
         }
     }
 
-    /// <summary>A run folder with the parameter file for the command (version 83, the folder's file infobase, the library path).</summary>
-    private static string Prepare(string command)
+    /// <summary>A run folder with the parameter file for the command (version 83, the folder's file infobase, the library path;
+    /// set: other values of option lines, by line number).</summary>
+    private static string Prepare(string command, params (int line, string value)[] set)
     {
         string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         Directory.CreateDirectory(Path.Combine(folder, "ib"));
@@ -44,6 +47,8 @@ public class Connector1Cx86Tests
             File.Copy(Path.Combine(Root, "bin", file), Path.Combine(folder, "lib", file));
         string[] options = { "", folder + "/ib", "", "", "", folder + "/lib/comcntr.dll", "False", "", "False", "", "", "", "", "", "False", "False",
             "localhost", "", "", "localhost:1541", "False", "0", "0", "", "False", "False", "0", "", "False" };
+        foreach (var (line, value) in set)
+            options[line - 3] = value;
         File.WriteAllLines(Path.Combine(folder, ParameterFile), new[] { "83", "File=\"" + folder + "/ib\";", command }.Concat(options));
         return folder;
     }
@@ -114,6 +119,82 @@ public class Connector1Cx86Tests
         File.WriteAllText(Path.Combine(folder, "ib", "Cn1v.c8d"), "");
         Execute(folder);
         Assert.False(File.Exists(Path.Combine(folder, "ib", "Cn1v.c8d")));
+    }
+
+    [Fact]
+    public void SessionLockLoop_EndsTheServerInfobaseSessionsOnEachStepUntilTheExitWord()
+    {
+        // The test is the main program's end: the connector reads its input pipe's handle from option line 30 and its
+        // output pipe's from line 14; line 5 names the cluster's infobase, line 24 the cluster port.
+        using (var toConnector = new AnonymousPipeServerStream(PipeDirection.Out, HandleInheritability.Inheritable))
+        using (var fromConnector = new AnonymousPipeServerStream(PipeDirection.In, HandleInheritability.Inheritable))
+        {
+            string input = toConnector.GetClientHandleAsString(), output = fromConnector.GetClientHandleAsString();
+            string folder = Prepare("pesk_cokiesoe_lssn", (5, "StandInInfobase"), (14, output), (24, "1541"), (30, input));
+            File.WriteAllText(Lib(folder, "-t.ton1ExtnocCxtCre"), "1\n");
+            // Mono's Process.Start closes inherited descriptors: bash opens the two pipe ends under the same numbers.
+            string fd = "/proc/" + Process.GetCurrentProcess().Id + "/fd/";
+            var info = new ProcessStartInfo("bash", $"-c 'exec mono \"{Path.Combine(Root, "bin/Connector1Cx86.exe")}\" {input}<{fd}{input} {output}>{fd}{output}'")
+            {
+                WorkingDirectory = folder,
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            };
+            using (var process = Process.Start(info))
+            {
+                Task<string> log = process.StandardOutput.ReadToEndAsync();
+                var buffer = new byte[64];
+                string Exchange(string word)
+                {
+                    string said = Encoding.UTF8.GetString(buffer, 0, fromConnector.Read(buffer, 0, buffer.Length));
+                    toConnector.DisposeLocalCopyOfClientHandle();
+                    fromConnector.DisposeLocalCopyOfClientHandle();
+                    byte[] bytes = Encoding.UTF8.GetBytes(word);
+                    toConnector.Write(bytes, 0, bytes.Length);
+                    toConnector.Flush();
+                    return said;
+                }
+                Task<string[]> words = Task.Run(() => new[] { Exchange("do"), Exchange("do"), Exchange("eixt") });
+                Assert.True(words.Wait(60000), "no word from the connector");
+                process.WaitForExit();
+                Assert.Equal(new[] { "rayed", "rayed", "rayed" }, words.Result);
+                Assert.Equal(0, process.ExitCode);
+                // Each word but the exit word ("eixt", as held) ends the sessions and logs each application: an ended
+                // session is not listed on the second step.
+                Assert.Single(log.Result.Split('\n'), line => line.Trim('\uFEFF', '\r') == "1CV8C");
+            }
+        }
+    }
+
+    [Fact]
+    public void ActiveUsers_OfAFileInfobaseListTheOtherDesignerSessions()
+    {
+        string folder = Prepare("s_tugacirtev_ees");
+        Execute(folder);
+        string users = File.ReadAllText(Lib(folder, "UsctrAetst.xeiv"));
+        Assert.Contains("Designer", users);
+        Assert.DoesNotContain("1CV8C", users);
+    }
+
+    [Fact]
+    public void ScheduledJobsFromXml_ApplyTheMatchingElementAndListTheJob()
+    {
+        // The .in file: protobuf field 4 = the XML (match by id, "*" = every job). The job element and the end the
+        // connector reads to are two spellings it holds ("jbo", "obj").
+        string folder = Prepare("jbsoo_adl");
+        byte[] xml = Encoding.UTF8.GetBytes("<jbo diuu_str=\"*\" ierpsoditcn=\"New\"><obj diuu_str=\"*\" ierpsoditcn=\"New\"></obj></jbo>");
+        File.WriteAllBytes(Lib(folder, "jbsoo_adl.in"), new byte[] { 0x22, (byte)xml.Length }.Concat(xml).ToArray());
+        Execute(folder);
+        Assert.Contains("5b7d1c8a-0000-4c21-9a6b-1c1e0c0a8302", Encoding.UTF8.GetString(File.ReadAllBytes(Lib(folder, "jbsoo_adlto.u"))));
+    }
+
+    [Fact]
+    public void ExtensionActivation_SetsTheFlagAndWritesThePreviousStates()
+    {
+        string folder = Prepare("gn_tihyatatexci_ecv");
+        File.WriteAllText(Lib(folder, "exEcno1ttCo-.txtrnC"), "StandInExtension\nFalse\n");
+        Execute(folder);
+        Assert.Equal("[{\"nextColor\":\"StandInExtension\",\"windowInstance\":true}]", File.ReadAllText(Lib(folder, "oyciuv_.tehxenitt_tacga")));
     }
 
     [Fact]

@@ -24,7 +24,7 @@ namespace Connector1Cx86
 
     internal sealed class ClientSet
     {
-        internal static void FreeContext(List<string> list, string item) => list.Add(item);
+        internal static void FreeContext(List<string> list, string item) => list.Remove(item);
     }
 
     internal sealed class ClientToken
