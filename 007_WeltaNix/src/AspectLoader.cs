@@ -257,7 +257,7 @@ namespace WeltaNix
             ActionServiceDeploymentFactory.NavigateWindow(list, GetZipExtensions(extensionDir, progressBar, ref isError));
             // The list is ordered by each descriptor's name so the result, and the order of
             // copying, stays stable across runs.
-            ResourceSite.ToggleFile<AspectLoader.GroupResolver>(list, (AspectLoader.GroupResolver left, AspectLoader.GroupResolver right) => ActionLayout.NavigateWindow(WindowFactoryDeploymentFactory.NavigateWindow(left)?.categoryLength, WindowFactoryDeploymentFactory.NavigateWindow(right)?.categoryLength));
+            ResourceSite.ToggleFile<AspectLoader.GroupResolver>(list, (AspectLoader.GroupResolver left, AspectLoader.GroupResolver right) => string.CompareOrdinal(WindowFactoryDeploymentFactory.NavigateWindow(left)?.categoryLength, WindowFactoryDeploymentFactory.NavigateWindow(right)?.categoryLength));
             PluginInvokerDeploymentFactory.NavigateWindow(aspects.lineCount, key, list);
             return list;
         }

@@ -135,5 +135,50 @@ namespace WeltaNix
         {
             closeQueueValue = value;
         }
+
+        /// <summary>
+        /// Shows the entry in the account editor (EditorStream): the login and the password in their
+        /// boxes; an entry linked to a saved account (queryCache) keeps that account's values, so its
+        /// boxes are locked unless editable, the unlink button shows and the login box's tip names the
+        /// account.
+        /// </summary>
+        public void CleanPartition(System.Windows.Forms.ToolTip tip, System.Windows.Forms.TextBox login, DatabaseConverter password, System.Windows.Forms.Button unlink, bool editable)
+        {
+            bool linked = !string.IsNullOrEmpty(queryCache);
+            login.Text = get_Increase();
+            password.Text = get_CloseQueue();
+            login.Enabled = password.Enabled = editable || !linked;
+            unlink.Visible = linked;
+            tip.SetToolTip(login, linked ? ToString() : null);
+        }
+
+        /// <summary>
+        /// The "..." button of the account editor: picks one of the saved accounts (ImageStream) in a
+        /// list; on OK the entry is linked to it (a saved account without an id gets one). False when
+        /// nothing was picked.
+        /// </summary>
+        public static bool TestDisk(ref BuilderInfo info)
+        {
+            List<BuilderInfo> saved = WeltaNix.ImageStream.Increase.activeGenerator;
+            using (var form = new System.Windows.Forms.Form { Width = 400, Height = 300, StartPosition = System.Windows.Forms.FormStartPosition.CenterParent, MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false })
+            using (var list = new System.Windows.Forms.ListBox { Dock = System.Windows.Forms.DockStyle.Fill })
+            using (var ok = new System.Windows.Forms.Button { Text = "OK", Dock = System.Windows.Forms.DockStyle.Bottom, DialogResult = System.Windows.Forms.DialogResult.OK })
+            {
+                list.Items.AddRange(saved.ToArray());
+                list.DoubleClick += (sender, e) => form.DialogResult = System.Windows.Forms.DialogResult.OK;
+                form.Controls.Add(list);
+                form.Controls.Add(ok);
+                form.AcceptButton = ok;
+                BuilderInfo chosen = form.ShowDialog() == System.Windows.Forms.DialogResult.OK ? list.SelectedItem as BuilderInfo : null;
+                if (chosen == null)
+                    return false;
+                if (string.IsNullOrEmpty(chosen.queryCache))
+                    chosen.queryCache = Guid.NewGuid().ToString();
+                if (info == null)
+                    info = new BuilderInfo();
+                info.queryCache = chosen.queryCache;
+                return true;
+            }
+        }
     }
 }

@@ -18,7 +18,7 @@ namespace WeltaNix
 		/// succeeds; returns false when the list is empty or every candidate fails or has an empty
 		/// address.
 		/// </summary>
-		private static bool BuildDockingPane(WeltaNix.VectorService updateTask, WeltaNix.DirectoryToken.DockingPaneConverter worker, WeltaNix.FunctionConverter.ProcessEditor pathReg, string packagePath, WeltaNix.DirectoryToken.BitmapResolver smgMode, int packageMode, int launchOption, string markerPath, ref string connectionString, ref string currentAddress, ref string currentCategory, List<WeltaNix.DirectoryToken.PathScope> candidates, string packageCategory)
+		private static bool BuildDockingPane(WeltaNix.VectorService updateTask, WeltaNix.DirectoryToken.DockingPaneConverter worker, WeltaNix.FunctionConverter.ProcessEditor pathReg, string packagePath, WeltaNix.DirectoryToken.BitmapResolver smgMode, string packageMode, int launchOption, string markerPath, ref string connectionString, ref string currentAddress, ref string currentCategory, List<WeltaNix.DirectoryToken.PathScope> candidates, string packageCategory)
 		{
 			List<WeltaNix.DirectoryToken.PathScope>.Enumerator enumerator = WeltaNix.RegistrySettingsDeploymentFactory.NavigateWindow(candidates);
 			try

@@ -346,7 +346,7 @@ namespace WeltaNix {
                 if (pathIni.windowSet != FunctionConverter.BaseVersion.Ver1C8) {
                   listFile = ActionEventArgs.FormatQueue("", DockingPaneResolver, progress, sourcePath, ActionLayout.NavigateWindow(ComponentLoader.ToggleFile(pathIni.versionCount), "") ? "*" : pathIni.versionCount, pathIni.variableInitialized, ref hasWarnings, pathIni.DisablePciture, true, pathIni.versionInitialized, false, ignoreErrors);
                 } else {
-                  listFile = ActionEventArgs.FormatQueue(QueueToken.NavigateWindow(dbFileName), DockingPaneResolver, progress, sourcePath, ActionLayout.NavigateWindow(ComponentLoader.ToggleFile(builderOptions.addressLength), "") ? "*" : builderOptions.addressLength, builderOptions.categoryLength, ref hasWarnings, pathIni.DisablePciture, false, builderOptions.namesInitialized, pathIni.uriSet, ignoreErrors);
+                  listFile = ActionEventArgs.FormatQueue(QueueToken.NavigateWindow(dbFileName), DockingPaneResolver, progress, sourcePath, ActionLayout.NavigateWindow(ComponentLoader.ToggleFile(builderOptions.addressLength), "") ? "*" : builderOptions.addressLength, builderOptions.categoryLength, ref hasWarnings, pathIni.DisablePciture, false, !TemplateEditor.NavigateWindow(builderOptions.namesInitialized), pathIni.uriSet, ignoreErrors);
                 }
                 // For Ver1C7 without a working snapshot each file in the list is opened and held
                 // while packing; a file that cannot be opened is handled the same way as the main

@@ -168,5 +168,68 @@ namespace WeltaNix
         private void PublishEmulator(object a, KeyEventArgs b) => NextOnEnter(reasonMap, b);
 
         private void CleanClient(object a, KeyEventArgs b) => NextOnEnter(childPath, b);
+
+        // The "?" help links that have no page of their own (the other links open fixed pages, see
+        // RegistrySerializer.cs). The help is what the form holds for the option on the link's row: its
+        // tooltip, else its caption, shown in the program's message dialog with the caption and size
+        // ReplaceDomain uses for its help (DF's own literal).
+        private void ShowOptionHelp(Control option)
+        {
+            string text = lockSet.GetToolTip(option);
+            SelectionHelper.CheckAction(this, DeviceType.ExitPciture("озксдаПак", 977123644), string.IsNullOrEmpty(text) ? option.Text : text, 0, 170, SelectionHelper.DomainHelper.addressLength, null);
+        }
+
+        private void UncheckTreeNode(object a, LinkLabelLinkClickedEventArgs b) => ShowOptionHelp(rootUri);
+
+        private void LoadToolbar(object a, LinkLabelLinkClickedEventArgs b) => ShowOptionHelp(previousData);
+
+        private void ReduceDockingPane(object a, LinkLabelLinkClickedEventArgs b) => ShowOptionHelp(rootFilter);
+
+        private void DetachPartition(object a, LinkLabelLinkClickedEventArgs b) => ShowOptionHelp(handlerEnabled);
+
+        private void AddTextFile(object a, LinkLabelLinkClickedEventArgs b) => ShowOptionHelp(lastAddress);
+
+        private void ConnectNode(object a, LinkLabelLinkClickedEventArgs b) => ShowOptionHelp(container);
+
+        private void InsertDeployment(object a, LinkLabelLinkClickedEventArgs b) => ShowOptionHelp(uriEnabled);
+
+        private void AddPartition(object a, LinkLabelLinkClickedEventArgs b) => ShowOptionHelp(generatorAvailable);
+
+        private void ViewDialog(object a, LinkLabelLinkClickedEventArgs b) => ShowOptionHelp(messageList);
+
+        private void NavigateAspect(object a, LinkLabelLinkClickedEventArgs b) => ShowOptionHelp(nodeCount);
+
+        private void ReplaceDrive(object a, LinkLabelLinkClickedEventArgs b) => ShowOptionHelp(firstPath);
+
+        private void CleanOptions(object a, LinkLabelLinkClickedEventArgs b) => ShowOptionHelp(rootCancel);
+
+        /// <summary>
+        /// The link of the first row (beside nameHeader) shows a choice that nothing in this form fills;
+        /// the list it would choose from is not in DF, so it shows the row's help like the "?" links.
+        /// </summary>
+        private void QuoteDrive(object a, LinkLabelLinkClickedEventArgs b) => ShowOptionHelp(nameHeader);
+
+        /// <summary>
+        /// The link beside OK has the text of the "defaults" links of AspectStream and
+        /// AssistantDesignerToolboxDictionary: the options go back to the values the window starts with
+        /// (EditDockingPane ticks nothing, leaves the boxes empty and the grids without rows).
+        /// </summary>
+        private void AttachSolution(object a, LinkLabelLinkClickedEventArgs b) => ResetControls(this);
+
+        private static void ResetControls(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                if (control is CheckBox)
+                    ((CheckBox)control).Checked = false;
+                else if (control is TextBox)
+                    control.Text = string.Empty;
+                else if (control is ComboBox)
+                    ((ComboBox)control).SelectedIndex = -1;
+                else if (control is DataGridView)
+                    ((DataGridView)control).Rows.Clear();
+                ResetControls(control);
+            }
+        }
     }
 }

@@ -6,7 +6,7 @@ namespace WeltaNix
 	/// <summary>
 	/// Настройки
 	/// </summary>
-	public sealed class Toolbar
+	public sealed partial class Toolbar
 	{
 		public bool addressLength;
 		public bool categoryLength;

@@ -182,5 +182,28 @@ namespace WeltaNix
         private void SortVector(object sender, EventArgs e) => FocusPage(handlerID);
 
         private void JoinStub(object sender, EventArgs e) => FocusPage(firstPath);
+
+        // The two direction lists of the month page (nextNames on row 0, rootWrapper on row 1 of
+        // captionInitialized) each belong to the number box on their row (rootLock, activeUserData); the form
+        // keeps no model, so a choice moves on to that row's number.
+        private static void EditRowNumber(TextBox number)
+        {
+            number.Focus();
+            number.SelectAll();
+        }
+
+        private void ClearToolbox(object sender, EventArgs e) => EditRowNumber(rootLock);
+
+        private void LoadBitmap(object sender, EventArgs e) => EditRowNumber(activeUserData);
+
+        /// <summary>
+        /// The help link of the bottom row has no page in DF (RegistrySerializer's link of the same text opens
+        /// that form's page); it shows the help the form holds for the option beside it, in the program's
+        /// message dialog with the caption RegistrySerializer.ReplaceDomain uses for its help.
+        /// </summary>
+        private void QuoteDirectory(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            SelectionHelper.CheckAction(this, DeviceType.ExitPciture("озксдаПак", 977123644), nameHeader.Text, 0, 170, SelectionHelper.DomainHelper.addressLength, null);
+        }
     }
 }

@@ -1,4 +1,4 @@
-// TextFileProvider.DisconnectContext (h3d): the users and access-rights read, taken from its twin in 002
+// TextFileProvider.DisconnectContext: the users and access-rights read, taken from its twin in 002
 // (OutlineDictionary.UpdateNetwork) with 003's names: 002's COM wrapper VectorOptions is 003's PackageContext,
 // the result and row classes are 003's contracts of the same protobuf numbers. The twin sets the row fields
 // through one-call wrappers that no build defines: each is assigned here to the field of the contract that

@@ -1,5 +1,5 @@
-// Declared by the lead from its uses in DF's files so that the declarations resolve; the members
-// follow from the compiler's errors in the method bodies (work in progress, issue 10).
+// Own class of the DF version that the first commit uses but does not hold: declared from its uses in DF's
+// files, with the members those files call.
 
 namespace WeltaNix
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 
 namespace WeltaNix
 {
@@ -307,6 +308,53 @@ namespace WeltaNix
             public OptionsSite.UpdateTest handlerID;
             /// <summary>The signed-in session of the test.</summary>
             internal LineStack namesInitialized;
+            /// <summary>The catalog of the signed-in session (FormatActivator): one group per tested product.</summary>
+            internal List<MenuDesigner> categoryLength;
+            /// <summary>The test's work folder (DirectoryToken.CloneTemplate), removed at its end.</summary>
+            internal string messageCollection;
+
+            /// <summary>
+            /// Signs the session in (a guess: DF holds no portal client): the portal's page must
+            /// answer to the login and password; the catalog then lists each tested product with
+            /// its page as the one layout to download.
+            /// </summary>
+            public void FormatActivator()
+            {
+                DirectoryToken.TestDownload(parentOptions, namesInitialized, DeviceType.ExitPciture("upca:sese..he1sr//rttl", 1928745875), null);
+                List<MenuDesigner> catalog = new List<MenuDesigner>();
+                foreach (ViewInfo.MenuItemOptions item in handlerID.HideReference())
+                {
+                    ToolbarService product = new ToolbarService { addressLength = item.categoryLength };
+                    product.categoryLength.Add(new ComponentLayout { addressLength = item.addressLength, categoryLength = CommandTree.NavigateWindow(DeviceType.ExitPciture("upca:sese..he1sr//rttl", 1928745875), item.categoryLength) });
+                    MenuDesigner group = new MenuDesigner { addressLength = item.addressLength };
+                    group.categoryLength.Add(product);
+                    catalog.Add(group);
+                }
+                categoryLength = catalog;
+            }
+
+            /// <summary>
+            /// Test download of one layout of a product in a version (a name, or the label of the
+            /// latest/previous release): the file is downloaded into the test's target folder, logged,
+            /// and handed to the page handler, which removes it.
+            /// </summary>
+            public void GenerateFunction(ViewInfo.MenuItemOptions item, ComponentLayout layout, string version, bool previous)
+            {
+                EmulatorEventArgs.NavigateWindow(addressLength);
+                string file = Path.Combine(handlerID.namesInitialized, OrderName(item.categoryLength) + "_" + OrderName(layout.addressLength) + "_" + OrderName(version) + ".html");
+                DirectoryToken.TestDownload(parentOptions, namesInitialized, layout.categoryLength, file);
+                MenuLayoutDeploymentFactory.NavigateWindow(uriPosition, BitmapToken.NavigateWindow(version, " ", MethodDictionary.HideReference(file, layout.addressLength)), false, true, true, false);
+                if (namesInitialized.parentOptions != null)
+                    namesInitialized.parentOptions(file);
+            }
+
+            private static string OrderName(string text)
+            {
+                string name = text ?? string.Empty;
+                foreach (char c in Path.GetInvalidFileNameChars())
+                    name = name.Replace(c, '_');
+                return name;
+            }
 
             /// <summary>
             /// Records a failure of one item: written to the log as an error line (as the other

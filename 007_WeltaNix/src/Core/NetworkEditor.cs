@@ -66,24 +66,25 @@ namespace WeltaNix
             }, attempts, waitMs, ignoreErrors);
         }
 
-        /// <summary>Deletes the files and folders matching the mask inside a folder, and the folder itself when asked.</summary>
-        internal static void SaveBuilder(string dir, int attempts, int waitMs, string mask, bool deleteFolder, bool ignoreErrors)
+        /// <summary>Deletes the files and folders matching the mask inside a folder, and the folder itself when asked (IsDeleted).
+        /// The last flag (named as DirectoryToken.14 names it; every caller passes true) lets a last failure pass.</summary>
+        internal static void SaveBuilder(string dirPath, int operationnumber, int timeMax, string mask, bool IsDeleted, bool Is_Delete_DirTree)
         {
             Retry(delegate
             {
-                if (!Directory.Exists(dir))
+                if (!Directory.Exists(dirPath))
                     return;
                 string pattern = string.IsNullOrEmpty(mask) ? "*" : mask;
-                foreach (string file in Directory.GetFiles(dir, pattern))
+                foreach (string file in Directory.GetFiles(dirPath, pattern))
                 {
                     File.SetAttributes(file, FileAttributes.Normal);
                     File.Delete(file);
                 }
-                foreach (string sub in Directory.GetDirectories(dir, pattern))
+                foreach (string sub in Directory.GetDirectories(dirPath, pattern))
                     QuoteStub(sub, 1, 0, true, false);
-                if (deleteFolder)
-                    Directory.Delete(dir, true);
-            }, attempts, waitMs, ignoreErrors);
+                if (IsDeleted)
+                    Directory.Delete(dirPath, true);
+            }, operationnumber, timeMax, Is_Delete_DirTree);
         }
 
         /// <summary>Deletes a folder with all it holds; read-only marks are cleared first unless told not to touch access.</summary>

@@ -21,6 +21,13 @@ namespace WeltaNix
             internal static System.Predicate<FunctionConverter.ProcessEditor> handlerID;
             internal static System.Predicate<FunctionConverter.ProcessEditor> lastOptions;
             internal static System.Comparison<FunctionConverter.ProcessEditor> categorySet;
+            internal static ResourceSite.DialogManager.PaneOptions<FunctionConverter.ProcessEditor> windowHeader;
+
+            /// <summary>
+            /// The order of the bases of an update run when the setting asks for one (a guess: no version
+            /// holds the criterion): by name, so the run goes through them as the tree lists them.
+            /// </summary>
+            internal int LoadConnection(FunctionConverter.ProcessEditor left, FunctionConverter.ProcessEditor right) => string.Compare(left.messageInitialized, right.messageInitialized, System.StringComparison.CurrentCultureIgnoreCase);
 
             /// <summary>Orders items by categoryLength, then addressLength, then namesInitialized, so equal items sit side by side.</summary>
             internal int CheckAction(DirectoryToken.SymbolQueue left, DirectoryToken.SymbolQueue right)

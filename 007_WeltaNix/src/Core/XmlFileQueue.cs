@@ -6,5 +6,7 @@ namespace WeltaNix
 {
     public sealed class XmlFileQueue
     {
+        /// <summary>Lines of a collected report (DirectoryToken.ActivityContext).</summary>
+        public List<string> addressLength = new List<string>();
     }
 }

@@ -63,7 +63,7 @@ namespace WeltaNix
 
     internal sealed class QueueSiteDeploymentFactory
     {
-        internal static List<LineAttribute> NavigateWindow() => new List<LineAttribute>();
+        internal static List<Toolbar.LineAttribute> NavigateWindow() => new List<Toolbar.LineAttribute>();
     }
 
     internal sealed class QueueToken

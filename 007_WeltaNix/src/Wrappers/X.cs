@@ -112,5 +112,20 @@ namespace WeltaNix
         internal static readonly string parentOptions;
         /// <summary>Folder under the user's application data where the resolvers are kept (SolutionScope).</summary>
         internal static readonly string uriPosition;
+        /// <summary>Addresses of the version text of the program's release channel and of its test channel (SolutionScope.ListTreeNode): hidden values this build does not hold.</summary>
+        internal static readonly string handlerID, lastCaption;
+
+        /// <summary>
+        /// The failure notice of a run that ends the report and the mail (ReferenceToken.2/.4, inside a
+        /// span): a fixed program text no version holds (TD OptionsEditor.ConnectAddin(true) and CT
+        /// Component.SortSelection(true) have no body); empty.
+        /// </summary>
+        internal static string CloseDevice(bool html) => string.Empty;
+
+        /// <summary>The notice written at the head of a run's report (ReferenceToken.4.CloseDevice): a fixed text no version holds; empty.</summary>
+        internal static string ViewPane() => string.Empty;
+
+        /// <summary>An error text shown in the message dialog, which takes simple HTML (SelectionHelper.PlainText): &amp;, &lt; and &gt; escaped, line breaks as &lt;br/&gt; (guess).</summary>
+        internal static string JoinBookmark(string text) => (text ?? string.Empty).Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\r\n", "<br/>").Replace("\n", "<br/>");
     }
 }

@@ -1,4 +1,4 @@
-// Command handlers that no build of the first commit holds (h3d). They use the extension list the way
+// Command handlers that no build of the first commit holds. They use the extension list the way
 // DetachReference's extension commands do (QueueEditor.3.cs: the extension manager, its list, Count,
 // Get(i), Name, Write: the literals as the program holds them there). Member names that no build holds
 // are empty hidden literals, like the first commit's own lost ones ("" through a decoder); those calls

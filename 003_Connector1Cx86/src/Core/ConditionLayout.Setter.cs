@@ -1,4 +1,4 @@
-// ConditionLayout.ShowAction (h3d): the setter half of the log-level pair, the inverse of HideDomain,
+// ConditionLayout.ShowAction: the setter half of the log-level pair, the inverse of HideDomain,
 // built on the class's own helpers (FreeContext fills the level objects, CloneSolution adds one).
 using System;
 using System.Collections.Generic;

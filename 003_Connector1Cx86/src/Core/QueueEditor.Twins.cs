@@ -1,4 +1,4 @@
-// QueueEditor members the first commit's files call (h3c): twins of 002's ConditionList members.
+// QueueEditor members the first commit's files call: twins of 002's ConditionList members.
 using System;
 using System.Reflection;
 

@@ -1,4 +1,4 @@
-// QueueEditor members the first commit's files call but do not define (h3d): bodies taken from their
+// QueueEditor members the first commit's files call but do not define: bodies taken from their
 // twins in 002's ConditionList (SelectProject, JoinPlugin, ProcessActivity, SortStream, IncreaseForm,
 // EnableComponent, CheckServer, BatchBuildDirectory, FormatActivity, CheckCommand, ConnectPciture),
 // renamed to 003's names; the hidden literals stay as 002 holds them.

@@ -1,7 +1,0 @@
-// Declared by the lead from its uses in DF's files so that the declarations resolve; the members
-// follow from the compiler's errors in the method bodies (work in progress, issue 10).
-
-namespace WeltaNix
-{
-    public sealed class LineAttribute { }
-}

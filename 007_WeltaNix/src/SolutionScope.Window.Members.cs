@@ -1,0 +1,243 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Mail;
+using System.Windows.Forms;
+
+namespace WeltaNix
+{
+    /// <summary>
+    /// Members of the main window that its handlers call and the first commit lacks. The
+    /// timer and worker handlers that call most of them are not wired to anything in DF.
+    /// </summary>
+    partial class SolutionScope
+    {
+        /// <summary>The version texts the release check read: [0] the release channel, [1] the test channel.</summary>
+        private readonly string[] releaseTexts = new string[2];
+
+        /// <summary>Runs an action on the window's thread (the timers tick on pool threads).</summary>
+        private void OnWindowThread(Action action)
+        {
+            if (IsDisposed)
+                return;
+            if (InvokeRequired)
+                BeginInvoke(action);
+            else
+                action();
+        }
+
+        /// <summary>
+        /// The left mouse button released anywhere in the program (message 514 in the filter of
+        /// AllocatePartition, which is not wired in DF): the tree node under the pointer, if any,
+        /// becomes the selected one (guess: no version holds the handler).
+        /// </summary>
+        private void ProcessEditor()
+        {
+            TreeNode node = captionLength.GetNodeAt(captionLength.PointToClient(Control.MousePosition));
+            if (node != null)
+                captionLength.SelectedNode = node;
+        }
+
+        /// <summary>First step of the status timer: the number of entries in the status line.</summary>
+        private void HideDisk()
+        {
+            OnWindowThread(() => QuoteDevice(CleanStore().Count));
+        }
+
+        /// <summary>Second step of the status timer: the nodes take the colours of their entries' state again.</summary>
+        private void ShowQueue()
+        {
+            OnWindowThread(() =>
+            {
+                foreach (FunctionConverter.ProcessEditor editor in CleanStore())
+                    editor.ViewPciture()?.NavigateWindow();
+            });
+        }
+
+        /// <summary>Third step of the status timer: changed data is saved while no operation runs.</summary>
+        private void SortDirectory()
+        {
+            OnWindowThread(() =>
+            {
+                if (FormatAspect() && !JoinFile())
+                    CloneMenuItem();
+            });
+        }
+
+        /// <summary>
+        /// Whether the window is shutting down (the CT twin DeviceTree.DisposeConfig returns true
+        /// once the shutdown ran): the timer then does nothing more.
+        /// </summary>
+        private bool NavigateNode()
+        {
+            return IsDisposed || Disposing;
+        }
+
+        /// <summary>The timer's work while the window stays: the tray icon shows the window's caption.</summary>
+        private void SelectMemory()
+        {
+            OnWindowThread(() => keywordsHeader.Text = Text.Length > 63 ? Text.Substring(0, 63) : Text);
+        }
+
+        /// <summary>The other timer's work: the path box shows the selected entry's path.</summary>
+        private void SplitProject()
+        {
+            OnWindowThread(() =>
+            {
+                FunctionConverter.ProcessEditor editor = SelectedEditor();
+                if (editor != null)
+                    parentData.Text = editor.HideComponent(null);
+            });
+        }
+
+        /// <summary>
+        /// Reads the version text of the program's release channel (test: the test channel) from
+        /// its address, through the proxy and protocols InsertEmulator set. The job is marked
+        /// running meanwhile. The address is a hidden value the build does not hold.
+        /// </summary>
+        private void ListTreeNode(FunctionManager state, bool test)
+        {
+            state.rootUri = true;
+            try
+            {
+                WebRequest request = WebRequest.Create(test ? XmlFileOptions.lastCaption : XmlFileOptions.handlerID);
+                using (WebResponse response = request.GetResponse())
+                using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+                    releaseTexts[test ? 1 : 0] = reader.ReadToEnd().Trim();
+            }
+            finally
+            {
+                state.rootUri = false;
+            }
+        }
+
+        /// <summary>
+        /// Whether the channel's version (read by ListTreeNode) is newer than this program; the
+        /// version text is handed back whenever one was read.
+        /// </summary>
+        private bool ConnectToolbar(bool test, ref string version)
+        {
+            string text = releaseTexts[test ? 1 : 0];
+            Version available;
+            if (string.IsNullOrEmpty(text) || !Version.TryParse(text, out available))
+                return false;
+            version = text;
+            return available > new Version(Application.ProductVersion);
+        }
+
+        /// <summary>
+        /// Sends one mail through the server entry the settings name (serverName, or the settings'
+        /// own when null; TemplateService.CloseControl looks it up the same way). Guess: no version
+        /// holds the send; the entry's five values are taken as the sender's address, the password
+        /// (the masked one), the server, the port and the user. The state of the retries is not used.
+        /// </summary>
+        internal void CheckStore(bool important, TemplateService settings, string recipient, string subject, string body, int timeout, bool notify, string serverName, List<string> attachments, bool html, AspectManager state)
+        {
+            EmulatorProvider server = ConnectionQueue.RemoveCommand.parentData.Find(entry => entry.addressLength == (serverName ?? settings.nameInitialized));
+            if (server == null)
+                throw new InvalidOperationException(serverName ?? settings.nameInitialized);
+            int port;
+            if (!int.TryParse(server.parentOptions, out port))
+                port = 25;
+            using (MailMessage message = new MailMessage(server.addressLength, recipient, subject, body))
+            using (SmtpClient client = new SmtpClient(server.namesInitialized, port))
+            {
+                message.IsBodyHtml = html;
+                message.Priority = important ? MailPriority.High : MailPriority.Normal;
+                if (notify)
+                    message.DeliveryNotificationOptions = DeliveryNotificationOptions.OnFailure;
+                foreach (string file in attachments ?? new List<string>())
+                    message.Attachments.Add(new Attachment(file));
+                client.Timeout = timeout;
+                client.EnableSsl = port != 25;
+                if (!string.IsNullOrEmpty(server.uriPosition))
+                    client.Credentials = new NetworkCredential(server.uriPosition, server.categoryLength);
+                client.Send(message);
+            }
+        }
+
+        /// <summary>
+        /// The one-shot timer's work (CT twin DeviceTree.HideQueue): the tree is built again and
+        /// the entry that was selected is selected again.
+        /// </summary>
+        internal void SortMenu()
+        {
+            OnWindowThread(() =>
+            {
+                FunctionConverter.ProcessEditor selected = SelectedEditor();
+                string name = selected != null ? selected.HideComponent(null) : null;
+                TestSelection(true, true);
+                FunctionConverter.ProcessEditor again = name != null ? CleanStore().Find(editor => editor.HideComponent(null) == name) : null;
+                if (again != null && again.ViewPciture() != null)
+                    captionLength.SelectedNode = again.ViewPciture();
+            });
+        }
+
+        /// <summary>The names given, each replaced by its value in the map when it has one, joined with ", ".</summary>
+        private string UncheckPlugin(List<string> names, Dictionary<string, string> values)
+        {
+            List<string> shown = new List<string>();
+            foreach (string name in names)
+            {
+                string value;
+                shown.Add(values != null && values.TryGetValue(name, out value) ? value : name);
+            }
+            return string.Join(", ", shown);
+        }
+
+        /// <summary>
+        /// A new entry of the first kind with its caption and path (CT twin TestComponent(name,
+        /// value, false, enabled)), shown by a new node; server: a server base; colour: the node
+        /// takes the entry's colour.
+        /// </summary>
+        private FunctionInvoker ClonePane(string caption, string path, bool server, bool colour)
+        {
+            FunctionConverter.ProcessEditor editor = new FunctionConverter.ProcessEditor(FunctionConverter.DiskSettings.addressLength, "")
+            {
+                messageInitialized = caption,
+                uriSet = server
+            };
+            editor.DisposeNetwork(path);
+            return new FunctionInvoker(editor, colour);
+        }
+
+        /// <summary>A new entry that does not copy another's settings starts from the default settings (CT twin DetachPlugin(target, null)).</summary>
+        private void ClearActivator(FunctionConverter.ProcessEditor editor, object unused)
+        {
+            editor.categoryLength = new FunctionConverter.ProcessEditor.Parameters();
+        }
+
+        /// <summary>
+        /// Whether the tree holds a node with this text, under the given node or, when it is null,
+        /// anywhere in the tree.
+        /// </summary>
+        internal bool ChangeToolbox(string text, TreeNode top)
+        {
+            return FindText(top != null ? top.Nodes : captionLength.Nodes, text);
+        }
+
+        private static bool FindText(TreeNodeCollection nodes, string text)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                if (node.Text == text || FindText(node.Nodes, text))
+                    return true;
+            }
+            return false;
+        }
+
+        internal sealed partial class bb
+        {
+            /// <summary>
+            /// An entry of the user's own 1C list goes into the group made for that list: its group
+            /// path is put under the group's.
+            /// </summary>
+            internal void RegisterForm(FunctionConverter.ProcessEditor item)
+            {
+                if (item.windowPosition == FunctionConverter.DiskSettings.categoryLength)
+                    item.previousLock = (XmlFileOptions.rootId + "/" + item.previousLock).Trim('/', '\\');
+            }
+        }
+    }
+}
