@@ -817,6 +817,7 @@ namespace WeltaNix
             urlID.Name = "urlID";
             urlID.AutoSize = true;
             urlID.Text = "urlID";
+            urlID.Tag = urlID.Text; // the caption the code fills in from its Tag
             urlPosition.Name = "urlPosition";
             urlPosition.Width = 300;
             userDataCollection.Name = "userDataCollection";
@@ -886,6 +887,12 @@ namespace WeltaNix
                 urlPosition, userDataCollection, userDataCount, userDataInstance, userDataPosition, valuesHeader,
                 variableCache, variableHandle, versionDisposed, versionID
             });
+            // Lists the code sets by index (stored kinds, two-way choices): their texts are not in
+            // the first commit, so each holds the indexes it is given.
+            foreach (ComboBox box in new ComboBox[] { cancelEnabled, captionID, captionLength, categoryHandle, firstVariable, nextVariable, nextWindow })
+                box.Items.Add("0");
+            foreach (ComboBox box in new ComboBox[] { firstLog, parentContainer, pathMap, variableCache })
+                box.Items.AddRange(new object[] { "0", "1" });
             tabPage1.Controls.Add(flowLayoutPanel1);
             tabPage1.Name = "tabPage1";
             tabPage1.Text = "tabPage1";

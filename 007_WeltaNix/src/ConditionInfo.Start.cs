@@ -155,6 +155,7 @@ namespace WeltaNix
         private void RebuildPath(string name, string path)
         {
             ShowTagged(keywordsEnabled, name);
+            keywordsEnabled.Tag = name ?? string.Empty; // ViewTreeNode stores this name from the Tag unguarded
             lockList.Text = path ?? string.Empty;
         }
 
@@ -190,7 +191,7 @@ namespace WeltaNix
                 LoadAssistant(urlDisposed, rootVersion, editor.uriSet, !editor.uriSet && editor.childUri);
             }
             object kind = editor.categoryLength.lastTimer;
-            urlDisposed.SelectedIndex = Math.Max(0, urlDisposed.Items.IndexOf(kind));
+            urlDisposed.SelectedIndex = kind == null ? 0 : Math.Max(0, urlDisposed.Items.IndexOf(kind));
             if (kind is ConnectionScope)
                 rootVersion.SelectedIndex = Math.Max(0, rootVersion.Items.IndexOf(((ConnectionScope)kind).WaitFinish));
         }

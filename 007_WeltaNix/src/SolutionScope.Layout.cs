@@ -183,7 +183,7 @@ namespace WeltaNix
             keywordsHeader.DoubleClick += new System.EventHandler(NotifyIconDoubleClick);
 
             AutoScaleMode = AutoScaleMode.Font;
-            ClientSize = new Size(820, 520);
+            ClientSize = new Size(1080, 560);
             Controls.Add(valuesEnabled);
             Controls.Add(flowLayoutPanel1);
             Controls.Add(toolStrip1);

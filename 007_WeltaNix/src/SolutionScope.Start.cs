@@ -92,6 +92,18 @@ namespace WeltaNix
                 rows.Add(editor.lastReason);
             }
             WriteData(DeviceType.ExitPciture(".sdaBstae", 1796245745), rows);
+            // The groups file (key and group path, as TestSelection reads it back): the loaded
+            // entries are put from the staging node into their groups by these records.
+            List<string> groups = new List<string>();
+            foreach (FunctionConverter.ProcessEditor editor in addressLength.FormatCondition(true))
+            {
+                TreeNode parent = editor.ViewPciture()?.Parent;
+                if (editor.windowPosition != FunctionConverter.DiskSettings.addressLength || parent == null)
+                    continue;
+                groups.Add(editor.HideComponent(null));
+                groups.Add(parent.FullPath);
+            }
+            WriteData(DeviceType.ExitPciture("istg.oeurxtSpGntt", 1897192783), groups);
         }
 
         /// <summary>Every entry in the tree, in tree order.</summary>
@@ -141,7 +153,9 @@ namespace WeltaNix
         {
             TreeNodeCollection nodes = captionLength.Nodes;
             TreeNode found = null;
-            foreach (string part in path.Split(new[] { '/', '\\' }, StringSplitOptions.RemoveEmptyEntries))
+            string[] parts = path.Split(new[] { '/', '\\' }, StringSplitOptions.RemoveEmptyEntries);
+            // A group without a name (the built-in groups' ids are empty in this build) is found by its empty text.
+            foreach (string part in parts.Length > 0 ? parts : new[] { path })
             {
                 found = null;
                 foreach (TreeNode node in nodes)
@@ -260,6 +274,7 @@ namespace WeltaNix
                 if (form.ShowDialog(this) != DialogResult.OK)
                     return;
             }
+            editor.ViewPciture().Text = editor.ViewPciture().ToString();
             editor.ViewPciture().ToggleFile();
             editor.ViewPciture().NavigateWindow();
             SaveFile();
@@ -299,7 +314,11 @@ namespace WeltaNix
         private void DateButtonClick(object sender, EventArgs e)
         {
             using (SymbolProvider form = new SymbolProvider(DateTime.Now))
+            {
+                // A pop-up placed by its caller: under the button.
+                form.Location = toolStrip1.PointToScreen(new System.Drawing.Point(dateButton.Bounds.Left, dateButton.Bounds.Bottom));
                 form.ShowDialog(this);
+            }
         }
 
         private void CountdownButtonClick(object sender, EventArgs e)
@@ -310,8 +329,14 @@ namespace WeltaNix
 
         private void SplashButtonClick(object sender, EventArgs e)
         {
+            // The splash has no way to close itself: it is shown for a moment and closed from here.
             using (DriveOptions form = new DriveOptions())
-                form.ShowDialog(this);
+            {
+                form.Show(this);
+                form.Refresh();
+                System.Threading.Thread.Sleep(1500);
+                form.Close();
+            }
         }
 
         private void ActivationButtonClick(object sender, EventArgs e)

@@ -11,5 +11,8 @@ namespace WeltaNix
         [ProtoBuf.ProtoMember(3)] public string namesInitialized;
         [ProtoBuf.ProtoMember(4)] public string parentOptions;
         [ProtoBuf.ProtoMember(5)] public string uriPosition;
+
+        /// <summary>The entry's name, as MenuService's list shows it.</summary>
+        public override string ToString() => addressLength;
     }
 }

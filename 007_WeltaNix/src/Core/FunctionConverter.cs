@@ -27,7 +27,7 @@ namespace WeltaNix
             public bool childPath;
             public bool childUri;
             public bool colorCollection;
-            public string container;
+            public string container = "";
             public bool currentPath;
             public bool currentUserData;
             public bool filterLength;
@@ -46,7 +46,7 @@ namespace WeltaNix
             public string lastData;
             public bool lastPath;
             public int lastTimer;
-            public string lastUrl;
+            public string lastUrl = "";
             public string lastUserData;
             public bool lineCount;
             public bool lineInitialized;
@@ -103,20 +103,20 @@ namespace WeltaNix
             public string captionCollection;
             public long childColor;
             public string filterAvailable;
-            public string firstContainer;
+            public string firstContainer = "";
             public string firstKeywords;
             public DateTime firstValues;
             public string generatorList;
-            public string keywordsHeader;
+            public string keywordsHeader = "";
             public string lastReason;
             public string messageHandle;
             public int messageList;
-            public string previousLock;
-            public string propStoreCollection;
-            public string rootData;
+            public string previousLock = "";
+            public string propStoreCollection = "";
+            public string rootData = "";
             public string sessionInitialized;
             public string variableLength;
-            public List<string> windowDisposed;
+            public List<string> windowDisposed = new List<string>();
             /// <summary>The three numbered slots (connection name, flag, user, password, path).</summary>
             public string[] nameInitialized = new string[3];
             public bool[] urlSet = new bool[3];
@@ -429,7 +429,7 @@ namespace WeltaNix
                 public bool handlerPosition;
                 public bool keywordsCache;
                 public string lastColor;
-                public ViewHelper lastOptions;
+                public ViewHelper lastOptions = new ViewHelper();
                 public bool? lastPath;
                 public object lastTimer;
                 public string lastUserData;

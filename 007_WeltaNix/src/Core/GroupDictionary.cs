@@ -78,7 +78,8 @@ namespace WeltaNix
         /// </summary>
         internal static string CopyRegistry(string database)
         {
-            return "SELECT pg_terminate_backend(pid) FROM pg_stat_activity WHERE datname = '" + (database ?? "").Replace("'", "''") + "' AND pid <> pg_backend_pid();\r\n";
+            // The name goes in as a psql variable (the script runs with -f), which psql quotes where :'database' stands.
+            return "\\set database '" + (database ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'\r\nSELECT pg_terminate_backend(pid) FROM pg_stat_activity WHERE datname = :'database' AND pid <> pg_backend_pid();\r\n";
         }
 
         /// <summary>

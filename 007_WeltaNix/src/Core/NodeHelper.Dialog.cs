@@ -18,8 +18,9 @@ namespace WeltaNix
             AcceptButton = yes;
             CancelButton = no;
             FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             AutoSize = true;
+            AutoSizeMode = AutoSizeMode.GrowAndShrink;
             MinimizeBox = false;
             MaximizeBox = false;
         }

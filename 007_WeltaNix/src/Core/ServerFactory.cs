@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-// Own class of the DF version that the first commit uses but does not hold; shape from its callers.
+// Plain stand-in for the activation request to the licence server (not part of this program): it always refuses.
 namespace WeltaNix
 {
     /// <summary>

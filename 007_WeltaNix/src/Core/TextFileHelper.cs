@@ -18,6 +18,8 @@ namespace WeltaNix
             Text = caption;
             entries.Dock = DockStyle.Fill;
             entries.SelectionMode = multiSelect ? SelectionMode.MultiExtended : SelectionMode.One;
+            entries.FormattingEnabled = true;
+            entries.Format += (s, e) => e.Value = ((FunctionConverter.ProcessEditor)e.ListItem).messageInitialized; // the entry's name
             foreach (FunctionConverter.ProcessEditor editor in editors)
                 entries.Items.Add(editor);
             foreach (FunctionConverter.ProcessEditor editor in selected)

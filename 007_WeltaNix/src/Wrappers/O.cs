@@ -5,7 +5,7 @@ namespace WeltaNix
 {
     internal sealed class OptionsAttribute
     {
-        internal static GroupBox NavigateWindow() => new GroupBox();
+        internal static GroupBox NavigateWindow() => new FillGroupBox();
     }
 
     internal sealed class OptionsSerializer

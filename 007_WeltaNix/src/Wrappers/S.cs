@@ -94,7 +94,7 @@ namespace WeltaNix
     {
         internal static string ExitPciture(Enum value)
         {
-            ConfigServiceAttribute[] attributes = value.GetType().GetField(value.ToString()).GetCustomAttributes(typeof(ConfigServiceAttribute), false) as ConfigServiceAttribute[];
+            ConfigServiceAttribute[] attributes = value.GetType().GetField(value.ToString())?.GetCustomAttributes(typeof(ConfigServiceAttribute), false) as ConfigServiceAttribute[];
             if (attributes == null || attributes.Length == 0)
             {
                 return null;

@@ -107,7 +107,7 @@ namespace WeltaNix
         /// <summary>Opening markers of the two sections of a saved session file, and the closing marker of both.</summary>
         internal static readonly string handlerEnabled, rootUri, previousData;
         /// <summary>Ids of the two built-in groups of the main tree.</summary>
-        internal static readonly string rootId, messageCollection;
+        internal static readonly string rootId = "", messageCollection = "";
         /// <summary>Address of the help page linked from the text shown by RegistrySerializer.ReplaceDomain.</summary>
         internal static readonly string parentOptions;
         /// <summary>Folder under the user's application data where the resolvers are kept (SolutionScope).</summary>
