@@ -166,5 +166,57 @@ namespace WeltaNix.Tests
             Assert.False(string.IsNullOrEmpty(message));
             Assert.NotEqual(DialogResult.OK, result);
         }
+
+        [Fact]
+        public void AddedConnection_IsSavedInTheSettings()
+        {
+            // Подключения → the connection list's add button → ServerEditor with a name → OK, then the list's OK.
+            bool added = false, named = false;
+            Start(form =>
+            {
+                Timer timer = new Timer { Interval = 300 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                    {
+                        if (open is ServerEditor && !named)
+                        {
+                            named = true;
+                            ((TextBox[])Field(open, "boxes"))[0].Text = "Сервер А";
+                            open.BeginInvoke((Action)((Button)open.AcceptButton).PerformClick);
+                            return;
+                        }
+                    }
+                    foreach (Form open in Application.OpenForms)
+                    {
+                        if (open is MenuService)
+                        {
+                            Button button = (Button)Field(open, added ? "messageCollection" : "uriPosition");
+                            if (added && !named)
+                                return;
+                            if (added)
+                                timer.Stop();
+                            added = true;
+                            open.BeginInvoke((Action)button.PerformClick);
+                            return;
+                        }
+                    }
+                };
+                timer.Start();
+                ((ToolStripButton)Field(form, "connectionsButton")).PerformClick();
+                timer.Dispose();
+            });
+
+            // The settings file as the program reads it back (the store's own file and loader).
+            Type queue = Program.GetType("WeltaNix.ConnectionQueue");
+            object store = queue.GetField("store", Any).GetValue(null);
+            object reread = Activator.CreateInstance(store.GetType(), Field(store, "filePath"));
+            store.GetType().GetMethod("ConnectProject", Any).Invoke(reread, null);
+            object settings = store.GetType().GetMethod("get_RemoveCommand", Any).Invoke(reread, null);
+            var names = new List<string>();
+            foreach (EmulatorProvider entry in (System.Collections.IEnumerable)Field(settings, "parentData"))
+                names.Add(entry.addressLength);
+            Assert.Contains("Сервер А", names);
+        }
     }
 }

@@ -4,8 +4,9 @@ using System.Collections.Generic;
 // Own class of the DF version that the first commit uses but does not hold; shape from its callers.
 namespace WeltaNix
 {
+    [ProtoBuf.ProtoContract]
     public sealed class MenuResolver
     {
-        public bool addressLength;
+        [ProtoBuf.ProtoMember(1)] public bool addressLength;
     }
 }

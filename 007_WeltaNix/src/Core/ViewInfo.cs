@@ -13,15 +13,16 @@ namespace WeltaNix
             categoryLength
         }
 
+        [ProtoBuf.ProtoContract]
         public sealed class MenuItemOptions
         {
-            public ServerStack messageCollection;
-            public string addressLength;
-            public string categoryLength;
+            [ProtoBuf.ProtoMember(1)] public ServerStack messageCollection;
+            [ProtoBuf.ProtoMember(2)] public string addressLength;
+            [ProtoBuf.ProtoMember(3)] public string categoryLength;
             /// <summary>Layouts left out for this item.</summary>
-            public List<string> handlerID;
-            public bool namesInitialized;
-            public List<string> rootId;
+            [ProtoBuf.ProtoMember(4)] public List<string> handlerID;
+            [ProtoBuf.ProtoMember(5)] public bool namesInitialized;
+            [ProtoBuf.ProtoMember(6)] public List<string> rootId;
         }
     }
 }

@@ -16,7 +16,7 @@ namespace WeltaNix
 {
     internal sealed class FormEventArgs
     {
-        internal static string ToggleFile(string s, params char[] chars) => s.Trim(chars);
+        internal static string ToggleFile(string s, params char[] chars) => s.TrimEnd(chars);
     }
 
     internal sealed class FormService
