@@ -22,10 +22,7 @@ namespace WeltaNix
         /// The folder of the saved data files: the shared settings folder, or the Settings folder
         /// beside the program in portable mode (the same choice DirectoryToken makes).
         /// </summary>
-        private static string DataFolder()
-        {
-            return !ViewList.CopyRegistry() ? ViewList.CloseDockingPane() : Path.Combine(ViewList.DetachProject(), DeviceType.ExitPciture("Ssnitegt", 45155901));
-        }
+        private static string DataFolder() => ViewList.OpenDomain();
 
         /// <summary>Whether the saved data file exists.</summary>
         internal static bool InsertVector(string name)

@@ -131,26 +131,13 @@ namespace WeltaNix
                 process.Start();
                 process.BeginOutputReadLine();
                 process.BeginErrorReadLine();
-                DateTime start = DateTime.Now;
-                while (!process.WaitForExit(500))
+                bool stop;
+                if (!NetworkEditor.WaitOrStop(process, cancelled, timeoutMinutes * 60000, out stop))
                 {
-                    bool stop = cancelled != null && cancelled();
-                    if (stop || timeoutMinutes > 0 && (DateTime.Now - start).TotalMinutes > timeoutMinutes)
-                    {
-                        try
-                        {
-                            process.Kill();
-                        }
-                        catch (InvalidOperationException)
-                        {
-                        }
-                        process.WaitForExit();
-                        if (stop)
-                            throw new OperationCanceledException();
-                        throw new TimeoutException(tool);
-                    }
+                    if (stop)
+                        throw new OperationCanceledException();
+                    throw new TimeoutException(tool);
                 }
-                process.WaitForExit();
                 if (process.ExitCode != 0)
                     throw DriveManager.NavigateWindow(errors.Length > 0 ? errors.ToString().Trim() : tool + " " + process.ExitCode);
             }

@@ -150,25 +150,37 @@ namespace WeltaNix
                 process.Start();
                 process.BeginOutputReadLine();
                 process.BeginErrorReadLine();
-                DateTime start = DateTime.Now;
-                while (!process.WaitForExit(500))
-                {
-                    if (cancelled != null && cancelled() || timeoutMs > 0 && (DateTime.Now - start).TotalMilliseconds > timeoutMs)
-                    {
-                        try
-                        {
-                            process.Kill();
-                        }
-                        catch (InvalidOperationException)
-                        {
-                        }
-                        process.WaitForExit();
-                        return -1;
-                    }
-                }
-                process.WaitForExit();
-                return process.ExitCode;
+                bool stoppedByCancel;
+                return WaitOrStop(process, cancelled, timeoutMs, out stoppedByCancel) ? process.ExitCode : -1;
             }
+        }
+
+        /// <summary>
+        /// Waits for a started process, stopping it when the operation is cancelled or a positive timeout passes.
+        /// Returns false when it was stopped; stoppedByCancel then tells a cancel from a timeout.
+        /// </summary>
+        internal static bool WaitOrStop(Process process, DirectoryToken.DockingPaneConverter cancelled, int timeoutMs, out bool stoppedByCancel)
+        {
+            DateTime start = DateTime.Now;
+            while (!process.WaitForExit(500))
+            {
+                stoppedByCancel = cancelled != null && cancelled();
+                if (stoppedByCancel || timeoutMs > 0 && (DateTime.Now - start).TotalMilliseconds > timeoutMs)
+                {
+                    try
+                    {
+                        process.Kill();
+                    }
+                    catch (InvalidOperationException)
+                    {
+                    }
+                    process.WaitForExit();
+                    return false;
+                }
+            }
+            process.WaitForExit();
+            stoppedByCancel = false;
+            return true;
         }
 
         /// <summary>Runs the archiver with the given command line; its output is logged when logOutput is set.</summary>

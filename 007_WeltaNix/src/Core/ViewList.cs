@@ -153,13 +153,6 @@ namespace WeltaNix
         internal static T EnableConnection<T>(T value) => value == null ? value : LoadBookmark<T>(SaveStore(value));
 
         /// <summary>A record as protobuf bytes (the shared bus files hold them).</summary>
-        internal static byte[] QuoteStub<T>(T value)
-        {
-            using (MemoryStream stream = new MemoryStream())
-            {
-                ProtoBuf.Serializer.Serialize(stream, value);
-                return stream.ToArray();
-            }
-        }
+        internal static byte[] QuoteStub<T>(T value) => StoreSet.ExitPciture(value);
     }
 }
