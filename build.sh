@@ -15,13 +15,13 @@ done
 
 run=(mono "$runner" "${tests[@]}" -noshadow -parallel none)
 [ -n "${DISPLAY:-}" ] || run=(xvfb-run -a "${run[@]}")
-"${run[@]}" 2>&1 | tee /tmp/weltanix-tests.log
+"${run[@]}" 2>&1 | tee weltanix-tests.log
 status=${PIPESTATUS[0]}
 
 total=0; failed=0
 while read -r t e f s; do
     total=$((total + t - s)); failed=$((failed + f + e))
-done < <(grep -E '^\s+\S+\s+Total: ' /tmp/weltanix-tests.log |
+done < <(grep -E '^\s+\S+\s+Total: ' weltanix-tests.log |
          sed -E 's/.*Total: *([0-9]+), Errors: *([0-9]+), Failed: *([0-9]+), Skipped: *([0-9]+).*/\1 \2 \3 \4/')
 echo "$((total - failed)) passed, $failed failed"
 [ "$status" -eq 0 ] && [ "$failed" -eq 0 ]
