@@ -23,7 +23,7 @@ namespace Singletons
             return JsonConvert.DeserializeObject<DeploymentOptions>(File.ReadAllText(path)) ?? new DeploymentOptions();
         }
 
-        /// <summary>The store the options name, with its settings taken over.</summary>
+        /// <summary>The store the options name; its callers take the settings over (Configure).</summary>
         private static FileProviderBase CreateProvider(DeploymentOptions options)
         {
             FileProviderBase provider;
@@ -35,7 +35,6 @@ namespace Singletons
                 case StorageKind.LongPath: provider = new LongPathFileProvider(); break;
                 default: provider = new FileStore(options.RootPath); break;
             }
-            provider.Configure(options);
             return provider;
         }
 

@@ -28,4 +28,13 @@ public class ProgramTests
         }
         File.Delete(options);
     }
+
+    [Fact]
+    public void CreateProvider_LeavesTheSettingsToTheCallersConfigure()
+    {
+        // Main and the storage self-test call Configure themselves, inside their try/finally.
+        var method = typeof(Singletons.DateStringParser).GetMethod("CreateProvider", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+        var provider = (Singletons.FileProviderBase)method.Invoke(null, new object[] { new Singletons.DeploymentOptions { Host = "localhost" } });
+        Assert.Null(provider.Host);
+    }
 }
