@@ -85,6 +85,9 @@ namespace Connector1C
         public object Мынаетаден => new COMConnector(Kind.Metadata);
         public object еаМдныанте => new COMConnector(Kind.Metadata);
         public bool гцаиаинИуяКзрфннемое() => false;
+        /// <summary>Connection: the object the "ver" command reads its program name and text from; the infobase holds none (no command
+        /// the stand-in answers sets one), so the connector skips both.</summary>
+        public object оПнонвртейрьтелдеПИлдакоезатеж => null;
 
         // Connection: the extension manager (extension commands, ContextLayout, Split).
         public object иенишосфирРариигунКцая => new COMConnector(Kind.ExtensionManager);

@@ -66,8 +66,31 @@ public class Connector1Cx86Tests
     public void Version_ReadsTheConfigurationThroughTheConnector()
     {
         string folder = Prepare("ver");
-        Assert.Contains("StandInConfiguration 1.0.0.1 Stand-in configuration", Execute(folder));
+        string output = Execute(folder);
+        Assert.Contains("StandInConfiguration 1.0.0.1 Stand-in configuration", output);
+        Assert.DoesNotContain("not found", output);
         Assert.Contains("\"windowInstance\":\"StandInConfiguration\"", File.ReadAllText(Lib(folder, "tre.vuo")));
+    }
+
+    [Fact]
+    public void Registration_RunsTheRegistrationToolAndPointsTheTypeLibraryAtTheLibrary()
+    {
+        // The registration tool as the connector names it is found on PATH (stubs/Connector1C); the type library's key,
+        // the machine's as root and the user's otherwise, is set to this run's library and logged.
+        string folder = Prepare("ver");
+        string path = System.Environment.GetEnvironmentVariable("PATH");
+        System.Environment.SetEnvironmentVariable("PATH", Path.Combine(Root, "stubs/Connector1C") + ":" + path);
+        try
+        {
+            string output = Execute(folder);
+            Assert.DoesNotContain("not implemented", output);
+            Assert.Contains("TypeLib\\{98AC3B5B-5323-418F-8F07-E32F231D2393}", output);
+            Assert.Contains("'" + Lib(folder, "comcntr.dll") + "'.", output);
+        }
+        finally
+        {
+            System.Environment.SetEnvironmentVariable("PATH", path);
+        }
     }
 
     [Fact]

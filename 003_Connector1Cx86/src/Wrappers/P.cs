@@ -287,7 +287,8 @@ namespace Connector1Cx86
     {
         internal static bool FreeContext() => new System.Security.Principal.WindowsPrincipal(System.Security.Principal.WindowsIdentity.GetCurrent()).IsInRole(System.Security.Principal.WindowsBuiltInRole.Administrator);
 
-        internal static bool UpdateSolution() => System.Security.Principal.WindowsIdentity.GetCurrent().Owner.IsWellKnown(System.Security.Principal.WellKnownSidType.BuiltinAdministratorsSid);
+        // The token's owner is the Administrators group when elevated; Mono has no Owner, and its IsSystem is the same value (uid 0).
+        internal static bool UpdateSolution() => Type.GetType("Mono.Runtime") != null ? System.Security.Principal.WindowsIdentity.GetCurrent().IsSystem : System.Security.Principal.WindowsIdentity.GetCurrent().Owner.IsWellKnown(System.Security.Principal.WellKnownSidType.BuiltinAdministratorsSid);
     }
 
 
