@@ -130,6 +130,8 @@ namespace WeltaNix
             toolStrip1.Dock = DockStyle.Top;
 
             captionLength.Dock = DockStyle.Fill;
+            // An entry's box ticks it for the runs (ReferenceToken.FreeDirectory takes the ticked ones).
+            captionLength.CheckBoxes = true;
             captionLength.HideSelection = false;
             captionLength.Name = "captionLength";
             captionLength.DoubleClick += new System.EventHandler(EditButtonClick);

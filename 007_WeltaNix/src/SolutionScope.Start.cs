@@ -291,9 +291,20 @@ namespace WeltaNix
 
         private void OperationButtonClick(object sender, EventArgs e)
         {
-            List<FunctionConverter.ProcessEditor> editors = SelectedEditor() != null ? new List<FunctionConverter.ProcessEditor> { SelectedEditor() } : FormatCondition(true);
+            // The run covers the ticked entries (the run object's own choice when none is named).
+            List<FunctionConverter.ProcessEditor> editors = ReferenceToken.FreeDirectory(new List<FunctionConverter.ProcessEditor>(), null, FormatCondition(true), null);
             using (NetworkDictionary form = new NetworkDictionary("", "", editors))
-                form.ShowDialog(this);
+            {
+                if (form.ShowDialog(this) != DialogResult.OK)
+                    return;
+                // The editor's run button: an update of the entries, or only the download of their
+                // updates (its second kind), with the editor's debug, interruption and restore choices.
+                VectorService operation = new VectorService(VectorService.XmlFileStream.addressLength, form.ResolveTreeNode() ? VectorService.BaseOperation.BoDownloadUpdates : VectorService.BaseOperation.BoUpdate, 0, null, null, null, null);
+                operation.rootUri = form.ResolveAspect();
+                operation.lastPath = form.ExtractDrive();
+                operation.generatorHandle = form.OpenToolbar();
+                ToggleClient(operation, editors);
+            }
         }
 
         private void ImageButtonClick(object sender, EventArgs e)

@@ -70,7 +70,8 @@ namespace WeltaNix
         public int previousPropStore;
         /// <summary>Step texts by step number.</summary>
         public Dictionary<int, string> queryAvailable = new Dictionary<int, string>();
-        public string rootHandler;
+        /// <summary>The name of the job run from the command line; empty in a run from the window.</summary>
+        public string rootHandler = "";
         public List<DirectoryToken.SymbolQueue> sessionCache = new List<DirectoryToken.SymbolQueue>();
         public int variableSet;
         /// <summary>The accumulated HTML of the operation's log, its report and its details.</summary>

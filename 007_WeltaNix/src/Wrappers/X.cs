@@ -103,7 +103,7 @@ namespace WeltaNix
         /// <summary>Middle part of a log line of the archive step (DirectoryToken.14).</summary>
         internal static readonly string categorySet;
         /// <summary>Names of the two environment variables the pre-update checks read (ReferenceToken.BatchBuildDisk).</summary>
-        internal static readonly string windowHeader, lastOptions;
+        internal static readonly string windowHeader = "", lastOptions = "";
         /// <summary>Opening markers of the two sections of a saved session file, and the closing marker of both.</summary>
         internal static readonly string handlerEnabled, rootUri, previousData;
         /// <summary>Ids of the two built-in groups of the main tree.</summary>
