@@ -13,8 +13,8 @@ namespace WeltaNix
         /// Runs the operation on the main window's worker: the run's header, the entries it covers
         /// (CloseControl) in their order (LoadAction), the pre-step program, each entry through the
         /// engine with its report mail, then the post-step program, the summary, the completion
-        /// notice, the mail, the reports and the closing text. The engine checks BatchBuildDisk (the
-        /// stop requests and the licence) between its steps.
+        /// notice, the run's mail (ViewPane), the report files (FindResource) and the closing text.
+        /// The engine checks BatchBuildDisk (the stop requests and the licence) between its steps.
         /// </summary>
         internal void ToggleClient(VectorService operation, List<FunctionConverter.ProcessEditor> selected)
         {
@@ -37,6 +37,11 @@ namespace WeltaNix
             // The status text after the summary: no version holds it, so it stays empty.
             SplitPath(operation, string.Empty);
             RegisterToolbox(operation, log);
+            // The recipients' report kinds (name|kind|layout|size lines): no setting of this build
+            // holds them, so every recipient gets the defaults.
+            PcitureService addressBook = new PcitureService(new List<string>());
+            ViewPane(operation, operation.UnregisterClient, string.Empty, addressBook);
+            FindResource(operation, true, addressBook);
             DisableFile(operation.variableToken);
         }
 

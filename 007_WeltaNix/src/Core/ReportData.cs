@@ -9,7 +9,7 @@ namespace WeltaNix
     {
         public string Base;
         public string Path;
-        public string Operation;
+        public string Duration;
         public DateTime Started;
         public bool Failed;
         public int Warnings;
@@ -23,7 +23,7 @@ namespace WeltaNix
         {
             Base = editor.AllocateView();
             Path = editor.HideComponent(session);
-            Operation = session.BuildAssistant();
+            Duration = session.BuildAssistant();
             Started = session.filterAvailable;
             Failed = session.UnregisterClient;
             Warnings = session.messageCollection.Count;

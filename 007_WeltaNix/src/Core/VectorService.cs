@@ -97,8 +97,8 @@ namespace WeltaNix
         private readonly System.Text.StringBuilder details = new System.Text.StringBuilder();
         private DateTime detailsShown;
         private string logFile;
-        /// <summary>The operation's name (its kind without the prefix).</summary>
-        public string BuildAssistant() => variableToken.ToString().Substring(2);
+        /// <summary>How long the operation has run (CT twin ToggleProcess: the duration text of the summary and the mail).</summary>
+        public string BuildAssistant() => DirectoryToken.InsertPciture(DateTime.Now - filterAvailable);
         /// <summary>The operation as named in a mail subject: the computer and the operation.</summary>
         public string PublishActivator() => Environment.MachineName + ": " + BuildAssistant();
         /// <summary>True when the operation noted warnings.</summary>
