@@ -168,6 +168,78 @@ namespace WeltaNix.Tests
         }
 
         [Fact]
+        public void Weekdays_TickedInTheOperationEditor_AreReadBackAsThoseDays()
+        {
+            // Операция → "interrupt" on → the days link opens the weekdays screen (DatabaseFactory):
+            // all seven boxes lie inside it; Wednesday and Saturday ticked and OK give the editor's
+            // schedule for the operation those days, read back as those days of the week.
+            VectorService.PathManager schedule = null;
+            List<string> shown = new List<string>();
+            bool linked = false, ticked = false;
+            Start(form =>
+            {
+                Timer timer = new Timer { Interval = 300 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                    {
+                        if (open is DatabaseFactory)
+                        {
+                            if (!ticked)
+                            {
+                                ticked = true;
+                                foreach (string name in new[] { "categorySet", "lastOptions", "windowHeader", "variableSet", "windowInitialized", "urlSet", "nameInitialized" })
+                                {
+                                    CheckBox box = (CheckBox)Field(open, name);
+                                    if (open.ClientRectangle.Contains(open.RectangleToClient(box.RectangleToScreen(box.ClientRectangle))))
+                                        shown.Add(box.Text);
+                                }
+                                ((CheckBox)Field(open, "windowHeader")).Checked = true;
+                                ((CheckBox)Field(open, "urlSet")).Checked = true;
+                                open.BeginInvoke((Action)((Button)Field(open, "namesInitialized")).PerformClick);
+                            }
+                            return;
+                        }
+                    }
+                    foreach (Form open in Application.OpenForms)
+                    {
+                        if (open is NetworkDictionary editor)
+                        {
+                            if (!linked)
+                            {
+                                linked = true;
+                                ((CheckBox)Field(open, "lastPath")).Checked = true;
+                                // The link's click handler: its text is the stored days, none here.
+                                MethodInfo click = open.GetType().GetMethod("JoinDialog", Any);
+                                open.BeginInvoke((Action)(() => click.Invoke(open, new object[] { Field(open, "firstManager"), null })));
+                            }
+                            else if (ticked)
+                            {
+                                timer.Stop();
+                                schedule = editor.ExtractDrive();
+                                open.Close();
+                            }
+                            return;
+                        }
+                    }
+                };
+                timer.Start();
+                ((ToolStripButton)Field(form, "operationButton")).PerformClick();
+                timer.Dispose();
+            });
+
+            Assert.Equal(new[] { "пн", "вт", "ср", "чт", "пт", "сб", "вс" }, shown);
+            Assert.Equal("[ср, сб]", schedule.namesInitialized);
+            // The deferred start (ReferenceToken) reads the list by DayOfWeek.
+            List<bool> days = DatabaseFactory.RegisterToolbox(schedule.namesInitialized);
+            List<DayOfWeek> chosen = new List<DayOfWeek>();
+            for (int i = 0; i < days.Count; i++)
+                if (days[i])
+                    chosen.Add((DayOfWeek)i);
+            Assert.Equal(new List<DayOfWeek> { DayOfWeek.Wednesday, DayOfWeek.Saturday }, chosen);
+        }
+
+        [Fact]
         public void AddedConnection_IsSavedInTheSettings()
         {
             // Подключения → the connection list's add button → ServerEditor with a name → OK, then the list's OK.

@@ -36,7 +36,7 @@ namespace WeltaNix
 
     internal sealed class DeploymentEventArgs
     {
-        internal static TableLayoutPanel NavigateWindow() => new TableLayoutPanel();
+        internal static TableLayoutPanel NavigateWindow() => new SpanTableLayoutPanel();
     }
 
     internal sealed class DatabaseOptions
