@@ -46,33 +46,45 @@ namespace WeltaNix
         }
 
         /// <summary>
-        /// The 1C:Enterprise 8 program of a platform version and bitness, from the usual install
-        /// folders (Program Files\1cv8\&lt;version&gt;\bin); the newest installed one when no version is
-        /// given; empty when it is not installed.
+        /// The folder of the installed 1C:Enterprise platform for a version and bitness (TD's twin
+        /// IconDictionary.GenerateStub): below the usual install folder (Program Files\1cv8), the version
+        /// folders that match the version ("8.3" or "83" stand for every 8.3 release, none for every 8
+        /// release) and hold the platform's program and connector library in their bin folder, with a
+        /// library of the asked bitness (a 64-bit one only on a 64-bit system); the newest such folder,
+        /// empty when none is installed. The program file is &lt;folder&gt;\bin\&lt;name&gt;.exe.
         /// </summary>
         internal string GenerateTemplate(string version, NetworkEditor.BitApp bitness, FunctionConverter.PartitionConverter kind)
         {
+            if (bitness != NetworkEditor.BitApp.ba32 && !ViewList.FormatQueue())
+                bitness = NetworkEditor.BitApp.ba32;
             string programFiles = bitness == NetworkEditor.BitApp.ba64
                 ? Environment.GetEnvironmentVariable("ProgramW6432") ?? Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles)
                 : Environment.GetEnvironmentVariable("ProgramFiles(x86)") ?? Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles);
             string root = System.IO.Path.Combine(programFiles ?? string.Empty, "1cv8");
-            if (!System.IO.Directory.Exists(root))
+            if (string.IsNullOrEmpty(programFiles) || !System.IO.Directory.Exists(root))
                 return string.Empty;
-            if (!string.IsNullOrEmpty(version))
-            {
-                string file = System.IO.Path.Combine(root, version, "bin", "1cv8.exe");
-                return System.IO.File.Exists(file) ? file : string.Empty;
-            }
+            string mask = (version ?? string.Empty).Trim().Trim('.');
+            if (mask.Length == 0 || mask == "*")
+                mask = "8";
+            if (mask.Length == 2 && char.IsDigit(mask[0]) && char.IsDigit(mask[1]))
+                mask = mask[0] + "." + mask[1];
+            if (mask.Split('.').Length < 4)
+                mask += ".*";
             Version newest = null;
             string found = string.Empty;
-            foreach (string dir in System.IO.Directory.GetDirectories(root))
+            foreach (string dir in System.IO.Directory.GetDirectories(root, mask))
             {
                 Version v;
-                string file = System.IO.Path.Combine(dir, "bin", "1cv8.exe");
-                if (Version.TryParse(System.IO.Path.GetFileName(dir), out v) && System.IO.File.Exists(file) && (newest == null || v > newest))
+                string program = System.IO.Path.Combine(dir, BitmapToken.NavigateWindow(DeviceType.ExitPciture("ib\\n", 563826), XmlFileOptions.nameInitialized, DeviceType.ExitPciture("x.ee", 250837156)));
+                string library = System.IO.Path.Combine(dir, DeviceType.ExitPciture("\\lmntd.ccrobnli", 302244878));
+                if (!Version.TryParse(System.IO.Path.GetFileName(dir), out v) || !System.IO.File.Exists(program) || !System.IO.File.Exists(library))
+                    continue;
+                if ((NetworkEditor.CloseDevice(library) == true) != (bitness == NetworkEditor.BitApp.ba64))
+                    continue;
+                if (newest == null || v > newest)
                 {
                     newest = v;
-                    found = file;
+                    found = dir;
                 }
             }
             return found;

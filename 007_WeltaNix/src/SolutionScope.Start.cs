@@ -115,18 +115,13 @@ namespace WeltaNix
         internal List<FunctionConverter.ProcessEditor> ViewNetwork() => FormatCondition(true);
 
         /// <summary>
-        /// The entry's name in the tree: its groups and caption joined with '/', up to the given
-        /// node (null: the whole tree).
+        /// The platform folder of the entry (ConditionInfo puts it in the run's package, where the
+        /// runs build the platform's program path from it): the installed platform of the entry's
+        /// version and bitness (CT's twin DeviceTree.DetachServer(context, null), TD's GenerateStub).
         /// </summary>
         internal string CheckMenuItem(FunctionConverter.ProcessEditor editor, TreeNode top)
         {
-            TreeNode node = editor.ViewPciture();
-            if (node == null)
-                return editor.HideComponent(null);
-            string name = node.Text;
-            for (node = node.Parent; node != null && node != top; node = node.Parent)
-                name = node.Text + "/" + name;
-            return name;
+            return GenerateTemplate(editor.captionToken, editor.cancelCache, FunctionConverter.PartitionConverter.parentOptions);
         }
 
         private static void CollectEditors(TreeNodeCollection nodes, List<FunctionConverter.ProcessEditor> editors, bool all)

@@ -55,12 +55,12 @@ namespace WeltaNix
         public sealed class PackageContext
         {
             public bool addressLength;
-            public string categoryLength;
-            public string namesInitialized;
-            public string parentOptions;
-            public string messageCollection;
-            public string uriPosition;
-            public string nameInitialized;
+            public string categoryLength = string.Empty;
+            public string namesInitialized = string.Empty;
+            public string parentOptions = string.Empty;
+            public string messageCollection = string.Empty;
+            public string uriPosition = string.Empty;
+            public string nameInitialized = string.Empty;
             public int reasonMap;
             public bool cancelCache;
             public bool lastOptions;
@@ -71,11 +71,11 @@ namespace WeltaNix
             public double windowHeader;
             public bool nextNode;
             public bool nameSet;
-            public string lastCaption;
-            public string lineInitialized;
+            public string lastCaption = string.Empty;
+            public string lineInitialized = string.Empty;
             /// <summary>The proxy used for downloads.</summary>
             public FileEditor parentWindow;
-            public string handlerID;
+            public string handlerID = string.Empty;
             public ContextSet urlSet;
             public List<PathScope> categorySet = new List<PathScope>();
 
@@ -89,17 +89,17 @@ namespace WeltaNix
         public sealed class StoreProvider
         {
             public bool addressLength;
-            public string categoryLength;
-            public string namesInitialized;
+            public string categoryLength = string.Empty;
+            public string namesInitialized = string.Empty;
             public bool parentOptions;
-            public string messageCollection;
+            public string messageCollection = string.Empty;
             public bool lastOptions;
-            public string rootId;
+            public string rootId = string.Empty;
             public List<string> handlerID = new List<string>();
             public bool windowHeader;
             public bool wrapperAvailable;
-            public string urlSet;
-            public string categorySet;
+            public string urlSet = string.Empty;
+            public string categorySet = string.Empty;
             public bool nameInitialized;
             public bool nextNode;
             public bool nameHeader;

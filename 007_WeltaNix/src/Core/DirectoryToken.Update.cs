@@ -96,12 +96,15 @@ namespace WeltaNix
         }
 
         /// <summary>
-        /// Finding, downloading and installing updates of an infobase (BoFindUpdates,
-        /// BoDownloadUpdates, BoUpdate), in the order the steps of DirectoryToken.12/.13/.16 take:
-        /// preconditions, the configuration the base holds, then the designer's update check
-        /// (AllocateView) and the patch check for a find, the update load (ListConnection) for a
-        /// download, and for an update also the configuration update (InsertSymbol, with its backup)
-        /// and the patches (HideComponent).
+        /// Finding, downloading and installing updates of an infobase (BoFindUpdates, BoDownloadUpdates, BoUpdate),
+        /// in the order of CT's twin PaneDesigner.JoinXmlFile as far as DF holds its steps: preconditions, the
+        /// configuration the base holds (UncheckBookmark); for an update of a base whose loaded configuration
+        /// differs from the database's, that configuration is rolled back (InsertSymbol, with its backup) and read
+        /// again; a find reads the newest version of the base's configuration repository (AllocateView) and looks
+        /// for patches (DisposeNetwork); an update installs the patches (HideComponent). The twin's release search,
+        /// download and configuration update have no DF step this run could call: DF's distribution download
+        /// (IncreaseDeployment) has no caller and takes folders and a platform record the run does not hold, and
+        /// its configuration update is a script filled from a template file (GenerateQueue, SaveActivator).
         /// </summary>
         private static FormLoader SortVector(VectorService operation, FunctionConverter.ProcessEditor infobase, ref string user, ref string password, BitmapResolver log, ref string connection, DockingPaneConverter cancellation, bool storage, ref List<MenuSettings> menuSettings, ref bool hasErrors, LineFactory lineFactory, Deployment deployment, ref string report, PackageContext settings, StoreProvider storeSettings, BuilderConverter updateSettings, DeviceScope scriptSettings, string parameter1, string parameter2, string parameter3, bool sortFlag)
         {
@@ -109,10 +112,16 @@ namespace WeltaNix
             SaveActivity(operation, infobase, log, settings, storeSettings, updateSettings, false);
             DeployControl(operation, infobase);
             EmulatorEventArgs.NavigateWindow(cancellation);
-            string name, release, vendor, page, text, connectionText, path;
-            bool hasPassword, isOpen;
-            UncheckBookmark(operation, infobase, ref user, ref password, log, ref connection, cancellation, settings, result, ref report, parameter3, out name, out release, out vendor, out hasPassword, out isOpen, out page, out text, sortFlag, out connectionText, out path);
+            string keyUpdate = string.Empty;
+            string name, release, vendor, sourcePath, newVersion, connectionText, path;
+            bool changed, isOpen;
+            UncheckBookmark(operation, infobase, ref user, ref password, log, ref connection, cancellation, settings, result, ref keyUpdate, string.Empty, out name, out release, out vendor, out changed, out isOpen, out sourcePath, out newVersion, sortFlag, out connectionText, out path);
             EmulatorEventArgs.NavigateWindow(cancellation);
+            if (changed && operation.variableToken == VectorService.BaseOperation.BoUpdate)
+            {
+                InsertSymbol(operation, infobase, user, password, log, connection, cancellation, ref menuSettings, ref hasErrors, settings, updateSettings, scriptSettings, parameter1, parameter2, parameter3, name, release, vendor, sourcePath, connectionText, path);
+                UncheckBookmark(operation, infobase, ref user, ref password, log, ref connection, cancellation, settings, result, ref keyUpdate, string.Empty, out name, out release, out vendor, out changed, out isOpen, out sourcePath, out newVersion, sortFlag, out connectionText, out path);
+            }
             if (operation.variableToken == VectorService.BaseOperation.BoFindUpdates)
             {
                 string found = AllocateView(operation, infobase, user, password, log, cancellation, ref hasErrors, settings);
@@ -122,19 +131,13 @@ namespace WeltaNix
                     result.reasonMap = 1;
                 DisposeNetwork(operation, infobase, user, password, log, connection, cancellation, ref hasErrors, settings, storeSettings, parameter3);
             }
-            else
+            else if (operation.variableToken == VectorService.BaseOperation.BoUpdate)
             {
-                ListConnection(operation, infobase, user, password, log, cancellation, ref hasErrors, settings);
-                if (operation.variableToken == VectorService.BaseOperation.BoUpdate)
-                {
-                    InsertSymbol(operation, infobase, user, password, log, connection, cancellation, ref menuSettings, ref hasErrors, settings, updateSettings, scriptSettings, parameter1, parameter2, parameter3, name, release, vendor, text, connectionText, path);
-                    result.reasonMap = 1;
-                    HideComponent(result, operation, settings, storeSettings, scriptSettings, infobase, log, cancellation, parameter1, parameter2, parameter3, ref hasErrors, null);
-                }
+                HideComponent(result, operation, settings, storeSettings, scriptSettings, infobase, log, cancellation, parameter1, parameter2, parameter3, ref hasErrors, null);
             }
             // The closing message of the run (DF's own step for it).
-            bool changed = false;
-            CleanControl(operation, infobase, log, storeSettings, operation.variableToken == VectorService.BaseOperation.BoDownloadUpdates, result, false, false, ref changed);
+            bool configurationChanged = false;
+            CleanControl(operation, infobase, log, storeSettings, operation.variableToken == VectorService.BaseOperation.BoDownloadUpdates, result, false, false, ref configurationChanged);
             return result;
         }
 
@@ -166,24 +169,26 @@ namespace WeltaNix
         }
 
         /// <summary>
-        /// The configuration the base holds, when neither the settings file (GenerateForm) nor the
-        /// find shortcut applies: taken from what the infobase record holds (no connector in DF reads it).
+        /// The configuration the base holds, when neither the settings file (GenerateForm) nor the find shortcut
+        /// applies (CT twin PaneDesigner.DisconnectDockingPane): the connector's version command runs on the base
+        /// with the run's connection (NetworkEditor.ClearPackage) after its result file in the connector's folder
+        /// is removed, and the result is read back (the base's configuration, its version, whether the loaded
+        /// configuration differs from the database's, ...). A nonzero exit code or a missing result stops the run.
+        /// The twin's hidden texts are its scrambled literals through the pass-through ProjectList.
         /// </summary>
         private static MenuItemProvider CloneForm(VectorService operation, DockingPaneConverter cancellation, FunctionConverter.ProcessEditor infobase, string platform, BitmapResolver log, string keys, int mode, ref string connection, ref string user, ref string password, string extra, string program)
         {
-            EmulatorEventArgs.NavigateWindow(cancellation);
-            return new MenuItemProvider
+            string resultFile = ImageStack.NavigateWindow(ViewList.FreeDirectory(ViewList.NetworkList.addressLength), ProjectList.AddAssembly(".etuorv", 1154136));
+            MenuLayoutDeploymentFactory.NavigateWindow(log, operation.variableToken == VectorService.BaseOperation.BoCheckSettings ? ProjectList.Increase("ереояозвп бе мк и.лкчПюееарнд", 1214929, 464183) : ProjectList.Increase("еП киабеоен.ючдлкз ", 47317710, 66), false, true, true, false);
+            NetworkEditor.EnableStub(resultFile, 2, 3000, true);
+            int exitCode = NetworkEditor.ClearPackage(operation, cancellation, infobase, user, password, new[] { platform, connection, ProjectList.Increase("rev", 76710832, 88) }, log, 10d, keys, program, true, mode, null, "", "", -1, -1d, null);
+            if (exitCode != 0 || !AspectService.NavigateWindow(resultFile))
             {
-                addressLength = infobase.rootFilter,
-                categoryLength = infobase.generatorHandle,
-                namesInitialized = infobase.handlerEnabled,
-                parentOptions = !string.IsNullOrEmpty(password),
-                messageCollection = true,
-                handlerID = infobase.categoryLength.handlerEnabled,
-                categorySet = infobase.categoryLength.categoryAvailable,
-                windowHeader = connection,
-                variableSet = infobase.HideComponent(operation)
-            };
+                string text = exitCode != 0 ? TemplateSite.NavigateWindow("{0}{1}{2}", ProjectList.Increase("asою'кб о'аsиуaeвоезед<>ен psкк 'ч  rдл=бири  nеlоdcклшПн", 146556, 58535), exitCode, ProjectList.AddAssembly("a'>p.<s/n", 1992400)) : string.Empty;
+                throw DriveManager.NavigateWindow(CommandTree.NavigateWindow(ProjectList.AddAssembly(" дммтжвавзидпулк   чrосюкипнрсаb злп-ь  о /ьзлеН<аыобе,сяавбыо:>о и анфтяоаа уерч", 433097), text));
+            }
+            string result = SelectionLoader.NavigateWindow(resultFile);
+            return string.IsNullOrEmpty(result) ? new MenuItemProvider() : ViewList.LoadBookmark<MenuItemProvider>(result);
         }
 
         /// <summary>

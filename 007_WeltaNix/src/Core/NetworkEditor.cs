@@ -268,12 +268,23 @@ namespace WeltaNix
         }
 
         /// <summary>
-        /// Runs a platform program (the designer) in the working folder with the command line and waits for it;
-        /// with verbose its output goes to the log. A nonzero exit code sets error. Returns the exit code.
+        /// Runs a platform program (the designer) in the working folder with the command line and waits for it. The
+        /// platform writes its messages into the file of its out-file switch (a new file of DirectoryToken.ClearPackage,
+        /// added to the command line); each of its lines goes to the log after the run. A nonzero exit code sets error.
+        /// Returns the exit code.
         /// </summary>
         internal static int ResolveMenuItem(VectorService service, DirectoryToken.DockingPaneConverter cancelled, string workDir, string exePath, string arguments, DirectoryToken.BitmapResolver log, bool hidden, FunctionConverter.ProcessEditor editor, bool verbose, ref bool error, bool onlyFullReport, bool hiddenReport, AssistantQueue queue, string color, DirectoryToken.ToolbarSerializer serializer)
         {
-            int exitCode = RunProgram(cancelled, exePath, workDir, arguments, log, true, verbose, 0);
+            string outFile = DirectoryToken.ClearPackage();
+            int exitCode = RunProgram(cancelled, exePath, workDir, arguments + " " + BitmapToken.NavigateWindow(DeviceType.ExitPciture("O\"t/ u", 2064231940), outFile, "\""), log, true, verbose, 0);
+            if (log != null && File.Exists(outFile))
+            {
+                foreach (string line in File.ReadAllLines(outFile))
+                {
+                    if (line.Trim().Length > 0)
+                        log(line, onlyFullReport, true, true, hiddenReport);
+                }
+            }
             if (exitCode != 0)
             {
                 error = true;
@@ -282,31 +293,42 @@ namespace WeltaNix
         }
 
         /// <summary>
-        /// Runs the platform of the package (its program in the platform folder) on the record's base with the
-        /// given command parts, the user and password and the extra keys, stopping it after the timeout in minutes.
-        /// Returns the exit code (-1 when stopped).
+        /// Runs the connector (003) for one command: writes its parameter file into the connector's folder (the
+        /// program's temporary folder, where the callers read the command's result files), starts the connector's
+        /// program there and waits for it, stopping it after the timeout in minutes or on a stop request; its output
+        /// goes to the log. The file holds the lines the connector reads, in the order it declares its settings:
+        /// 0 the platform version (short form), 1 the connection string, 2 the command, 3 the caller's first option,
+        /// 4 a file base's folder, 6 the platform's full version, 8 the platform's connector library, the flags and
+        /// numbers it parses (lines 9 to 31) "False" and "0", then the caller's further options. Returns the exit
+        /// code (-1 when stopped).
         /// </summary>
         internal static int ClearPackage(VectorService service, DirectoryToken.DockingPaneConverter cancelled, FunctionConverter.ProcessEditor editor, string user, string password, string[] parts, DirectoryToken.BitmapResolver log, double timeoutMinutes, string platformVersion, string platformFolder, bool hidden, int attempts, string[] keys, string outFile, string extra, int x, double y, object z)
         {
-            string program = ImageStack.NavigateWindow(platformFolder, BitmapToken.NavigateWindow(DeviceType.ExitPciture("ib\\n", 563826), XmlFileOptions.nameInitialized, DeviceType.ExitPciture("x.ee", 250837156)));
-            System.Text.StringBuilder arguments = new System.Text.StringBuilder();
-            foreach (string part in parts ?? new string[0])
-            {
-                if (!string.IsNullOrEmpty(part))
-                    arguments.Append(part).Append(' ');
-            }
-            arguments.Append(editor.QuoteConfig()).Append('"').Append(editor.HideComponent(service)).Append('"');
-            if (!string.IsNullOrEmpty(user))
-                arguments.Append(" /N\"").Append(user).Append('"');
-            if (!string.IsNullOrEmpty(password))
-                arguments.Append(" /P\"").Append(password).Append('"');
-            foreach (string key in keys ?? new string[0])
-            {
-                if (!string.IsNullOrEmpty(key))
-                    arguments.Append(' ').Append(key);
-            }
+            string folder = ViewList.FreeDirectory(ViewList.NetworkList.addressLength);
+            string[] lines = new string[32];
+            for (int i = 0; i < lines.Length; i++)
+                lines[i] = string.Empty;
+            foreach (int flag in new[] { 9, 11, 17, 18, 23, 27, 28, 31 })
+                lines[flag] = "False";
+            foreach (int number in new[] { 24, 25, 29 })
+                lines[number] = "0";
+            for (int i = 0; i < 3 && parts != null && i < parts.Length; i++)
+                lines[i] = parts[i] ?? string.Empty;
+            keys = keys ?? new string[0];
+            lines[3] = keys.Length > 0 ? keys[0] ?? string.Empty : string.Empty;
+            lines[4] = editor.uriSet ? string.Empty : editor.HideComponent(service);
+            Version version;
+            string fullVersion = ReferenceToken.InsertPciture(platformFolder ?? string.Empty, editor);
+            lines[6] = Version.TryParse(fullVersion, out version) ? fullVersion : string.Empty;
+            lines[8] = ImageStack.NavigateWindow(platformFolder ?? string.Empty, DeviceType.ExitPciture("tnmcloild.\\nbcr", 2055164851));
+            List<string> file = new List<string>(lines);
+            for (int i = 1; i < keys.Length; i++)
+                file.Add(keys[i] ?? string.Empty);
+            File.WriteAllLines(ImageStack.NavigateWindow(folder, DeviceType.ExitPciture("aPn.astroCxrCett1-mnoc", 1898773064)), file);
+            // The connector's program of the platform's bitness (as DirectoryToken.GenerateQueue picks it).
+            string program = ImageStack.NavigateWindow(ViewList.ExtractDisk(), DirectoryToken.ConnectForm(platformFolder) ? DeviceType.ExitPciture("6tncCnxrxoe4oC.e1e", 813105667) : DeviceType.ExitPciture(".oxonC8texer16Ccne", 1254235939));
             int timeoutMs = timeoutMinutes > 0 ? (int)(timeoutMinutes * 60000) : 0;
-            return RunProgram(cancelled, program, ViewList.LoadConnection(), arguments.ToString(), log, hidden, log != null, timeoutMs);
+            return RunProgram(cancelled, program, folder, string.Empty, log, hidden, log != null, timeoutMs);
         }
 
         /// <summary>True on Windows Vista or later (the roaming application data folder then sits two levels below the user's profile, not one).</summary>
