@@ -119,17 +119,29 @@ namespace WeltaNix.Tests
             return text;
         }
 
-        private DirectoryToken.FormLoader Run(VectorService.BaseOperation kind, FunctionConverter.ProcessEditor entry, DirectoryToken.PackageContext package, Action<VectorService> setup = null)
+        /// <summary>
+        /// One entry of a run through the run object (ReferenceToken.SelectAction) on a worker of its own, as the
+        /// main window's run does, but behind the run's stop and licence check (BatchBuildDisk): the test's check
+        /// lets every step go on. The run's lines are collected from the worker's reports.
+        /// </summary>
+        private DirectoryToken.FormLoader Run(VectorService.BaseOperation kind, FunctionConverter.ProcessEditor entry, Action<VectorService> setup = null)
         {
-            VectorService operation = new VectorService(VectorService.XmlFileStream.addressLength, kind, 1, null, null, null, null);
-            setup?.Invoke(operation);
-            string user = "", password = "", report = "";
-            bool hasErrors = false;
-            // The update templates folder (where update distributions are kept) must exist.
-            DirectoryToken.StoreProvider store = new DirectoryToken.StoreProvider { rootId = Directory.CreateDirectory(Path.Combine(dir, "tmplts")).FullName };
-            DirectoryToken.FormLoader result = DirectoryToken.RegisterMemory(operation, Log, Log, entry, ref user, ref password, () => false, ref hasErrors, ref report, package,
-                store, new DirectoryToken.BuilderConverter(), new DirectoryToken.DeviceScope(), "", "", "", false, 0, 0, false, false);
-            Assert.False(hasErrors, string.Join("\n", log));
+            SolutionScope.IconResolver owner = new SolutionScope.IconResolver();
+            object reference = Activator.CreateInstance(Program.GetType("WeltaNix.ReferenceToken"), owner);
+            DirectoryToken.FormLoader result = null;
+            Exception failure = null;
+            bool done = false;
+            owner.namesCache.RemoveCommand((s, e) =>
+            {
+                VectorService operation = new VectorService(VectorService.XmlFileStream.addressLength, kind, 1, null, null, null, null) { variableSet = 1 };
+                setup?.Invoke(operation);
+                DirectoryToken.DockingPaneConverter goOn = () => false;
+                result = (DirectoryToken.FormLoader)reference.GetType().GetMethod("SelectAction", Any).Invoke(reference, new object[] { operation, entry, 0, 0d, goOn });
+            }, (s, e) => log.Add((e.UserState as SolutionScope.PathTable)?.categoryLength), (s, e) => { failure = e.Error; done = true; });
+            owner.namesCache.HideReference(null);
+            while (!done)
+                System.Windows.Forms.Application.DoEvents();
+            Assert.Null(failure);
             return result;
         }
 
@@ -161,7 +173,7 @@ namespace WeltaNix.Tests
             entry.handlerEnabled = "2";
             entry.EditMemory();
 
-            DirectoryToken.FormLoader result = InWindow(() => Run(VectorService.BaseOperation.BoFindUpdates, entry, Package(entry), operation => operation.messagePosition = true));
+            DirectoryToken.FormLoader result = InWindow(() => Run(VectorService.BaseOperation.BoFindUpdates, entry, operation => operation.messagePosition = true));
 
             Assert.Equal("3", result.categoryLength);
             Assert.True(result.FormatActivator());
@@ -191,10 +203,10 @@ namespace WeltaNix.Tests
             string folder = Path.Combine(dir, "gone");
             FunctionConverter.ProcessEditor entry = Entry(folder);
 
-            Exception error = Assert.ThrowsAny<Exception>(() => InWindow(() => Run(VectorService.BaseOperation.BoUpdate, entry, Package(entry))));
+            Assert.Null(InWindow(() => Run(VectorService.BaseOperation.BoUpdate, entry)));
 
-            Assert.EndsWith(folder, error.Message);
-            Assert.NotEqual(folder, error.Message);
+            // The run logs the engine's message for the entry and goes on.
+            Assert.Contains(log, line => line != null && line.EndsWith(folder) && line != folder);
             Assert.False(Directory.Exists(folder));
         }
 

@@ -69,7 +69,7 @@ namespace WeltaNix
             public string parentWindow;
             public bool pathHandle;
             public int previousData;
-            public string previousPropStore;
+            public string previousPropStore = "";
             public bool propStorePosition;
             public string reasonMap;
             public bool rootCancel;

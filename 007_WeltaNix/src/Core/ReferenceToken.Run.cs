@@ -74,6 +74,11 @@ namespace WeltaNix
                     package.uriPosition = TestWindow(package.categoryLength, editor);
                     package.nameInitialized = ConnectionQueue.get_RemoveCommand().parentPath;
                     package.reasonMap = 1;
+                    // The platform's program (as ListPath builds it), its full version, and the entry's
+                    // connection keys (ResolveAddin's slot).
+                    package.namesInitialized = PlatformProgram(package.categoryLength);
+                    package.parentOptions = InsertPciture(package.categoryLength, editor);
+                    package.messageCollection = LoadBookmark(editor);
                     package.windowHeader = hours;
                     bool useFile, useBin;
                     int minutesWait, verWait;
@@ -85,7 +90,9 @@ namespace WeltaNix
                     string password = editor.messageHandle;
                     bool hasErrors = false;
                     string report = string.Empty;
-                    loader = DirectoryToken.RegisterMemory(operation, log, log, editor, ref user, ref password, cancellation, ref hasErrors, ref report, package, new DirectoryToken.StoreProvider(), updateSettings, new DirectoryToken.DeviceScope(), string.Empty, string.Empty, string.Empty, false, 0, 0, false, false);
+                    // The updates' folder: the program's default one.
+                    DirectoryToken.StoreProvider store = new DirectoryToken.StoreProvider { rootId = ViewList.BatchBuildEditor() };
+                    loader = DirectoryToken.RegisterMemory(operation, log, log, editor, ref user, ref password, cancellation, ref hasErrors, ref report, package, store, updateSettings, new DirectoryToken.DeviceScope(), string.Empty, string.Empty, string.Empty, false, 0, 0, false, false);
                     if (hasErrors)
                     {
                         operation.UnregisterClient = true;

@@ -12,7 +12,11 @@ namespace WeltaNix
         {
             if (infobase == null || TemplateEditor.NavigateWindow(platformFolder))
                 return false;
-            return AspectService.NavigateWindow(ImageStack.NavigateWindow(platformFolder, BitmapToken.NavigateWindow(DeviceType.ExitPciture("ib\\n", 563826), XmlFileOptions.nameInitialized, DeviceType.ExitPciture("x.ee", 250837156))));
+            return AspectService.NavigateWindow(PlatformProgram(platformFolder));
         }
+
+        /// <summary>The platform's program in a platform folder, as ListPath builds its path.</summary>
+        internal static string PlatformProgram(string platformFolder) =>
+            ImageStack.NavigateWindow(platformFolder, BitmapToken.NavigateWindow(DeviceType.ExitPciture("ib\\n", 563826), XmlFileOptions.nameInitialized, DeviceType.ExitPciture("x.ee", 250837156)));
     }
 }
