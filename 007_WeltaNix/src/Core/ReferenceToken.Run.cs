@@ -41,6 +41,9 @@ namespace WeltaNix
             // holds them, so every recipient gets the defaults.
             PcitureService addressBook = new PcitureService(new List<string>());
             ViewPane(operation, operation.UnregisterClient, string.Empty, addressBook);
+            // The reports are made from the log file, which the window writes as it takes the
+            // run's lines: they are waited for first, as the mail step waits for them.
+            addressLength.namesCache?.FormatActivator(10000);
             FindResource(operation, true, addressBook);
             DisableFile(operation.variableToken);
         }

@@ -111,7 +111,7 @@ namespace WeltaNix
                 string folder = System.IO.Path.Combine(ViewList.OpenDomain(), "Logs");
                 System.IO.Directory.CreateDirectory(folder);
                 DateTime start = filterAvailable == default(DateTime) ? DateTime.Now : filterAvailable;
-                logFile = System.IO.Path.Combine(folder, BuildAssistant() + "_" + start.ToString("yyyy-MM-dd_HH-mm-ss") + ".html");
+                logFile = System.IO.Path.Combine(folder, variableToken.ToString().Substring(2) + "_" + start.ToString("yyyy-MM-dd_HH-mm-ss") + ".html");
             }
             return logFile;
         }
