@@ -1033,13 +1033,15 @@ namespace WeltaNix
         }
 
         /// <summary>
-        /// The files of the target database (logical name and kind D/L), read from the server's
-        /// catalog: the names the restore moves the backup's files to.
+        /// The files of the target database (logical name, kind D/L and file path), read from the
+        /// server's catalog as the other version reads them (name, type, physical_name of
+        /// sys.master_files): the restore moves the backup's files to their paths and gives them
+        /// their logical names.
         /// </summary>
         private static List<PartitionSettings> FormatTemplate(ref AssemblyDictionary context)
         {
             List<PartitionSettings> files = new List<PartitionSettings>();
-            System.Data.SqlClient.SqlCommand command = ComponentSetDeploymentFactory.NavigateWindow("SELECT name, CASE type WHEN 1 THEN 'L' ELSE 'D' END FROM sys.master_files WHERE database_id = DB_ID(@name)", context.windowHeader);
+            System.Data.SqlClient.SqlCommand command = ComponentSetDeploymentFactory.NavigateWindow("SELECT name, CASE type WHEN 1 THEN 'L' ELSE 'D' END, physical_name FROM sys.master_files WHERE database_id = DB_ID(@name)", context.windowHeader);
             try
             {
                 command.Parameters.AddWithValue("@name", context.categoryLength.firstPath);
@@ -1047,7 +1049,7 @@ namespace WeltaNix
                 {
                     while (reader.Read())
                     {
-                        files.Add(new PartitionSettings { LogicalName = reader.GetString(0), Type = reader.GetString(1) });
+                        files.Add(new PartitionSettings { LogicalName = reader.GetString(0), Type = reader.GetString(1), PhysicalName = reader.GetString(2) });
                     }
                 }
             }
@@ -1428,8 +1430,8 @@ namespace WeltaNix
             /// <summary>The archived copy.</summary>
             internal bool ResolveDrive(MenuSettings backup) => backup.parentOptions;
 
-            /// <summary>The SQL backup: neither a dump made by the platform nor one made from a backup.</summary>
-            internal bool ExitRegistry(MenuSettings backup) => !backup.messageCollection && !backup.rootId;
+            /// <summary>The SQL backup: the copy the DBMS made (CheckAddin marks it rootId), which a server base is restored from.</summary>
+            internal bool ExitRegistry(MenuSettings backup) => backup.rootId;
 
             internal bool ConnectBookmark(PaneSet file) => IsData(file.Type);
 

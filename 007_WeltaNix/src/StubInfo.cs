@@ -174,7 +174,7 @@ namespace WeltaNix
 		
 		/// <summary>
 		/// The parameter is first parsed against a fixed date pattern with DateTimeStyles.None. If
-		/// that fails, it is read as a number of seconds and subtracted from the current time. If
+		/// that fails, it is read as a number of days and subtracted from the current time. If
 		/// both fail, the method throws, so callers never receive an unparsed default.
 		/// </summary>
 		static DateTime CopyRegistry(List<string> profileParams){
@@ -188,7 +188,7 @@ namespace WeltaNix
 				{
 					var currentDate = ServerEventArgs.NavigateWindow();
 					// The value is negated here, which makes a positive count move the date into
-					// the past. A parameter of 3600, for example, gives one hour before now.
+					// the past. A parameter of 3, for example, gives three days before now.
 					lastBackupDate = EmulatorHelper.NavigateWindow(ref currentDate,
 						-DockingPaneSettings.NavigateWindow(secondsBeforeAutoupdate));
 				}

@@ -12,6 +12,8 @@ namespace WeltaNix
         /// <summary>The database server's user and password.</summary>
         public string parentOptions;
         public string uriPosition;
+        /// <summary>The folder of the PostgreSQL programs (psql, pg_dump, pg_restore); empty: found on the PATH.</summary>
+        public string lastCaption;
         public enum BitmapSerializer { addressLength, categoryLength }
     }
 }

@@ -155,7 +155,9 @@ namespace WeltaNix
         /// <summary>
         /// Last step before a job's script runs (ListPath, SortSymbol, BatchBuildServer): a stop
         /// request ends the job here, and a script left without any command is cleared so that the
-        /// caller runs nothing.
+        /// caller runs nothing. A script marked [sql] runs here on the base's DBMS server
+        /// (ReplaceDrive, its result in output) and is cleared too; the [cmd] mark is taken off the
+        /// script the caller runs through the command interpreter.
         /// </summary>
         private static void EnableNetwork(VectorService operation, PackageContext settings, StoreProvider storeSettings, BuilderConverter updateSettings, DeviceScope scriptSettings, ref string script, FunctionConverter.ProcessEditor infobase, BitmapResolver log, ref string output, DockingPaneConverter cancellation, ref string user, ref string password, ref string connection, ref bool hasErrors, string parameter1, string parameter2, string parameter3)
         {
@@ -163,6 +165,13 @@ namespace WeltaNix
                 EmulatorEventArgs.NavigateWindow(cancellation);
             if (ExitRegistry(script))
                 script = string.Empty;
+            else if (CleanOptions(script))
+            {
+                ReplaceDrive(operation, infobase, ref user, ref password, log, ref connection, cancellation, ref hasErrors, ref output, ExtractPackage(ComponentLoader.ToggleFile(script)), settings, parameter1, parameter2);
+                script = string.Empty;
+            }
+            else if (DisposeBuilder(script))
+                script = PrintBuilder(ComponentLoader.ToggleFile(script));
         }
 
         /// <summary>

@@ -122,9 +122,10 @@ namespace WeltaNix
             public bool[] urlSet = new bool[3];
             public string[] windowInitialized = new string[3];
             public string[] nextNode = new string[3];
-            public string[] lastOptions = new string[3];
-            public string[] windowHeader = new string[3];
-            public string[] variableSet = new string[3];
+            /// <summary>The three cloud slots of the record (name, copies kept, folder: the "|" triples of the saved list); empty when unset, as the backup reads them.</summary>
+            public string[] lastOptions = { "", "", "" };
+            public string[] windowHeader = { "", "", "" };
+            public string[] variableSet = { "", "", "" };
             private string path;
             private FunctionInvoker node;
             private string domainAddress;
@@ -134,7 +135,11 @@ namespace WeltaNix
             public void DisposeNetwork(string value) => path = value;
             /// <summary>The folder that holds the infobase's folder.</summary>
             /// <summary>The infobase's own folder name (file base) or base name (server base).</summary>
-            public string UncheckView() => System.IO.Path.GetFileName((path ?? string.Empty).TrimEnd('\\', '/'));
+            public string UncheckView()
+            {
+                string text = (path ?? string.Empty).TrimEnd('\\', '/');
+                return text.Substring(text.LastIndexOfAny(new[] { '\\', '/' }) + 1);
+            }
             public string SelectDisk() => System.IO.Path.GetDirectoryName(path ?? string.Empty) ?? string.Empty;
             /// <summary>The platform's switch for the kind of base before its quoted path: server or file.</summary>
             public string QuoteConfig() => uriSet ? "/S" : "/F";
@@ -265,15 +270,16 @@ namespace WeltaNix
                 server = null;
                 Redraw();
             }
-            /// <summary>The DBMS settings of the base (server, user, password, kind) when they are switched on (nodeCount), else null.</summary>
+            /// <summary>The DBMS settings of the base (server, user, password, kind, folder of the PostgreSQL programs) when they are filled in (the editor shows them switched on while the server is set), else null.</summary>
             public ClientOptions UpdateReference()
             {
-                dbms = nodeCount ? new ClientOptions
+                dbms = !string.IsNullOrEmpty(valuesHandle) ? new ClientOptions
                 {
                     categoryLength = categoryLength.cancelCache == DatabaseTable.addressLength ? ClientOptions.BitmapSerializer.addressLength : ClientOptions.BitmapSerializer.categoryLength,
                     namesInitialized = valuesHandle,
                     parentOptions = lastUserData,
                     uriPosition = activeUrl,
+                    lastCaption = lastCaption,
                     ClearClient = categoryLength.activeUrl
                 } : null;
                 return dbms;
@@ -372,10 +378,14 @@ namespace WeltaNix
             }
             /// <summary>True when packages may be loaded into the base now (its updates are not switched off).</summary>
             public bool UncheckBookmark() => !PublishEmulator();
-            /// <summary>True while the base's updates are switched off, so a failed step may be passed over.</summary>
-            public bool CleanClient() => PublishEmulator();
-            /// <summary>A step was passed over: the configuration details count as out of date (OpenCommand) until read again.</summary>
-            public void ReduceAspect() => infoRead = DateTime.MinValue;
+            /// <summary>True when the base's DBMS database is known from an earlier test connection to the cluster (DirectoryToken.EditAction stored it).</summary>
+            public bool CleanClient() => !string.IsNullOrEmpty(categoryLength.rootCancel);
+            /// <summary>The test connection to the cluster was passed over: the DBMS server and database stored by the last one serve the run.</summary>
+            public void ReduceAspect()
+            {
+                firstPath = categoryLength.rootCancel;
+                variableToken = categoryLength.nameCache;
+            }
             /// <summary>The folder that holds a file base's folder; empty for a server base.</summary>
             public string ExitPane() => uriSet ? string.Empty : SelectDisk();
             /// <summary>The platform's connection keys for the base: "/D" and the folder for a 7.x platform, else /S or /F and the quoted path.</summary>

@@ -9,7 +9,8 @@ namespace WeltaNix
     /// <summary>
     /// The PostgreSQL side of the database steps (ClientOptions.BitmapSerializer.categoryLength; SQL Server goes through
     /// SqlClient instead): runs psql, pg_dump and pg_restore against the server of the infobase's database
-    /// (ClientOptions: server namesInitialized as host or host:port, user parentOptions, password uriPosition). The
+    /// (ClientOptions: server namesInitialized as host or host:port, user parentOptions, password uriPosition, the folder
+    /// of the programs lastCaption). The
     /// password goes to the tools in PGPASSWORD, never on the command line, so a logged command line holds none.
     /// </summary>
     internal static class GroupDictionary
@@ -94,7 +95,11 @@ namespace WeltaNix
             string connection = "-w -h " + Quote(colon > 0 ? host.Substring(0, colon) : host) + (colon > 0 ? " -p " + Quote(host.Substring(colon + 1)) : "");
             if (!string.IsNullOrEmpty(server.parentOptions))
                 connection += " -U " + Quote(server.parentOptions);
-            ProcessStartInfo info = new ProcessStartInfo(tool + ".exe", connection + " " + arguments);
+            // The tool is taken from the server's folder of the PostgreSQL programs (the DBMS settings' fourth field,
+            // as the other versions' server record holds PostgresBin), else from the PATH. It is named without ".exe":
+            // Windows adds the extension itself, and Debian's postgresql-client installs the tools without one.
+            string program = string.IsNullOrEmpty(server.lastCaption) ? tool : Path.Combine(server.lastCaption, tool);
+            ProcessStartInfo info = new ProcessStartInfo(program, connection + " " + arguments);
             info.UseShellExecute = false;
             info.CreateNoWindow = true;
             info.RedirectStandardOutput = true;

@@ -103,10 +103,21 @@ namespace WeltaNix
             }, operationnumber, timeMax, !IsDeleted);
         }
 
-        /// <summary>Copies a file over the target, retrying while either is locked.</summary>
+        /// <summary>Moves (renames) a file over the target, retrying while either is locked (File.Move is its callers' fallback).</summary>
         internal static void SaveStore(string source, string target, int attempts, int waitMs, bool ignoreErrors)
         {
-            Retry(delegate { CopyFile(source, target, true); }, attempts, waitMs, ignoreErrors);
+            Retry(delegate
+            {
+                string folder = Path.GetDirectoryName(target);
+                if (!string.IsNullOrEmpty(folder))
+                    Directory.CreateDirectory(folder);
+                if (File.Exists(target))
+                {
+                    File.SetAttributes(target, FileAttributes.Normal);
+                    File.Delete(target);
+                }
+                File.Move(source, target);
+            }, attempts, waitMs, ignoreErrors);
         }
 
         /// <summary>Copies a file (over an existing target when overwrite is set), retrying while it is locked.</summary>

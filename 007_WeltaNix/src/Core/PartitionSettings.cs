@@ -4,7 +4,7 @@ using System.Collections.Generic;
 // Own class of the DF version that the first commit uses but does not hold; shape from its callers.
 namespace WeltaNix
 {
-    /// <summary>A file row listed in the backup (DirectoryToken.7/17: target logical names).</summary>
+    /// <summary>A file of the target database (DirectoryToken.7/17: the logical names and paths the restore gives the backup's files).</summary>
     public sealed class PartitionSettings
     {
         /// <summary>LogicalName column.</summary>
@@ -12,5 +12,8 @@ namespace WeltaNix
 
         /// <summary>Type column (data or log file), as text.</summary>
         public string Type { get; set; }
+
+        /// <summary>The file's path on the server, where the restore moves the backup's file of this kind.</summary>
+        public string PhysicalName { get; set; }
     }
 }

@@ -58,7 +58,7 @@ namespace WeltaNix
 
     internal sealed class EmulatorHelper
     {
-        internal static DateTime NavigateWindow(ref DateTime date, int seconds) => date.AddSeconds(seconds);
+        internal static DateTime NavigateWindow(ref DateTime date, int days) => date.AddDays(days);
     }
 
     internal sealed class EmulatorLayoutDeploymentFactory

@@ -46,7 +46,7 @@ namespace WeltaNix
 
     internal sealed class GroupHelperDeploymentFactory
     {
-        internal static string ToggleFile(PartitionSettings file) => file.LogicalName;
+        internal static string ToggleFile(PartitionSettings file) => file.PhysicalName;
     }
 
     internal sealed class GroupManagerDeploymentFactory

@@ -1,0 +1,368 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using App.InstanceHolders;
+using Xunit;
+
+namespace WeltaNix.Tests
+{
+    /// <summary>
+    /// The engine's operations of an infobase, entered where the run enters them
+    /// (DirectoryToken.RegisterMemory, one call per infobase) against a real PostgreSQL server. The
+    /// server comes from WELTANIX_PG_SERVER (host:port), WELTANIX_PG_USER, WELTANIX_PG_PASSWORD and
+    /// WELTANIX_PG_BIN (the folder of its programs, else they are found on the PATH),
+    /// by default 127.0.0.1:5432 with the user and password "weltanix" that .ci/run makes; the user
+    /// may create databases. Each test works in a database and a data folder of its own.
+    /// </summary>
+    public class OperationTests : IDisposable
+    {
+        private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+        private static readonly string Server = Setting("WELTANIX_PG_SERVER", "127.0.0.1:5432");
+        private static readonly string User = Setting("WELTANIX_PG_USER", "weltanix");
+        private static readonly string Password = Setting("WELTANIX_PG_PASSWORD", "weltanix");
+        /// <summary>The folder of the PostgreSQL programs the infobase names (WELTANIX_PG_BIN); empty: the PATH.</summary>
+        private static readonly string Programs = Setting("WELTANIX_PG_BIN", "");
+        /// <summary>bin/ of the repository, where the build puts the programs (and the cmd.exe stand-in).</summary>
+        private static readonly string Bin = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(OperationTests).Assembly.Location), "../../../../../bin"));
+
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "weltanix-op-" + Guid.NewGuid().ToString("N"));
+        private readonly string database = "wx_" + Guid.NewGuid().ToString("N").Substring(0, 12);
+        private readonly string savedConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+        private readonly string savedPath = Environment.GetEnvironmentVariable("PATH");
+        private readonly StringBuilder log = new StringBuilder();
+
+        public OperationTests()
+        {
+            Directory.CreateDirectory(dir);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(dir, "config"));
+            // cmd.exe is found on the PATH, as Windows finds it in its system folder.
+            Environment.SetEnvironmentVariable("PATH", Bin + Path.PathSeparator + savedPath);
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", savedConfig);
+            Environment.SetEnvironmentVariable("PATH", savedPath);
+            // The database and the copies a restore makes of it (its name and a suffix).
+            foreach (string name in Psql("postgres", "SELECT datname FROM pg_database").Split('\n').Select(n => n.Trim()).Where(n => n.StartsWith(database, StringComparison.Ordinal)))
+                Psql("postgres", "DROP DATABASE \"" + name + "\"");
+            Directory.Delete(dir, true);
+        }
+
+        private static string Setting(string name, string value) => Environment.GetEnvironmentVariable(name) ?? value;
+
+        private static string Decode(string text, int seed) =>
+            (string)typeof(DirectoryToken).Assembly.GetType("WeltaNix.DeviceType").GetMethod("ExitPciture", Any).Invoke(null, new object[] { text, seed });
+
+        /// <summary>Runs psql on the test server; its output, or an exception with its errors.</summary>
+        private static string Psql(string db, string sql)
+        {
+            int colon = Server.LastIndexOf(':');
+            ProcessStartInfo info = new ProcessStartInfo("psql", "-w -h " + Server.Substring(0, colon) + " -p " + Server.Substring(colon + 1) + " -U " + User + " -d " + db + " -A -t -v ON_ERROR_STOP=1 -c \"" + sql.Replace("\"", "\\\"") + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            };
+            info.EnvironmentVariables["PGPASSWORD"] = Password;
+            using (Process process = Process.Start(info))
+            {
+                string output = process.StandardOutput.ReadToEnd();
+                string errors = process.StandardError.ReadToEnd();
+                process.WaitForExit();
+                if (process.ExitCode != 0)
+                    throw new InvalidOperationException(errors);
+                return output.Trim();
+            }
+        }
+
+        /// <summary>The test's database, with a table of the given number of rows (500 make a dump of about 30 KB).</summary>
+        private void CreateDatabase(int rows)
+        {
+            Psql("postgres", "CREATE DATABASE " + database);
+            Psql(database, "CREATE TABLE t(id int, v text); INSERT INTO t SELECT g, repeat('x', 50) FROM generate_series(1, " + rows + ") g");
+        }
+
+        /// <summary>
+        /// A server infobase whose database is on the test server, backed up by the DBMS (custom
+        /// format); the test connection to the 1C cluster is passed over and the database name it
+        /// stored the last time is used.
+        /// </summary>
+        private FunctionConverter.ProcessEditor Infobase(string password = null)
+        {
+            FunctionConverter.ProcessEditor infobase = new FunctionConverter.ProcessEditor(FunctionConverter.DiskSettings.addressLength, "") { messageInitialized = "База" };
+            infobase.DisposeNetwork("srv1c\\" + database);
+            infobase.uriSet = true;
+            infobase.lineCount = true;
+            infobase.lineInitialized = true;
+            infobase.categoryLength.windowSet = true;
+            infobase.categoryLength.rootCancel = database;
+            infobase.categoryLength.nameCache = Server;
+            infobase.categoryLength.cancelCache = FunctionConverter.DatabaseTable.categoryLength;
+            infobase.categoryLength.lockAvailable = Updater_1C.Utils.PgDumpFormat.Custom;
+            infobase.valuesHandle = Server;
+            infobase.lastUserData = User;
+            infobase.activeUrl = password ?? Password;
+            infobase.lastCaption = Programs;
+            return infobase;
+        }
+
+        private string Backups => Path.Combine(dir, "backups");
+
+        /// <summary>The copies of the infobase in the backup folder.</summary>
+        private string[] Copies() => Directory.Exists(Path.Combine(Backups, database)) ? Directory.GetFiles(Path.Combine(Backups, database), "*.bak") : new string[0];
+
+        private DirectoryToken.BitmapResolver Log => (text, onlyFullReport, withTime, withBreak, hidden) => { log.AppendLine(text); return text; };
+
+        /// <summary>
+        /// One operation on one infobase as the run starts it: the package settings as the job
+        /// editor makes them for an entry (ConditionInfo.4), the operation of the kind, and the
+        /// backup folder with the number of copies kept as the run's first two parameters.
+        /// </summary>
+        private DirectoryToken.FormLoader Run(VectorService.BaseOperation kind, FunctionConverter.ProcessEditor infobase, DirectoryToken.DeviceScope scripts = null, string keep = "3", VectorService operation = null)
+        {
+            operation = operation ?? new VectorService(VectorService.XmlFileStream.addressLength, kind, 0, null, null, null, null);
+            operation.rootUri = true;
+            operation.filterAvailable = DateTime.Now;
+            string user = "", password = "", report = "";
+            bool hasErrors = false;
+            DirectoryToken.FormLoader result = DirectoryToken.RegisterMemory(operation, Log, Log, infobase, ref user, ref password, () => false, ref hasErrors, ref report, Package(),
+                Blank(new DirectoryToken.StoreProvider()), Blank(new DirectoryToken.BuilderConverter()), scripts ?? Blank(new DirectoryToken.DeviceScope()), Backups, keep, "", false, 0, 0, false, false);
+            result.categoryLength = report;
+            return result;
+        }
+
+        private DirectoryToken.PackageContext Package()
+        {
+            DirectoryToken.PackageContext package = Blank(new DirectoryToken.PackageContext());
+            package.categoryLength = Path.Combine(dir, "platform");
+            package.reasonMap = 1;
+            return package;
+        }
+
+        /// <summary>Text settings the run reads are empty strings, not missing, as the settings the program keeps.</summary>
+        private static T Blank<T>(T settings)
+        {
+            foreach (FieldInfo field in typeof(T).GetFields())
+                if (field.FieldType == typeof(string) && field.GetValue(settings) == null)
+                    field.SetValue(settings, "");
+            return settings;
+        }
+
+        /// <summary>A file infobase in the test's folder (the operations that need no database).</summary>
+        private FunctionConverter.ProcessEditor FileInfobase()
+        {
+            FunctionConverter.ProcessEditor infobase = new FunctionConverter.ProcessEditor(FunctionConverter.DiskSettings.addressLength, "") { messageInitialized = "Файловая" };
+            infobase.DisposeNetwork(Path.Combine(dir, "ib"));
+            Directory.CreateDirectory(Path.Combine(dir, "ib"));
+            return infobase;
+        }
+
+        [Fact]
+        public void Backup_LeavesADumpThatPgRestoreLists()
+        {
+            CreateDatabase(500);
+
+            DirectoryToken.FormLoader result = Run(VectorService.BaseOperation.BoBackup, Infobase());
+
+            string copy = Assert.Single(Copies());
+            Assert.Equal(copy, result.namesInitialized.Last().addressLength);
+            ProcessStartInfo info = new ProcessStartInfo("pg_restore", "-l \"" + copy + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
+            using (Process process = Process.Start(info))
+            {
+                string listing = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                Assert.Equal(0, process.ExitCode);
+                Assert.Contains("TABLE DATA public t", listing);
+            }
+        }
+
+        [Fact]
+        public void Backup_WithMoreCopiesThanKept_RemovesTheOldest()
+        {
+            CreateDatabase(500);
+            string folder = Path.Combine(Backups, database);
+            Directory.CreateDirectory(folder);
+            List<string> older = new List<string>();
+            for (int day = 3; day >= 1; day--)
+            {
+                string copy = Path.Combine(folder, database + "_2024-01-0" + day + "_12-00-00[].bak");
+                File.WriteAllText(copy, "copy");
+                File.SetLastWriteTime(copy, DateTime.Now.AddDays(-day));
+                older.Add(copy);
+            }
+
+            DirectoryToken.FormLoader result = Run(VectorService.BaseOperation.BoBackup, Infobase(), keep: "3");
+
+            // The oldest copy goes first. (The copies' name markers are hidden texts that stay
+            // empty here, so the step after the rotation takes every copy for a dependent one and
+            // thins them further: README.)
+            string[] copies = Copies();
+            Assert.DoesNotContain(older[0], copies);
+            Assert.Contains(result.namesInitialized.Last().addressLength, copies);
+        }
+
+        [Fact]
+        public void Backup_WithACloudSlot_QueuesItsRecordOnTheBus()
+        {
+            CreateDatabase(500);
+            FunctionConverter.ProcessEditor infobase = Infobase();
+            infobase.categorySet = true;
+            infobase.lastOptions[0] = "Облако";
+            infobase.categoryLength.keywordsCache = true;
+
+            Run(VectorService.BaseOperation.BoBackup, infobase);
+
+            string buses = Path.Combine(dir, "config", "WeltaNix", "Buses", "CloudManager");
+            string[] record = Assert.Single(FileLineEditor.ReadLines(Path.Combine(buses, "tasks"))).Split('|');
+            Assert.Equal(9, record.Length);
+            Assert.Equal("Облако", record[0]);
+            Assert.Equal(Assert.Single(Copies()), record[1]);
+            Assert.Equal("3", record[2]);
+            Assert.NotEmpty(FileLineEditor.ReadLines(Path.Combine(buses, "delete_after_upload")));
+        }
+
+        [Fact]
+        public void BeforeScript_Cmd_WritesTheFileItNames()
+        {
+            CreateDatabase(500);
+            string file = Path.Combine(dir, "before.txt");
+            DirectoryToken.DeviceScope scripts = Blank(new DirectoryToken.DeviceScope());
+            scripts.messageCollection = "[cmd] echo done > " + file;
+            scripts.uriPosition = true;
+
+            Run(VectorService.BaseOperation.BoBackup, Infobase(), scripts);
+
+            Assert.Equal("done", File.ReadAllText(file).Trim());
+            Assert.Single(Copies());
+        }
+
+        [Fact]
+        public void BeforeScript_Cmd_FailingLogsTheCodesMessage_AndTheJobGoesOn()
+        {
+            CreateDatabase(500);
+            DirectoryToken.DeviceScope scripts = Blank(new DirectoryToken.DeviceScope());
+            scripts.messageCollection = "[cmd] exit 3";
+
+            Run(VectorService.BaseOperation.BoBackup, Infobase(), scripts);
+
+            Assert.Contains(Decode("кшиокоб  ид", 1136251972) + "3", log.ToString());
+            Assert.Single(Copies());
+        }
+
+        [Fact]
+        public void AfterScript_Sql_ChangesATable()
+        {
+            CreateDatabase(500);
+            DirectoryToken.DeviceScope scripts = Blank(new DirectoryToken.DeviceScope());
+            scripts.nameSet = "[sql] UPDATE t SET v = 'changed' WHERE id <= 10;";
+            scripts.parentWindow = true;
+
+            Run(VectorService.BaseOperation.BoBackup, Infobase(), scripts);
+
+            Assert.Equal("10", Psql(database, "SELECT count(*) FROM t WHERE v = 'changed'"));
+        }
+
+        [Fact]
+        public void Restore_BringsTheDatabaseBack()
+        {
+            CreateDatabase(500);
+            FunctionConverter.ProcessEditor infobase = Infobase();
+            List<DirectoryToken.MenuSettings> backups = Run(VectorService.BaseOperation.BoBackup, infobase).namesInitialized;
+            Psql(database, "DELETE FROM t");
+            // The platform ends and locks the infobase's sessions around the restore; until the 1C
+            // stand-in is in, a program that does nothing and succeeds stands where the run starts
+            // it: "bin\" + a hidden name (empty here) + ".exe" in the platform's folder, which Mono
+            // reads with '/' for '\'.
+            string program = Path.Combine(dir, "platform", "bin", ".exe");
+            Directory.CreateDirectory(Path.GetDirectoryName(program));
+            File.WriteAllText(program, "#!/bin/sh\nexit 0\n");
+            Process.Start("chmod", "+x \"" + program + "\"").WaitForExit();
+
+            VectorService operation = new VectorService(VectorService.XmlFileStream.addressLength, VectorService.BaseOperation.BoUpdate, 0, null, null, null, null);
+            // The control the run shows while the operation works (its wait mark).
+            operation.currentUserData = new System.Windows.Forms.Panel();
+            string connection = "", user = "", password = "";
+            DirectoryToken.QuoteStub(Package(), operation, backups, infobase, Log, () => false, false, ref connection, ref user, ref password, false, FunctionConverter.StubResolver.addressLength);
+
+            Assert.Equal("500", Psql(database, "SELECT count(*) FROM t"));
+            Assert.DoesNotContain(Psql("postgres", "SELECT datname FROM pg_database").Split('\n'), name => name.StartsWith(database + "_", StringComparison.Ordinal));
+        }
+
+        [Fact]
+        public void CleanUp_RemovesTheTempFiles()
+        {
+            string cache = Path.Combine(dir, "config", "1C", "1cv8", Guid.NewGuid().ToString());
+            Directory.CreateDirectory(cache);
+            File.WriteAllText(Path.Combine(cache, "1Cv8.tmp"), "cache");
+            string packages = (string)typeof(DirectoryToken).Assembly.GetType("WeltaNix.ViewList").GetMethod("CloseDevice", Any).Invoke(null, null);
+            Directory.CreateDirectory(packages);
+            File.WriteAllText(Path.Combine(packages, "package.zip"), "package");
+
+            Run(VectorService.BaseOperation.BoCleanTempFiles, FileInfobase());
+
+            Assert.False(Directory.Exists(cache));
+            Assert.False(Directory.Exists(packages));
+        }
+
+        [Fact]
+        public void CollectReports_GivesTheErrorsOfTheEventLog()
+        {
+            FunctionConverter.ProcessEditor infobase = FileInfobase();
+            string logs = Path.Combine(dir, "ib", "1Cv8Log");
+            Directory.CreateDirectory(logs);
+            string yesterday = DateTime.Now.AddDays(-1).ToString("yyyyMMddHHmmss");
+            File.WriteAllText(Path.Combine(logs, "20240101000000.lgp"), "{" + yesterday + ",N,\n{0,0},1,1,1,1,1,E,\"Деление на ноль\",0,\n{\"U\"},\"\",1,1,0,1,0,\n{0}\n}");
+
+            DirectoryToken.FormLoader result = Run(VectorService.BaseOperation.BoCollectReports, infobase);
+
+            Assert.Contains("Деление на ноль", result.categoryLength);
+        }
+
+        [Fact]
+        public void Backup_WithAWrongPassword_EndsWithTheCodesMessage()
+        {
+            CreateDatabase(500);
+
+            Exception error = Assert.ThrowsAny<Exception>(() => Run(VectorService.BaseOperation.BoBackup, Infobase("wrong")));
+
+            Assert.StartsWith(Decode("лнк  Нтюдзсуоосе вауеоюезар  ь-дпр ьи", 1818631271), error.Message);
+            Assert.Contains("password authentication failed", error.Message);
+            Assert.Empty(Copies());
+        }
+
+        [Fact]
+        public void Backup_OfADumpUnder5120Bytes_IsRefused()
+        {
+            Psql("postgres", "CREATE DATABASE " + database);
+
+            Exception error = Assert.ThrowsAny<Exception>(() => Run(VectorService.BaseOperation.BoBackup, Infobase()));
+
+            Assert.Contains("5120", error.Message);
+            Assert.Empty(Copies());
+        }
+
+        [Fact]
+        public void Backup_WithTheDumpFormatUnset_WritesAPlainSqlDump()
+        {
+            // PgDumpFormat has no member 0: an unset format has no text, and pg_dump's own default applies.
+            Assert.Null(SelectionCaption((Updater_1C.Utils.PgDumpFormat)0));
+            CreateDatabase(500);
+            FunctionConverter.ProcessEditor infobase = Infobase();
+            infobase.categoryLength.lockAvailable = 0;
+
+            Run(VectorService.BaseOperation.BoBackup, infobase);
+
+            string text = File.ReadAllText(Assert.Single(Copies()));
+            Assert.StartsWith("--", text);
+            Assert.Contains("COPY public.t", text);
+        }
+
+        private static string SelectionCaption(Enum value) =>
+            (string)typeof(DirectoryToken).Assembly.GetType("WeltaNix.SelectionTable").GetMethod("ExitPciture", Any, null, new[] { typeof(Enum) }, null).Invoke(null, new object[] { value });
+    }
+}
