@@ -13,18 +13,18 @@ namespace WeltaNix
         {
             if (AssistantSetDeploymentFactory.ToggleFile(service) && FunctionEditorDeploymentFactory.ToggleFile(service))
             {
-                return DeviceType.ExitPciture("", 466580557);
+                return ProjectList.Increase("еиупнеиееяс отркбдишп ирдьж ", 79, 64301497);
             } else if (AssistantSetDeploymentFactory.ToggleFile(service))
             {
-                return DeviceType.ExitPciture("", 1596550256);
+                return ProjectList.Increase("шиобьети ск", 336379, 141748);
             }
             else if (FunctionEditorDeploymentFactory.ToggleFile(service))
             {
-                return DeviceType.ExitPciture("", 1555610507);
+                return ProjectList.AddAssembly("еинспретреьдя пждуе", 1609629);
             }
             else
             {
-                return DeviceType.ExitPciture("", 2026402587);
+                return ProjectList.Increase("усенпош", 861298, 388356);
             }
         }
 

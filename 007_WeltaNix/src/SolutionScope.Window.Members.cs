@@ -2,8 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
-using System.Net.Mail;
+using System.Text;
 using System.Windows.Forms;
+using MailKit.Net.Smtp;
+using MailKit.Security;
+using MimeKit;
 
 namespace WeltaNix
 {
@@ -127,10 +130,14 @@ namespace WeltaNix
         }
 
         /// <summary>
-        /// Sends one mail through the server entry the settings name (serverName, or the settings'
-        /// own when null; TemplateService.CloseControl looks it up the same way). Guess: no version
-        /// holds the send; the entry's five values are taken as the sender's address, the password
-        /// (the masked one), the server, the port and the user. The state of the retries is not used.
+        /// Sends one mail through the connection-list entry the settings name (serverName, or the
+        /// settings' own when null; TemplateService.CloseControl looks it up the same way), after the
+        /// TD twin ActivatorTable.EnableEditor / BitmapAttribute.CloneSolution: an HTML mail that
+        /// tells of an error (notify) gets "[!] " before its subject, the body's styled spans are
+        /// replaced (the twin's hidden literals), and the send itself, which no version holds, goes
+        /// through MailKit. The entry gives the sender (its name), the password, the server, the
+        /// port (MailKit's default when it is not a number) and the user (no sign-in when empty).
+        /// The state of the retries is not used.
         /// </summary>
         internal void CheckStore(bool important, TemplateService settings, string recipient, string subject, string body, int timeout, bool notify, string serverName, List<string> attachments, bool html, AspectManager state)
         {
@@ -138,22 +145,36 @@ namespace WeltaNix
             if (server == null)
                 throw new InvalidOperationException(serverName ?? settings.nameInitialized);
             int port;
-            if (!int.TryParse(server.parentOptions, out port))
-                port = 25;
-            using (MailMessage message = new MailMessage(server.addressLength, recipient, subject, body))
-            using (SmtpClient client = new SmtpClient(server.namesInitialized, port))
+            int.TryParse(server.parentOptions, out port);
+            StringBuilder text = new StringBuilder(body);
+            text.Replace(ProjectList.Increase("rcaelp>nds' ssa'<=", 39, 35898486), ProjectList.Increase("orer<tpca:'os>l yde'= nsl", 7, 6511358));
+            text.Replace(ProjectList.Increase("=> sclpsrs''eg<nanea", 13, 9553908), ProjectList.AddAssembly("r:c> tanol=<nog 'r'yseelspe", 1627824));
+            text.Replace(ProjectList.Increase("a>s llskc<'acp=abn's", 431904, 49125), ProjectList.AddAssembly("n=r>sbptaoko' cl's yeacl<:l", 276935));
+            text.Replace(ProjectList.AddAssembly("'nsl ss<u>blaae=pc'", 2780586), ProjectList.Increase("becrslsanlooy=>u e<p t':l'", 47, 21627567));
+            text.Replace(ProjectList.AddAssembly("srn' 'apa><ysag=slc", 93456), ProjectList.AddAssembly("'=>e:' ptoygnaallyrr s<cos", 958783));
+            text.Replace(ProjectList.Increase("'lsaea<n'mti>ps=s c", 709210, 154394), ProjectList.Increase("o >8o9yaelsln s4D=r#p'5:4c't<", 93, 54722130));
+            MimeMessage message = new MimeMessage();
+            message.From.Add(MailboxAddress.Parse(server.addressLength));
+            message.To.Add(MailboxAddress.Parse(recipient));
+            message.Subject = html && notify ? "[!] " + subject : subject;
+            if (important)
+                message.Priority = MessagePriority.Urgent;
+            BodyBuilder builder = new BodyBuilder();
+            if (html)
+                builder.HtmlBody = text.ToString();
+            else
+                builder.TextBody = text.ToString();
+            foreach (string file in attachments ?? new List<string>())
+                builder.Attachments.Add(file);
+            message.Body = builder.ToMessageBody();
+            using (SmtpClient client = new SmtpClient())
             {
-                message.IsBodyHtml = html;
-                message.Priority = important ? MailPriority.High : MailPriority.Normal;
-                if (notify)
-                    message.DeliveryNotificationOptions = DeliveryNotificationOptions.OnFailure;
-                foreach (string file in attachments ?? new List<string>())
-                    message.Attachments.Add(new Attachment(file));
                 client.Timeout = timeout;
-                client.EnableSsl = port != 25;
+                client.Connect(server.namesInitialized, port, SecureSocketOptions.Auto);
                 if (!string.IsNullOrEmpty(server.uriPosition))
-                    client.Credentials = new NetworkCredential(server.uriPosition, server.categoryLength);
+                    client.Authenticate(server.uriPosition, server.categoryLength);
                 client.Send(message);
+                client.Disconnect(true);
             }
         }
 
