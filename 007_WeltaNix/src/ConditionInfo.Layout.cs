@@ -92,6 +92,7 @@ namespace WeltaNix
         private Label idHeader;
         private RadioButton idInstance;
         private LinkLabel keywordsEnabled;
+        private LinkLabel publicationLink;
         private TextBox keywordsLength;
         private RadioButton keywordsSet;
         private TextBox keywordsToken;
@@ -281,6 +282,7 @@ namespace WeltaNix
             idHeader = new Label();
             idInstance = new RadioButton();
             keywordsEnabled = new LinkLabel();
+            publicationLink = new LinkLabel();
             keywordsLength = new TextBox();
             keywordsSet = new RadioButton();
             keywordsToken = new TextBox();
@@ -923,6 +925,12 @@ namespace WeltaNix
             flowLayoutPanel2.Name = "flowLayoutPanel2";
             flowLayoutPanel2.Controls.Add(cancelButton);
             flowLayoutPanel2.Controls.Add(firstManager);
+            // The web-publication settings (RegistrySerializer), under that window's own caption.
+            publicationLink.AutoSize = true;
+            publicationLink.Name = "publicationLink";
+            publicationLink.Text = DeviceType.ExitPciture("еввлПце-ериксбариня  беау", 703865315);
+            publicationLink.LinkClicked += new LinkLabelLinkClickedEventHandler(PublicationLinkClicked);
+            flowLayoutPanel2.Controls.Add(publicationLink);
             AcceptButton = firstManager;
             CancelButton = cancelButton;
             AutoScaleMode = AutoScaleMode.Font;

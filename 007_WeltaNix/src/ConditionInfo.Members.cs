@@ -131,8 +131,8 @@ namespace WeltaNix
 
         private LayoutRefresh cancelCache => layoutRefresh ?? (layoutRefresh = new LayoutRefresh(flowLayoutPanel1));
 
-        /// <summary>The common namesPosition values of the entries (RegistrySerializer.SelectDisk).</summary>
-        private RegistrySerializer.PathMerge reasonMap;
+        /// <summary>The publication settings form of several entries, with their common namesPosition values (RegistrySerializer.SelectDisk).</summary>
+        private RegistrySerializer reasonMap;
 
         /// <summary>The backup part of the entry applies (not for uriSet-only edits).</summary>
         private bool InsertClient()
@@ -154,6 +154,39 @@ namespace WeltaNix
             reasonMap = RegistrySerializer.SelectDisk(null, null);
             foreach (FunctionConverter.ProcessEditor editor in addressLength ?? new List<FunctionConverter.ProcessEditor> { categoryLength })
                 reasonMap.Increase(editor.categoryLength.namesPosition ?? new FunctionConverter.XmlFileConverter());
+        }
+
+        /// <summary>
+        /// The link of the web-publication settings (RegistrySerializer). One entry: the form edits nameSet,
+        /// which OK stores as the entry's namesPosition; a folder or name another infobase publishes is
+        /// refused with EditorConverter's message. Several entries: the form of their common values
+        /// (reasonMap), which OK writes into each.
+        /// </summary>
+        private void PublicationLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            if (namesInitialized != AssistantTable.addressLength)
+            {
+                reasonMap.Edit(this);
+                return;
+            }
+            using (RegistrySerializer form = RegistrySerializer.SelectDisk(this, nameSet ?? new FunctionConverter.XmlFileConverter()))
+            {
+                if (form == null)
+                    return;
+                FunctionConverter.XmlFileConverter result = new FunctionConverter.XmlFileConverter { addressLength = nameSet?.addressLength };
+                form.ConnectAssistant(result, categoryLength);
+                try
+                {
+                    if (!string.IsNullOrEmpty(result.categoryLength))
+                        new EditorConverter { addressLength = SolutionScope.addressLength.FormatCondition(true).FindAll(entry => entry != categoryLength) }.NavigateWindow(result.addressLength, result.categoryLength, result.namesInitialized);
+                }
+                catch (Exception ex)
+                {
+                    SelectionHelper.CheckAction(this, DeviceType.ExitPciture("иОбшка", 1390059709), ToolbarQueue.NavigateWindow(ex), 0, 170, SelectionHelper.DomainHelper.addressLength, null);
+                    return;
+                }
+                nameSet = result;
+            }
         }
 
         /// <summary>The kind list follows its check box.</summary>

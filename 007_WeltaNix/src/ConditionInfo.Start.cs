@@ -57,6 +57,7 @@ namespace WeltaNix
                 activeUserData.Text = categoryLength.messageInitialized;
             foreach (Control control in flowLayoutPanel1.Controls)
                 TrackChanges(control);
+            Disposed += (sender, e) => reasonMap?.Dispose();
         }
 
         private void TrackChanges(Control control)

@@ -154,6 +154,8 @@ namespace WeltaNix
         public RegistrySerializer()
         {
             EditDockingPane();
+            // OK closes with OK, Escape with Cancel (the window has no Cancel button).
+            CommandHelper.ExitPciture(this, () => DialogResult = DialogResult.OK, () => DialogResult = DialogResult.Cancel, null, lastOptions, null, null, null, null, null, false, false, true);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace WeltaNix
@@ -6,48 +7,195 @@ namespace WeltaNix
     /// <summary>Members of the settings form that its callers use and the first commit lacks.</summary>
     partial class RegistrySerializer
     {
+        // The web-publication settings of the infobases the form is opened for (ConditionInfo keeps them
+        // as the entry's namesPosition). The publication name (nameSet) and folder (reasonMap) are the
+        // record's name and path; the kind of web server has no list in DF and stays as the record has
+        // it; every other option is kept in the record's options as "control=value" lines. With several
+        // entries the form shows their common values: an option they do not share shows empty and is
+        // written back only when it is changed.
+        private readonly Dictionary<string, string> loaded = new Dictionary<string, string>();
+        private readonly HashSet<string> varies = new HashSet<string>();
+        private readonly HashSet<string> changed = new HashSet<string>();
+        private int entries;
+        private bool filling;
+
         /// <summary>
-        /// The values shared by several entries' stored paths (XmlFileConverter): a field that differs
-        /// between the entries is null, and only shared fields are written back on save.
+        /// A form for the given settings (none: the entries are added with Increase). With an owner it
+        /// is shown at once: it comes back on OK, and null on Cancel.
         /// </summary>
-        public sealed class PathMerge
+        public static RegistrySerializer SelectDisk(IWin32Window owner, FunctionConverter.XmlFileConverter initial)
         {
-            private FunctionConverter.XmlFileConverter common;
-            private bool addressVaries;
-            private bool categoryVaries;
-            private bool namesVaries;
+            RegistrySerializer form = new RegistrySerializer();
+            if (initial != null)
+                form.Increase(initial);
+            if (owner == null || form.Edit(owner))
+                return form;
+            form.Dispose();
+            return null;
+        }
 
-            /// <summary>Adds one entry's values.</summary>
-            public void Increase(FunctionConverter.XmlFileConverter value)
+        /// <summary>Adds one entry's settings to the values the form shows.</summary>
+        public void Increase(FunctionConverter.XmlFileConverter value)
+        {
+            Dictionary<string, string> values = Values(value);
+            if (entries++ == 0)
             {
-                if (common == null)
+                foreach (Control control in Options(this))
                 {
-                    common = new FunctionConverter.XmlFileConverter { addressLength = value.addressLength, categoryLength = value.categoryLength, namesInitialized = value.namesInitialized };
-                    return;
+                    EventHandler changedHandler = (s, e) => Changed(control);
+                    control.TextChanged += changedHandler;
+                    if (control is CheckBox)
+                        ((CheckBox)control).CheckedChanged += changedHandler;
+                    DataGridView grid = control as DataGridView;
+                    if (grid != null)
+                    {
+                        grid.CellValueChanged += (s, e) => Changed(control);
+                        grid.RowsAdded += (s, e) => Changed(control);
+                        grid.RowsRemoved += (s, e) => Changed(control);
+                    }
                 }
-                addressVaries |= common.addressLength != value.addressLength;
-                categoryVaries |= common.categoryLength != value.categoryLength;
-                namesVaries |= common.namesInitialized != value.namesInitialized;
+                foreach (KeyValuePair<string, string> pair in values)
+                    loaded[pair.Key] = pair.Value;
             }
+            foreach (string name in new List<string>(loaded.Keys))
+                if (Value(values, name) != loaded[name])
+                    varies.Add(name);
+            foreach (string name in values.Keys)
+                if (!loaded.ContainsKey(name))
+                    varies.Add(name);
+            Fill();
+        }
 
-            /// <summary>Writes the shared values into one entry's stored paths; differing ones stay as the entry has them.</summary>
-            public void ConnectAssistant(FunctionConverter.XmlFileConverter target, FunctionConverter.ProcessEditor editor)
+        /// <summary>Shows the form; Cancel takes back what was changed in it.</summary>
+        public bool Edit(IWin32Window owner)
+        {
+            List<string> before = new List<string>(changed);
+            Dictionary<string, string> shown = Values(null);
+            if (ShowDialog(owner) == DialogResult.OK)
+                return true;
+            filling = true;
+            foreach (Control control in Options(this))
+                Write(control, Value(shown, control.Name));
+            filling = false;
+            changed.Clear();
+            changed.UnionWith(before);
+            return false;
+        }
+
+        /// <summary>Writes the form's values into one entry's settings: all of them for one entry, the changed and shared ones for several.</summary>
+        public void ConnectAssistant(FunctionConverter.XmlFileConverter target, FunctionConverter.ProcessEditor editor)
+        {
+            if (target == null)
+                return;
+            Dictionary<string, string> values = Values(target);
+            foreach (Control control in Options(this))
+                if (entries <= 1 || changed.Contains(control.Name) || !varies.Contains(control.Name))
+                    values[control.Name] = Read(control);
+            target.namesInitialized = Value(values, nameSet.Name);
+            target.categoryLength = Value(values, reasonMap.Name);
+            values.Remove(nameSet.Name);
+            values.Remove(reasonMap.Name);
+            target.options = new List<string>();
+            foreach (KeyValuePair<string, string> pair in values)
+                target.options.Add(pair.Key + "=" + pair.Value);
+        }
+
+        private void Changed(Control control)
+        {
+            if (!filling)
+                changed.Add(control.Name);
+        }
+
+        /// <summary>The loaded values in the controls; an option the entries do not share shows empty.</summary>
+        private void Fill()
+        {
+            filling = true;
+            foreach (Control control in Options(this))
+                Write(control, varies.Contains(control.Name) ? string.Empty : Value(loaded, control.Name));
+            filling = false;
+        }
+
+        /// <summary>The options of a record (the form's own when null): the name, the folder and the stored lines.</summary>
+        private Dictionary<string, string> Values(FunctionConverter.XmlFileConverter record)
+        {
+            Dictionary<string, string> values = new Dictionary<string, string>();
+            if (record == null)
             {
-                if (common == null || target == null)
-                    return;
-                if (!addressVaries) target.addressLength = common.addressLength;
-                if (!categoryVaries) target.categoryLength = common.categoryLength;
-                if (!namesVaries) target.namesInitialized = common.namesInitialized;
+                foreach (Control control in Options(this))
+                    values[control.Name] = Read(control);
+                return values;
+            }
+            foreach (string line in record.options ?? new List<string>())
+            {
+                int split = line.IndexOf('=');
+                if (split > 0)
+                    values[line.Substring(0, split)] = line.Substring(split + 1);
+            }
+            values[nameSet.Name] = record.namesInitialized ?? string.Empty;
+            values[reasonMap.Name] = record.categoryLength ?? string.Empty;
+            return values;
+        }
+
+        private static string Value(Dictionary<string, string> values, string name)
+        {
+            string value;
+            return values.TryGetValue(name, out value) ? value : string.Empty;
+        }
+
+        /// <summary>The controls that hold an option: check boxes, text boxes, lists and the grids.</summary>
+        private static IEnumerable<Control> Options(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                if (control is CheckBox || control is TextBoxBase || control is ComboBox || control is DataGridView)
+                    yield return control;
+                foreach (Control inner in Options(control))
+                    yield return inner;
             }
         }
 
-        /// <summary>A new merge, started from the given values when there are any.</summary>
-        public static PathMerge SelectDisk(IWin32Window owner, FunctionConverter.XmlFileConverter initial)
+        /// <summary>A grid is its rows, one a line, its cells separated by tabs.</summary>
+        private static string Read(Control control)
         {
-            PathMerge merge = new PathMerge();
-            if (initial != null)
-                merge.Increase(initial);
-            return merge;
+            if (control is CheckBox)
+                return ((CheckBox)control).Checked.ToString();
+            DataGridView grid = control as DataGridView;
+            if (grid == null)
+                return control.Text;
+            List<string> rows = new List<string>();
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                if (row.IsNewRow)
+                    continue;
+                List<string> cells = new List<string>();
+                foreach (DataGridViewCell cell in row.Cells)
+                    cells.Add(Convert.ToString(cell.Value));
+                rows.Add(string.Join("\t", cells));
+            }
+            return string.Join("\n", rows);
+        }
+
+        private static void Write(Control control, string value)
+        {
+            if (control is CheckBox)
+            {
+                ((CheckBox)control).Checked = value == bool.TrueString;
+                return;
+            }
+            DataGridView grid = control as DataGridView;
+            if (grid == null)
+            {
+                control.Text = value;
+                return;
+            }
+            grid.Rows.Clear();
+            foreach (string line in value.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] cells = line.Split('\t');
+                int index = grid.Rows.Add();
+                for (int i = 0; i < cells.Length && i < grid.ColumnCount; i++)
+                    grid.Rows[index].Cells[i].Value = grid.Columns[i] is DataGridViewCheckBoxColumn ? (object)(cells[i] == bool.TrueString) : cells[i];
+            }
         }
 
         // Handlers of the three grids: the version grids (propStorePosition, lockAvailable) and the

@@ -510,7 +510,17 @@ namespace WeltaNix
                 uriPosition = path;
             }
         }
-        public sealed class XmlFileConverter { public string addressLength; public string categoryLength; public string namesInitialized; }
+        /// <summary>
+        /// The web publication of an infobase (RegistrySerializer): the kind of web server, the
+        /// publication folder and name, and the form's other options as "control=value" lines.
+        /// </summary>
+        public sealed class XmlFileConverter
+        {
+            public string addressLength;
+            public string categoryLength;
+            public string namesInitialized;
+            public List<string> options = new List<string>();
+        }
         /// <summary>A three-part number such as a version "8.3.20"; a part that is missing or not a number is -1.</summary>
         public sealed class ViewHelper
         {
