@@ -11,10 +11,11 @@ namespace WeltaNix
         public bool addressLength;
         public bool rootId;
         public bool handlerID;
-        /// <summary>Report splitting setting handed to the splitter.</summary>
+        /// <summary>The recipients, separated by ';' (the report mail sends to each; the splitter reads the same list).</summary>
         public string parentOptions;
         /// <summary>Subject prefix.</summary>
         public string namesInitialized;
+        /// <summary>The connection-list entry the mails go through (its name, MenuService's key).</summary>
         public string nameInitialized;
         public bool messageCollection;
         public bool uriPosition;
