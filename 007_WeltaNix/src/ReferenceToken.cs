@@ -161,8 +161,7 @@ namespace WeltaNix
         private bool BatchBuildDisk()
         {
             if (ActionLayout.NavigateWindow(XmlFileTreeDeploymentFactory.NavigateWindow(XmlFileOptions.windowHeader),
-                DeviceType.ExitPciture("",
-                    103830886)))
+                ProjectList.AddAssembly("sye", 752848)))
             {
                 // When this first condition matches, every later check is skipped, including the
                 // administrator and file checks.
@@ -170,28 +169,25 @@ namespace WeltaNix
             }
 
             if (ActionLayout.NavigateWindow(XmlFileTreeDeploymentFactory.NavigateWindow(XmlFileOptions.lastOptions),
-                DeviceType.ExitPciture("",
-                    577585517)))
+                ProjectList.Increase("yse", 844613, 15969)))
             {
                 // Waits in steps of 1000 ms for as long as the condition holds. There is no upper
                 // bound, so if the condition never clears, this call blocks forever. Messages are
                 // written before and after the wait.
-                IncreaseDeployment(DeviceType.ExitPciture("", 769721412), false);
+                IncreaseDeployment(ProjectList.Increase("наас.упзаоУв нтеал", 1412309, 476618), false);
                 while (ActionLayout.NavigateWindow(
                     XmlFileTreeDeploymentFactory.NavigateWindow(XmlFileOptions.lastOptions),
-                    DeviceType.ExitPciture("",
-                        876278888)))
+                    ProjectList.Increase("eys", 196318, 497839)))
                 {
                     DirectoryCollection.NavigateWindow(1000);
                 }
 
-                IncreaseDeployment(DeviceType.ExitPciture("", 712288290), false);
+                IncreaseDeployment(ProjectList.Increase("а.япут зСана", 16962515, 85), false);
             }
 
             if (ActionLayout.NavigateWindow(
-                XmlFileTreeDeploymentFactory.NavigateWindow(DeviceType.ExitPciture("", 1743085974)),
-                DeviceType.ExitPciture("",
-                    1464463678)))
+                XmlFileTreeDeploymentFactory.NavigateWindow(ProjectList.AddAssembly("t-radptop1sUec-", 2615610)),
+                ProjectList.AddAssembly("sye", 555320)))
             {
                 // NodeType is constructed with false here and with true in the date branch at the
                 // end. Callers can use that flag to tell the two cases apart.
@@ -199,13 +195,12 @@ namespace WeltaNix
             }
 
             if (ActionLayout.NavigateWindow(
-                XmlFileTreeDeploymentFactory.NavigateWindow(DeviceType.ExitPciture("", 486109821)),
-                DeviceType.ExitPciture("",
-                    729730334)))
+                XmlFileTreeDeploymentFactory.NavigateWindow(ProjectList.AddAssembly("ei-kptpr-da1Ucs", 1609256)),
+                ProjectList.Increase("yes", 642651, 312529)))
             {
                 // The value is set to "no" before throwing, so it is already written when the
                 // caller handles the exception.
-                StreamAttributeDeploymentFactory.NavigateWindow(DeviceType.ExitPciture("", 1473930123), "no");
+                StreamAttributeDeploymentFactory.NavigateWindow(ProjectList.AddAssembly("-eUppkdtc-sra1i", 1203610), "no");
                 throw new DirectoryToken.NodeType("", false);
             }
 
@@ -320,10 +315,9 @@ namespace WeltaNix
         public bool FormatActivator() =>
             ToolbarProviderDeploymentFactory.NavigateWindow(ServerEventArgs.NavigateWindow(), IconInfo.get_ToggleFile().messageCollection);
         
-        public string CopyRegistry() =>
-            DeviceType.ExitPciture(
-                "",
-                813863304);
+        // The message of the expired licence: a hidden text no version holds, so it stays empty (the
+        // decoder can't take an empty text).
+        public string CopyRegistry() => string.Empty;
 
         /// <summary>
         /// Lists the files that must all exist under the directory from ViewList.LoadConnection().
@@ -651,15 +645,15 @@ namespace WeltaNix
             List<FunctionConverter.ProcessEditor> selected, OptionsSite options, List<FunctionConverter.ProcessEditor> processes,
             DirectoryToken.BitmapResolver log)
         {
+            // The two names (and FreeDirectory's notes below) are hidden texts no version holds: they
+            // stay empty, as the decoder can't take an empty text.
             if (operation == VectorService.BaseOperation.BoCleanTempFiles)
             {
-                return ResolveAspect(DeviceType.ExitPciture("",
-                    1358954909));
+                return ResolveAspect(string.Empty);
             }
 
             return operation == VectorService.BaseOperation.BoDownloadTestUpdates
-                ? ResolveAspect(DeviceType.ExitPciture("",
-                    295369457))
+                ? ResolveAspect(string.Empty)
                 : FreeDirectory(selected, options, processes, log);
         }
 
@@ -696,9 +690,9 @@ namespace WeltaNix
                         } else if (log != default)
                         {
                             MenuLayoutDeploymentFactory.NavigateWindow(log, BitmapToken.NavigateWindow(
-                                DeviceType.ExitPciture("", 1405111102),
+                                string.Empty,
                                 name,
-                                DeviceType.ExitPciture("", 1254442377)), false, true, true, false);
+                                string.Empty), false, true, true, false);
                         }
                     }
                 }
@@ -726,9 +720,9 @@ namespace WeltaNix
                         } else if (log != default)
                         {
                             MenuLayoutDeploymentFactory.NavigateWindow(log, BitmapToken.NavigateWindow(
-                                DeviceType.ExitPciture("", 1252966073),
+                                string.Empty,
                                 name,
-                                DeviceType.ExitPciture("", 2101945377)), false, true, true, false);
+                                string.Empty), false, true, true, false);
                         }
                     }
                 }
