@@ -100,7 +100,7 @@ namespace WeltaNix
         /// <summary>How long the operation has run (CT twin ToggleProcess: the duration text of the summary and the mail).</summary>
         public string BuildAssistant() => DirectoryToken.InsertPciture(DateTime.Now - filterAvailable);
         /// <summary>The operation as named in a mail subject: the computer and the operation.</summary>
-        public string PublishActivator() => Environment.MachineName + ": " + BuildAssistant();
+        public string PublishActivator() => Environment.MachineName + ": " + variableToken.ToString().Substring(2);
         /// <summary>True when the operation noted warnings.</summary>
         public bool CleanAddin() => messageCollection.Count > 0;
         /// <summary>The operation's log file (HTML), one per run, in the program's Logs folder.</summary>
