@@ -1179,7 +1179,7 @@ namespace WeltaNix
                     continue;
                 }
                 FunctionConverter.ProcessEditor editor = new FunctionConverter.ProcessEditor(kind, path);
-                editor.lastCaption = section.Key;
+                editor.messageInitialized = section.Key;
                 string server = ConnectValue(connect, "Srvr");
                 editor.uriSet = server.Length != 0;
                 editor.DisposeNetwork(editor.uriSet ? server + "\\" + ConnectValue(connect, "Ref") : ConnectValue(connect, "File"));
@@ -1229,7 +1229,7 @@ namespace WeltaNix
                 if (folder.Length != 0)
                 {
                     FunctionConverter.ProcessEditor editor = new FunctionConverter.ProcessEditor(FunctionConverter.DiskSettings.parentOptions, path);
-                    editor.lastCaption = Path.GetFileName(folder.TrimEnd('\\', '/'));
+                    editor.messageInitialized = Path.GetFileName(folder.TrimEnd('\\', '/'));
                     editor.DisposeNetwork(folder);
                     editors.Add(editor);
                 }
@@ -1243,7 +1243,7 @@ namespace WeltaNix
             {
                 string baseFolder = Path.GetDirectoryName(file);
                 FunctionConverter.ProcessEditor editor = new FunctionConverter.ProcessEditor(FunctionConverter.DiskSettings.namesInitialized, root);
-                editor.lastCaption = baseFolder.Length > root.Length ? baseFolder.Substring(root.Length).Trim('\\', '/') : Path.GetFileName(baseFolder);
+                editor.messageInitialized = baseFolder.Length > root.Length ? baseFolder.Substring(root.Length).Trim('\\', '/') : Path.GetFileName(baseFolder);
                 editor.DisposeNetwork(baseFolder);
                 editors.Add(editor);
             }

@@ -101,6 +101,107 @@ namespace WeltaNix
                 groups.Add(parent.FullPath);
             }
             WriteData(DeviceType.ExitPciture("istg.oeurxtSpGntt", 1897192783), groups);
+            SaveSettings(addressLength.FormatCondition(true));
+            SaveSources(addressLength.captionLength.Nodes);
+        }
+
+        /// <summary>
+        /// Saves the settings TestSelection reads back for every entry of the tree, one data file a
+        /// block: each record is the entry's key (its path) and then that block's values, in the
+        /// order and the form the block reads them (flags as True/False, numbers as digits, the
+        /// texts it unquotes with PrintMenu quoted with ExtractBitmap, the record's stored
+        /// parameters as one line of XML). The three blocks TestSelection deletes after reading
+        /// (older forms of these settings) are not written.
+        /// </summary>
+        private static void SaveSettings(List<FunctionConverter.ProcessEditor> editors)
+        {
+            WriteRecords("stttgpipnASt.ex", 311614148, editors, e => new[] { e.variableLength, e.messageHandle, e.captionInstance, e.categoryEnabled, e.childUri + "|" + e.messagePosition + "|" + e.cancelList, e.previousPropStore, (e.ViewPciture() != null && e.ViewPciture().Checked).ToString() });
+            WriteRecords("NIfwtteonnCd.exts", 1401292043, editors, e => new[] { string.Join("|", e.windowDisposed) });
+            WriteRecords("etattes.SxitsnBg", 1069341335, editors, e => new[] { e.pathHandle.ToString(), e.userDataCollection.ToString() });
+            WriteRecords("et.gtsntvBxeiStasAd", 1888204985, editors, e => new[] { e.rootNode.ToString(), e.variable.ToString(), e.idID.ToString(), e.lockLength.ToString() });
+            WriteRecords(".eesgtaatBSitnTds", 1428063756, editors, e => new[] { "", e.versionCount, e.versionInitialized.ToString(), e.windowSet.ToString() });
+            WriteRecords("SnTeatgssBTtTedta.i", 876082742, editors, e => new[] { e.variableInitialized });
+            WriteRecords("ds.iateneSttBBsga", 704879215, editors, e => new[] { e.keywordsHeader, e.managerEnabled.ToString(), e.firstContainer, e.lineMap.ToString(), e.lastUrl, e.versionInstance.ToString() });
+            WriteRecords("tSaHesi.agnsdtteB", 1372942405, editors, e => new[] { e.propStoreCollection, e.currentPath.ToString(), e.rootData, e.timerSet.ToString() });
+            WriteRecords("nattgeSs.BJtiesad", 1931522621, editors, e => new[] { e.activeFont.ToString() });
+            WriteRecords("gttsBtSe.iednaUas", 2129693011, editors, e => new[] { e.lineCount.ToString(), e.nodeCount.ToString(), e.lineInitialized.ToString(), "", "", "", "" });
+            WriteRecords("aaetdt.itesBLsgSn", 1234575493, editors, e => new[] { e.currentUserData.ToString() });
+            WriteRecords("entigB.tseSsdRaat", 1258939430, editors, e => new[] { e.cancelCache.ToString() });
+            WriteRecords("aedst.iaBsSEettng", 1685402313, editors, e => new[] { e.addressSet.ToString(), e.parentPath.ToString(), e.sessionInitialized });
+            WriteRecords("aSttnst.iZgdBesea", 1652559665, editors, e => new[] { e.propStorePosition.ToString() });
+            WriteRecords("ageStsSiat.dtneBs", 916707888, editors, e => new[] { e.rootFilter, e.generatorHandle, e.handlerEnabled, e.rootCancel.ToString(), e.managerMap.ToString() });
+            WriteRecords("nasteeatiMg.dsSBt", 1270974464, editors, e => new[] { e.lastPath.ToString(), e.parentSession.ToString(), e.nextPropStore });
+            WriteRecords("aedOSsgaiBsetn.tt", 1488278287, editors, e => new[] { e.nameLength.ToString(), e.filterLength.ToString(), e.generatorList == null ? "" : ActionEventArgs.ExtractBitmap(e.generatorList), e.categoryAvailable, e.valuesList.ToString(), e.childPath.ToString(), e.namesMap.ToString(), e.SelectVector.ToString(), e.rootHandler.ToString(), e.DisablePciture.ToString(), e.nodeToken.ToString() });
+            WriteRecords(".dtaQsiesnSgatBet", 1816346692, editors, e => new[] { e.lastColor.ToString(), e.rootUri.ToString(), e.variableCollection, e.versionToken, e.generatorAvailable.ToString(), e.categorySet.ToString(), Slot(e, 0), Slot(e, 1), Slot(e, 2), e.messageList.ToString(), e.lastTimer.ToString() });
+            WriteRecords("et.sPesaBtgaitndS", 1795852923, editors, e => new[] { e.activeLock.ToString(), e.nameInitialized[0], e.windowInitialized[0], e.urlSet[0].ToString(), e.nextNode[0], e.nameInitialized[1], e.windowInitialized[1], e.urlSet[1].ToString(), e.nextNode[1], e.nameInitialized[2], e.windowInitialized[2], e.urlSet[2].ToString(), e.nextNode[2] });
+            WriteRecords("dtnaBtsiegXtsea.S", 402318735, editors, e => new[] { e.handlerPosition.ToString(), e.keywordsCache.ToString(), e.uriEnabled.ToString() });
+            WriteRecords("atti.gsSentedaBKs", 1507529824, editors, e => new[] { e.container });
+            WriteRecords("gsistanBetSea.dFt", 2140788857, editors, e => new[] { e.reasonMap, "", "" });
+            WriteRecords("a.asetBdFtFetgFSnis", 1110759148, editors, e => new[] { e.filterList });
+            WriteRecords("agttaSsert.sBegSndti", 1917832560, editors, e => new[] { ActionEventArgs.ExtractBitmap(e.valuesHandle), ActionEventArgs.ExtractBitmap(e.lastUserData), ActionEventArgs.ExtractBitmap(e.activeUrl), ActionEventArgs.ExtractBitmap(e.lastCaption), e.previousData.ToString(), e.firstValues.ToString("O"), "", "", "" });
+            WriteRecords("dat.SlntigsamtiEe", 279332995, editors, e => new[] { e.captionCollection });
+            WriteRecords("eSntaiIt.dssgtt", 51008523, editors, e => new[] { e.lockSet, e.lastData });
+            // The stored parameters: one list of them, as XML on the file's first line, each
+            // with its entry's key.
+            List<FunctionConverter.ProcessEditor.Stub> stubs = new List<FunctionConverter.ProcessEditor.Stub>();
+            foreach (FunctionConverter.ProcessEditor editor in editors)
+            {
+                FunctionConverter.ProcessEditor.Stub stub = new FunctionConverter.ProcessEditor.Stub();
+                foreach (System.Reflection.FieldInfo field in typeof(FunctionConverter.ProcessEditor.Parameters).GetFields())
+                    field.SetValue(stub, field.GetValue(editor.categoryLength));
+                stub.addressLength = editor.HideComponent(null);
+                stubs.Add(stub);
+            }
+            System.Text.StringBuilder xml = new System.Text.StringBuilder();
+            using (System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(xml, new System.Xml.XmlWriterSettings { NewLineHandling = System.Xml.NewLineHandling.Entitize }))
+                new System.Xml.Serialization.XmlSerializer(stubs.GetType()).Serialize(writer, stubs);
+            WriteData(DeviceType.ExitPciture("rataateSilDdeaadi.szeB", 1967307099), new List<string> { xml.ToString() });
+        }
+
+        /// <summary>One record a keyed entry (entries without a path have no key), its values after the key.</summary>
+        private static void WriteRecords(string name, int seed, List<FunctionConverter.ProcessEditor> editors, Func<FunctionConverter.ProcessEditor, string[]> values)
+        {
+            List<string> rows = new List<string>();
+            foreach (FunctionConverter.ProcessEditor editor in editors)
+            {
+                if (string.IsNullOrEmpty(editor.HideComponent(null)))
+                    continue;
+                rows.Add(editor.HideComponent(null));
+                foreach (string value in values(editor))
+                    rows.Add(value ?? string.Empty);
+            }
+            WriteData(DeviceType.ExitPciture(name, seed), rows);
+        }
+
+        /// <summary>One slot of the three parallel arrays, as the '|' triple TestSelection splits.</summary>
+        private static string Slot(FunctionConverter.ProcessEditor editor, int slot)
+        {
+            return editor.lastOptions[slot] + "|" + editor.windowHeader[slot] + "|" + editor.variableSet[slot];
+        }
+
+        /// <summary>
+        /// Saves the groups that show a source (a list of 1C, a list of file bases or a folder of
+        /// bases) as pairs of the group's path and its source, as TestSelection reads them back.
+        /// </summary>
+        private static void SaveSources(TreeNodeCollection nodes)
+        {
+            List<string> rows = new List<string>();
+            CollectSources(nodes, rows);
+            WriteData(DeviceType.ExitPciture("ed.SsuaioDtsrrc", 1661290730), rows);
+        }
+
+        private static void CollectSources(TreeNodeCollection nodes, List<string> rows)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                NetworkManager group = node as NetworkManager;
+                if (group != null && !string.IsNullOrEmpty(group.categoryLength))
+                {
+                    rows.Add(group.FullPath);
+                    rows.Add(group.categoryLength);
+                }
+                CollectSources(node.Nodes, rows);
+            }
         }
 
         /// <summary>Every entry in the tree, in tree order.</summary>
@@ -150,9 +251,9 @@ namespace WeltaNix
         {
             TreeNodeCollection nodes = captionLength.Nodes;
             TreeNode found = null;
-            string[] parts = path.Split(new[] { '/', '\\' }, StringSplitOptions.RemoveEmptyEntries);
-            // A group without a name (the built-in groups' ids are empty in this build) is found by its empty text.
-            foreach (string part in parts.Length > 0 ? parts : new[] { path })
+            // A group without a name (the built-in groups' ids are empty in this build) is found by
+            // its empty text: "" is that group, "/x" the group x in it.
+            foreach (string part in GroupNames(path))
             {
                 found = null;
                 foreach (TreeNode node in nodes)
@@ -176,11 +277,17 @@ namespace WeltaNix
         /// </summary>
         private NetworkManager SaveEditor(string path)
         {
-            string[] parts = path.Split(new[] { '/', '\\' }, StringSplitOptions.RemoveEmptyEntries);
+            string[] parts = GroupNames(path);
             TreeNodeCollection nodes = captionLength.Nodes;
             for (int i = 0; i < parts.Length - 1; i++)
                 nodes = (ExtractReference(string.Join("/", parts, 0, i + 1)) ?? AddGroup(nodes, parts[i])).Nodes;
-            return AddGroup(nodes, parts.Length > 0 ? parts[parts.Length - 1] : path);
+            return AddGroup(nodes, parts[parts.Length - 1]);
+        }
+
+        /// <summary>The group names of a path: separated by '/' or '\', trailing separators left out.</summary>
+        private static string[] GroupNames(string path)
+        {
+            return path.TrimEnd('/', '\\').Split('/', '\\');
         }
 
         private static NetworkManager AddGroup(TreeNodeCollection nodes, string name)

@@ -231,12 +231,13 @@ namespace WeltaNix
         {
             /// <summary>
             /// An entry of the user's own 1C list goes into the group made for that list: its group
-            /// path is put under the group's.
+            /// path (the list's folder) is put under the group's, which keeps the path from being
+            /// empty while the group's own id is (in this build).
             /// </summary>
             internal void RegisterForm(FunctionConverter.ProcessEditor item)
             {
                 if (item.windowPosition == FunctionConverter.DiskSettings.categoryLength)
-                    item.previousLock = (XmlFileOptions.rootId + "/" + item.previousLock).Trim('/', '\\');
+                    item.previousLock = XmlFileOptions.rootId + "/" + item.previousLock.Trim('/', '\\');
             }
         }
     }

@@ -66,6 +66,156 @@ namespace WeltaNix.Tests
             }
         }
 
+        /// <summary>Saves one infobase of the first kind (name, path, flag, version, reason) in a group, as the program does.</summary>
+        private void SaveInfobase(string name, string path)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(InfobasesFile()));
+            File.WriteAllLines(InfobasesFile(), new[] { name, path, "False", "", "" });
+            File.WriteAllLines(Path.Combine(dir, "WeltaNix", Decode("istg.oeurxtSpGntt", 1897192783)), new[] { path, "Мои" });
+        }
+
+        /// <summary>Selects the first infobase of the tree and opens its editor (ConditionInfo) from the tool bar; work gets the open editor.</summary>
+        private static void EditFirst(SolutionScope form, Action<ConditionInfo> work)
+        {
+            TreeView tree = (TreeView)Field(form, "captionLength");
+            tree.SelectedNode = First(tree.Nodes);
+            Timer timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open is ConditionInfo)
+                    {
+                        timer.Stop();
+                        work((ConditionInfo)open);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            ((ToolStripButton)Field(form, "editButton")).PerformClick();
+            timer.Dispose();
+        }
+
+        private static FunctionInvoker First(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                FunctionInvoker found = node as FunctionInvoker ?? First(node.Nodes);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void TickedSettingsOfAnInfobase_AreStillTickedAfterARestart()
+        {
+            // One box kept on the record itself, one in its stored parameters (the XML block).
+            SaveInfobase("База", Path.Combine(dir, "base"));
+            Start(form => EditFirst(form, editor =>
+            {
+                ((CheckBox)Field(editor, "colorCollection")).Checked = true;
+                ((CheckBox)Field(editor, "rootPropStore")).Checked = true;
+                ((Button)Field(editor, "firstManager")).PerformClick();
+            }));
+
+            bool[] ticked = null;
+            Start(form => EditFirst(form, editor =>
+            {
+                ticked = new[] { ((CheckBox)Field(editor, "colorCollection")).Checked, ((CheckBox)Field(editor, "rootPropStore")).Checked };
+                editor.Close();
+            }));
+            Assert.Equal(new[] { true, true }, ticked);
+        }
+
+        [Fact]
+        public void BrokenSettingsFile_IsReported_AndTheOtherSettingsStillLoad()
+        {
+            SaveInfobase("База", Path.Combine(dir, "base"));
+            Start(form => EditFirst(form, editor =>
+            {
+                ((CheckBox)Field(editor, "colorCollection")).Checked = true;
+                ((CheckBox)Field(editor, "rootPropStore")).Checked = true;
+                ((Button)Field(editor, "firstManager")).PerformClick();
+            }));
+            // The block that holds the first box gets a flag that is not one; the stored parameters stay as saved.
+            string block = Path.Combine(dir, "WeltaNix", Decode("tSaHesi.agnsdtteB", 1372942405));
+            File.WriteAllText(block, File.ReadAllText(block).Replace("True", "да"));
+
+            // The load reports the block in a message box of the window and goes on.
+            string warning = null;
+            Timer timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open.GetType().Name == "MessageBoxForm")
+                    {
+                        warning = open.Text;
+                        open.Close();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            bool[] ticked = null;
+            Start(form => EditFirst(form, editor =>
+            {
+                ticked = new[] { ((CheckBox)Field(editor, "colorCollection")).Checked, ((CheckBox)Field(editor, "rootPropStore")).Checked };
+                editor.Close();
+            }));
+            timer.Dispose();
+
+            Assert.NotNull(warning);
+            Assert.Equal(new[] { false, true }, ticked);
+        }
+
+        /// <summary>
+        /// A list of infobases in 1C's own format, named in 1C's starter settings (1CEStart.cfg in the
+        /// user's application data, CommonInfoBases=...), as 1C keeps them: a file base and a server base.
+        /// </summary>
+        private void Save1CList()
+        {
+            string list = Path.Combine(dir, "shared.v8i");
+            File.WriteAllLines(list, new[]
+            {
+                "[Бухгалтерия]", "Connect=File=\"" + Path.Combine(dir, "buh") + "\";", "ID=0d3e4c1a-1111-2222-3333-444455556666", "Folder=/",
+                "[Зарплата]", "Connect=Srvr=\"srv1\";Ref=\"zup\";", "ID=0d3e4c1a-7777-2222-3333-444455556666", "Folder=/Кадры"
+            });
+            string starter = Path.Combine(dir, Decode("CatCC1raSf1E\\rt.cS\\Eg1tt", 1778455109).Replace('\\', '/'));
+            Directory.CreateDirectory(Path.GetDirectoryName(starter));
+            File.WriteAllLines(starter, new[] { Decode("mCnofB=soaonIesm", 1899307814) + list });
+        }
+
+        [Fact]
+        public void InfobasesOfA1CList_AreShownWithTheirNames()
+        {
+            Save1CList();
+            List<string> names = Start();
+            Assert.Contains("Бухгалтерия", names);
+            Assert.Contains("Зарплата", names);
+        }
+
+        [Fact]
+        public void MissingMarksFile_LeavesTheListsEntriesUnmarked()
+        {
+            // Entries of 1C's lists are marked (lastColor) before the saved settings load; without
+            // the file of marks every entry is unmarked, with it each takes its saved mark.
+            Save1CList();
+            bool marked = true;
+            Start(form => marked = First(((TreeView)Field(form, "captionLength")).Nodes).Base.lastColor);
+            Assert.False(marked);
+
+            Start(form =>
+            {
+                First(((TreeView)Field(form, "captionLength")).Nodes).Base.lastColor = true;
+                SolutionScope.SaveFile();
+            });
+            Start(form => marked = First(((TreeView)Field(form, "captionLength")).Nodes).Base.lastColor);
+            Assert.True(marked);
+        }
+
         [Fact]
         public void Start_ShowsTheSavedInfobases()
         {

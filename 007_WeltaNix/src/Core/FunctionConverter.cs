@@ -435,7 +435,9 @@ namespace WeltaNix
                 public string lastUserData;
                 public bool lineCount;
                 public MethodLoader lineInitialized;
-                public Updater_1C.Utils.PgDumpFormat lockAvailable;
+                [System.Xml.Serialization.XmlIgnore] public Updater_1C.Utils.PgDumpFormat lockAvailable;
+                /// <summary>lockAvailable as stored: its number (0, no format chosen yet, has no name to store).</summary>
+                [System.Xml.Serialization.XmlElement("lockAvailable")] public int lockAvailableIndex { get => (int)lockAvailable; set => lockAvailable = (Updater_1C.Utils.PgDumpFormat)value; }
                 public bool managerMap;
                 public bool messageCollection;
                 public string messageInitialized;
@@ -445,17 +447,23 @@ namespace WeltaNix
                 public PartitionConverter nameInitialized;
                 public string nameLength;
                 public bool nameSet;
-                public DeploymentHelper namesCache;
+                [System.Xml.Serialization.XmlIgnore] public DeploymentHelper namesCache;
+                /// <summary>namesCache as stored: its list box index (the kinds have no names to store).</summary>
+                [System.Xml.Serialization.XmlElement("namesCache")] public int namesCacheIndex { get => (int)namesCache; set => namesCache = (DeploymentHelper)value; }
                 public string namesInitialized;
                 public XmlFileConverter namesPosition;
-                public DialogToken nextNode;
+                [System.Xml.Serialization.XmlIgnore] public DialogToken nextNode;
+                /// <summary>nextNode as stored: its list box index (the kinds have no names to store).</summary>
+                [System.Xml.Serialization.XmlElement("nextNode")] public int nextNodeIndex { get => (int)nextNode; set => nextNode = (DialogToken)value; }
                 public bool nextPropStore;
                 public string nodeCount;
                 public bool nodeToken;
                 public string parentOptions;
                 public string previousLock;
                 public bool previousPropStore;
-                public BitmapAttribute propStorePosition;
+                [System.Xml.Serialization.XmlIgnore] public BitmapAttribute propStorePosition;
+                /// <summary>propStorePosition as stored: its list box index (the kinds have no names to store).</summary>
+                [System.Xml.Serialization.XmlElement("propStorePosition")] public int propStorePositionIndex { get => (int)propStorePosition; set => propStorePosition = (BitmapAttribute)value; }
                 public ComponentAttribute queryAvailable;
                 public bool reasonMap;
                 public string rootCancel;

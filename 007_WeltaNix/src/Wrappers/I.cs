@@ -16,7 +16,8 @@ namespace WeltaNix
 {
     internal sealed class ImageStack
     {
-        internal static string NavigateWindow(string path1, string path2) => Path.Combine(path1, path2);
+        /// <summary>The second part (often a decoded Windows path such as "a\\b") takes this system's separators.</summary>
+        internal static string NavigateWindow(string path1, string path2) => Path.Combine(path1, path2?.Replace('\\', Path.DirectorySeparatorChar));
     }
 
     internal sealed class Icon
@@ -56,7 +57,8 @@ namespace WeltaNix
 
     internal sealed class ImageTableDeploymentFactory
     {
-        internal static string NavigateWindow(string path1, string path2) => Path.Combine(path1, path2);
+        /// <summary>The second part (often a decoded Windows path such as "a\\b") takes this system's separators.</summary>
+        internal static string NavigateWindow(string path1, string path2) => Path.Combine(path1, path2?.Replace('\\', Path.DirectorySeparatorChar));
     }
 
     internal sealed class ImageInfo
