@@ -102,7 +102,8 @@ namespace WeltaNix
             connectionsButton.Text = "Подключения";
             connectionsButton.Click += new System.EventHandler(ConnectionsButtonClick);
             jobButton.Name = "jobButton";
-            jobButton.Text = "Задание";
+            // It opens the web publication settings (RegistrySerializer): the caption is that form's title.
+            jobButton.Text = DeviceType.ExitPciture("еввлПце-ериксбариня  беау", 703865315);
             jobButton.Click += new System.EventHandler(JobButtonClick);
             operationButton.Name = "operationButton";
             operationButton.Text = "Операция";
@@ -190,6 +191,7 @@ namespace WeltaNix
             Name = "SolutionScope";
             StartPosition = FormStartPosition.CenterScreen;
             Load += new System.EventHandler(SolutionScopeLoad);
+            FormClosing += new FormClosingEventHandler(SolutionScopeClosing);
             toolStrip1.ResumeLayout(false);
             toolStrip1.PerformLayout();
             tabPage1.ResumeLayout(false);

@@ -319,6 +319,7 @@ namespace WeltaNix
         {
             Text = QuoteMethod();
             keywordsHeader.Text = Text;
+            LoadOptions();
             try
             {
                 TestSelection(false, true);
@@ -327,6 +328,18 @@ namespace WeltaNix
             {
                 currentAddress.Text = ex.Message;
             }
+            AttachOptions();
+            StartTimers();
+            AllocatePartition();
+            StartUpdateCheck();
+        }
+
+        /// <summary>The timers stop with the window; a change not saved yet is saved.</summary>
+        private void SolutionScopeClosing(object sender, FormClosingEventArgs e)
+        {
+            StopTimers();
+            if (FormatAspect() && !JoinFile())
+                CloneMenuItem();
         }
 
         private void NotifyIconDoubleClick(object sender, EventArgs e)
@@ -501,12 +514,13 @@ namespace WeltaNix
             return editors;
         }
 
-        /// <summary>Saves the data files; the caller (the infobase editor, the minute timer) refreshes after a change.</summary>
+        /// <summary>Saves the data files and the options of the status strip; the caller (the infobase editor, the minute timer) refreshes after a change.</summary>
         internal void CloneMenuItem()
         {
             foreach (FunctionConverter.ProcessEditor editor in FormatCondition(true))
                 editor.ViewPciture()?.NavigateWindow();
             SaveFile();
+            SaveOptions();
             settingsChanged = false;
         }
 

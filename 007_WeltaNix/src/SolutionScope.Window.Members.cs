@@ -1,15 +1,19 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
 using System.IO;
 using System.Net;
 using System.Net.Mail;
+using System.Timers;
 using System.Windows.Forms;
 
 namespace WeltaNix
 {
     /// <summary>
-    /// Members of the main window that its handlers call and the first commit lacks. The
-    /// timer and worker handlers that call most of them are not wired to anything in DF.
+    /// Members of the main window that its handlers call and the first commit lacks, and the
+    /// creators of its timers, workers and closures (DF holds their handlers, not the code that
+    /// made and hooked them).
     /// </summary>
     partial class SolutionScope
     {
@@ -28,15 +32,129 @@ namespace WeltaNix
         }
 
         /// <summary>
-        /// The left mouse button released anywhere in the program (message 514 in the filter of
-        /// AllocatePartition, which is not wired in DF): the tree node under the pointer, if any,
-        /// becomes the selected one (guess: no version holds the handler).
+        /// The left mouse button released anywhere in the program (message 514 in the filter that
+        /// AllocatePartition adds when the window loads): the tree node under the pointer, if any,
+        /// becomes the selected one, while this window is the active one (guess: no version holds
+        /// the handler). The filter stays after the window closes, and then does nothing.
         /// </summary>
         private void ProcessEditor()
         {
-            TreeNode node = captionLength.GetNodeAt(captionLength.PointToClient(Control.MousePosition));
+            if (IsDisposed || ActiveForm != this)
+                return;
+            Point point = captionLength.PointToClient(Control.MousePosition);
+            TreeNode node = captionLength.ClientRectangle.Contains(point) ? captionLength.GetNodeAt(point) : null;
             if (node != null)
                 captionLength.SelectedNode = node;
+        }
+
+        /// <summary>
+        /// The window's timers, ticking on its thread as the CT and TD twins' timers do
+        /// (DeviceTree.EditGroup, DirectoryLayout.OpenOutline): every second the status line
+        /// (ViewDatabase), the tray text (ReduceBookmark), the path box (OrderDevice) and the count
+        /// of the minute save (CommandInvoker). Each stops when its flag in namesInitialized is set.
+        /// </summary>
+        private void StartTimers()
+        {
+            namesInitialized.generatorHandle = StartTimer(1000, ViewDatabase);
+            namesInitialized.lastTimer = StartTimer(1000, ReduceBookmark);
+            namesInitialized.lastUserData = StartTimer(1000, OrderDevice);
+            CommandInvoker minute = new CommandInvoker();
+            minute.addressLength = this;
+            minute.categoryLength = 1000;
+            namesInitialized.nodeToken = StartTimer(minute.categoryLength, minute.ToggleFile);
+        }
+
+        private System.Timers.Timer StartTimer(int interval, ElapsedEventHandler handler)
+        {
+            System.Timers.Timer timer = new System.Timers.Timer(interval);
+            timer.SynchronizingObject = this;
+            timer.Elapsed += handler;
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>
+        /// The one-shot rebuild of the tree (CT twin DeviceTree.EditGroup): StubInvoker stops its
+        /// timer at the first tick, 100 ms on, and builds the tree again.
+        /// </summary>
+        private void RebuildSoon()
+        {
+            StubInvoker state = new StubInvoker();
+            state.addressLength = this;
+            state.categoryLength = new System.Timers.Timer(100);
+            state.categoryLength.SynchronizingObject = this;
+            state.categoryLength.Elapsed += state.ToggleFile;
+            namesInitialized.valuesHandle?.Dispose();
+            namesInitialized.valuesHandle = state.categoryLength;
+            state.categoryLength.Start();
+        }
+
+        /// <summary>The timers' flags are set (their handlers then do nothing) and the timers released.</summary>
+        private void StopTimers()
+        {
+            namesInitialized.lastCaption = namesInitialized.activeUrl = namesInitialized.filterList = namesInitialized.nameLength = namesInitialized.versionToken = true;
+            foreach (System.Timers.Timer timer in new[] { namesInitialized.valuesHandle, namesInitialized.lastUserData, namesInitialized.nodeToken, namesInitialized.lastTimer, namesInitialized.generatorHandle })
+                timer?.Dispose();
+        }
+
+        /// <summary>The check for a newer version of the program runs on a worker (InsertEmulator) and ends on the window's thread (FreeDeployment).</summary>
+        private void StartUpdateCheck()
+        {
+            BackgroundWorker worker = new BackgroundWorker();
+            worker.DoWork += InsertEmulator;
+            worker.RunWorkerCompleted += FreeDeployment;
+            worker.RunWorkerCompleted += (sender, e) => worker.Dispose();
+            worker.RunWorkerAsync();
+        }
+
+        /// <summary>The option boxes of the status strip take their saved values.</summary>
+        private void LoadOptions()
+        {
+            ConnectionQueue.Settings settings = ConnectionQueue.RemoveCommand;
+            managerCount.Checked = !settings.mainNo1CLists;
+            logAvailable.Checked = settings.mainLog;
+            windowPosition.Checked = settings.mainRun;
+            versionToken.Checked = settings.mainUpdates;
+            parentSyncObject.Text = settings.mainClientPath ?? string.Empty;
+            cancelInitialized.Text = settings.mainServerPath ?? string.Empty;
+        }
+
+        /// <summary>
+        /// A change of an option marks the data changed (the timers save it); 1C's lists switched
+        /// on or off are saved at once and the tree is built again with or without them.
+        /// </summary>
+        private void AttachOptions()
+        {
+            managerCount.CheckedChanged += ListsChanged;
+            logAvailable.CheckedChanged += OptionChanged;
+            windowPosition.CheckedChanged += OptionChanged;
+            versionToken.CheckedChanged += OptionChanged;
+            parentSyncObject.TextChanged += OptionChanged;
+            cancelInitialized.TextChanged += OptionChanged;
+        }
+
+        private void OptionChanged(object sender, EventArgs e)
+        {
+            BatchBuildConfig();
+        }
+
+        private void ListsChanged(object sender, EventArgs e)
+        {
+            CloneMenuItem();
+            RebuildSoon();
+        }
+
+        /// <summary>The option boxes of the status strip go into the program's settings.</summary>
+        private void SaveOptions()
+        {
+            ConnectionQueue.Settings settings = ConnectionQueue.RemoveCommand;
+            settings.mainNo1CLists = !managerCount.Checked;
+            settings.mainLog = logAvailable.Checked;
+            settings.mainRun = windowPosition.Checked;
+            settings.mainUpdates = versionToken.Checked;
+            settings.mainClientPath = parentSyncObject.Text;
+            settings.mainServerPath = cancelInitialized.Text;
+            ConnectionQueue.IncreaseDeployment();
         }
 
         /// <summary>First step of the status timer: the number of entries in the status line.</summary>

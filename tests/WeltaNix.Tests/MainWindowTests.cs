@@ -216,6 +216,102 @@ namespace WeltaNix.Tests
             Assert.True(marked);
         }
 
+        /// <summary>Lets the window's timers and workers run for a while.</summary>
+        private static void Wait(int milliseconds, Func<bool> done = null)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end && (done == null || !done()))
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        [Fact]
+        public void StatusCount_FollowsAdds()
+        {
+            SaveInfobase("База", Path.Combine(dir, "base"));
+            string count = null;
+            Start(form =>
+            {
+                Label status = (Label)Field(form, "userDataPosition");
+                Directory.CreateDirectory(Path.Combine(dir, "second"));
+                Add(form, "Вторая", Path.Combine(dir, "second"));
+                Wait(3000, () => status.Text == "2");
+                count = status.Text;
+            });
+            Assert.Equal("2", count);
+        }
+
+        [Fact]
+        public void Unticking1CsLists_BuildsTheTreeWithoutThem_AndIsSaved()
+        {
+            Save1CList();
+            List<string> names = null;
+            object settings = Program.GetType("WeltaNix.ConnectionQueue").GetField("RemoveCommand", Any).GetValue(null);
+            try
+            {
+                Start(form =>
+                {
+                    ((CheckBox)Field(form, "managerCount")).Checked = false;
+                    TreeView tree = (TreeView)Field(form, "captionLength");
+                    Wait(3000, () => First(tree.Nodes) == null);
+                    names = new List<string>();
+                    Collect(tree.Nodes, names);
+                });
+                Assert.DoesNotContain("Бухгалтерия", names);
+                Assert.True((bool)Field(settings, "mainNo1CLists"));
+            }
+            finally
+            {
+                settings.GetType().GetField("mainNo1CLists").SetValue(settings, false);
+            }
+        }
+
+        [Fact]
+        public void UpdateCheck_RunsOnItsWorker_AndShowsTheCodesNotice()
+        {
+            // The address of the release channel is a hidden value this build lacks: here a server
+            // of the test's own answers, with a version far above the program's.
+            FieldInfo address = Program.GetType("WeltaNix.XmlFileOptions").GetField("handlerID", Any);
+            System.Net.HttpListener server = new System.Net.HttpListener();
+            string url = "http://127.0.0.1:" + new Random().Next(20000, 60000) + "/";
+            server.Prefixes.Add(url);
+            server.Start();
+            server.BeginGetContext(result =>
+            {
+                System.Net.HttpListenerContext context = server.EndGetContext(result);
+                byte[] body = System.Text.Encoding.UTF8.GetBytes("99.0.0.0");
+                context.Response.OutputStream.Write(body, 0, body.Length);
+                context.Response.Close();
+            }, null);
+            string notice = null, unreachable = null;
+            try
+            {
+                address.SetValue(null, url);
+                Start(form =>
+                {
+                    Label label = (Label)Field(form, "captionToken");
+                    Wait(5000, () => label.Text.Length > 0);
+                    notice = label.Text;
+                });
+                // A channel that does not answer: the check ends and the window stays as it was.
+                address.SetValue(null, "http://127.0.0.1:1/");
+                Start(form =>
+                {
+                    Wait(2000);
+                    unreachable = ((Label)Field(form, "captionToken")).Text;
+                });
+            }
+            finally
+            {
+                address.SetValue(null, null);
+                server.Close();
+            }
+            Assert.Equal(Decode("всуДрвтяао ня иесапон", 1256489630), notice);
+            Assert.Equal("", unreachable);
+        }
+
         [Fact]
         public void Start_ShowsTheSavedInfobases()
         {
@@ -230,32 +326,35 @@ namespace WeltaNix.Tests
             Assert.Contains("Вторая", names);
         }
 
+        /// <summary>Adds an infobase through the tool bar's add button and the add screen.</summary>
+        private static void Add(SolutionScope form, string name, string folder)
+        {
+            Timer timer = new Timer { Interval = 500 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open is ConditionInfo)
+                    {
+                        timer.Stop();
+                        ((Control)Field(open, "activeUserData")).Text = name;
+                        ((Control)Field(open, "colorList")).Text = folder;
+                        ((Button)Field(open, "firstManager")).PerformClick();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            ((ToolStripButton)Field(form, "addButton")).PerformClick();
+            timer.Dispose();
+        }
+
         [Fact]
         public void AddedInfobase_IsSaved_AndShownAfterARestart()
         {
             string folder = Path.Combine(dir, "base");
             Directory.CreateDirectory(folder);
-            List<string> before = Start(form =>
-            {
-                Timer timer = new Timer { Interval = 500 };
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form open in Application.OpenForms)
-                    {
-                        if (open is ConditionInfo)
-                        {
-                            timer.Stop();
-                            ((Control)Field(open, "activeUserData")).Text = "Новая база";
-                            ((Control)Field(open, "colorList")).Text = folder;
-                            ((Button)Field(open, "firstManager")).PerformClick();
-                            return;
-                        }
-                    }
-                };
-                timer.Start();
-                ((ToolStripButton)Field(form, "addButton")).PerformClick();
-                timer.Dispose();
-            });
+            List<string> before = Start(form => Add(form, "Новая база", folder));
 
             Assert.Contains("Новая база", before);
             Assert.True(File.Exists(InfobasesFile()));

@@ -289,6 +289,13 @@ namespace WeltaNix
             /// <summary>SQL Server and database that DirectoryToken.ToolboxInfo hands to OutlineContext.</summary>
             [ProtoBuf.ProtoMember(73)] public string sqlServer;
             [ProtoBuf.ProtoMember(74)] public string sqlDatabase;
+            /// <summary>The option boxes of the main window's status strip (SolutionScope.SaveOptions): 1C's lists left out, log, run, updates, the client's and the server's paths.</summary>
+            [ProtoBuf.ProtoMember(75)] public bool mainNo1CLists;
+            [ProtoBuf.ProtoMember(76)] public bool mainLog;
+            [ProtoBuf.ProtoMember(77)] public bool mainRun;
+            [ProtoBuf.ProtoMember(78)] public bool mainUpdates;
+            [ProtoBuf.ProtoMember(79)] public string mainClientPath;
+            [ProtoBuf.ProtoMember(80)] public string mainServerPath;
 
             /// <summary>The stored wait in minutes, or the caller's default when none is stored.</summary>
             public int ReplaceAspect(int defaultMinutes) => waitMinutes > 0 ? waitMinutes : defaultMinutes;
