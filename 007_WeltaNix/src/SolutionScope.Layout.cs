@@ -42,6 +42,10 @@ namespace WeltaNix
         private ComboBox wrapper;
         private NotifyIcon keywordsHeader;
         private ToolTip managerMap;
+        private ContextMenuStrip entryMenu;
+        private ToolStripMenuItem copyItem;
+        private ToolStripMenuItem scheduleItem;
+        private ToolStripMenuItem runTaskItem;
         internal SolutionScope.IconResolver namesInitialized = new SolutionScope.IconResolver();
 
         public SolutionScope()
@@ -85,6 +89,10 @@ namespace WeltaNix
             wrapper = new ComboBox();
             keywordsHeader = new NotifyIcon(components);
             managerMap = new ToolTip(components);
+            entryMenu = new ContextMenuStrip(components);
+            copyItem = new ToolStripMenuItem();
+            scheduleItem = new ToolStripMenuItem();
+            runTaskItem = new ToolStripMenuItem();
             toolStrip1.SuspendLayout();
             valuesEnabled.SuspendLayout();
             tabPage1.SuspendLayout();
@@ -134,6 +142,21 @@ namespace WeltaNix
             captionLength.HideSelection = false;
             captionLength.Name = "captionLength";
             captionLength.DoubleClick += new System.EventHandler(EditButtonClick);
+            // The entry's menu: the jobs of the window's closures on one entry (a copy beside it,
+            // its scheduled start registered and started now).
+            copyItem.Name = "copyItem";
+            copyItem.Text = "Копия рядом";
+            copyItem.Click += new System.EventHandler(CopyItemClick);
+            scheduleItem.Name = "scheduleItem";
+            scheduleItem.Text = "Запланировать запуск";
+            scheduleItem.Click += new System.EventHandler(ScheduleItemClick);
+            runTaskItem.Name = "runTaskItem";
+            runTaskItem.Text = "Запустить задание";
+            runTaskItem.Click += new System.EventHandler(RunTaskItemClick);
+            entryMenu.Items.AddRange(new ToolStripItem[] { copyItem, scheduleItem, runTaskItem });
+            entryMenu.Name = "entryMenu";
+            captionLength.ContextMenuStrip = entryMenu;
+            captionLength.NodeMouseClick += new TreeNodeMouseClickEventHandler(TreeNodeMouseClick);
             tabPage1.Controls.Add(captionLength);
             tabPage1.Name = "tabPage1";
             tabPage1.Text = "Базы";

@@ -107,6 +107,123 @@ namespace WeltaNix
             worker.RunWorkerAsync();
         }
 
+        /// <summary>A right click selects the node it is on, so the entry's menu acts on it.</summary>
+        private void TreeNodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+                captionLength.SelectedNode = e.Node;
+        }
+
+        private void CopyItemClick(object sender, EventArgs e)
+        {
+            try
+            {
+                CopyBeside();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        /// <summary>
+        /// A copy of the selected file base beside it (CT twin DeviceTree.ReduceControl, whose copy
+        /// dialog SymbolInfo no version holds): the base's folder is copied into the first free
+        /// folder of its name and a number that no other entry names (NodeService), and
+        /// ControlCollection puts the copy's entry after the base's, with the base's settings.
+        /// </summary>
+        private void CopyBeside()
+        {
+            FunctionConverter.ProcessEditor source = SelectedEditor();
+            if (source == null || source.uriSet || !Directory.Exists(source.HideComponent(null)))
+                return;
+            string folder = source.HideComponent(null).TrimEnd('/', '\\');
+            NodeService free = new NodeService();
+            free.addressLength = source;
+            int number = 1;
+            do
+            {
+                number++;
+                free.namesInitialized = folder + "_" + number;
+            }
+            while (Directory.Exists(free.namesInitialized) || CleanStore().FindAll(free.RemoveCommand).Exists(other => other.HideComponent(null) != null && free.IncreaseDeployment(other.HideComponent(null))));
+            CopyFolder(folder, free.namesInitialized);
+            ControlCollection state = new ControlCollection();
+            state.addressLength = this;
+            state.categoryLength = new List<FunctionConverter.ProcessEditor> { source };
+            state.ToggleFile(source.messageInitialized + " (" + number + ")", free.namesInitialized, true, true);
+        }
+
+        private static void CopyFolder(string from, string to)
+        {
+            Directory.CreateDirectory(to);
+            foreach (string file in Directory.GetFiles(from))
+                File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
+            foreach (string folder in Directory.GetDirectories(from))
+                CopyFolder(folder, Path.Combine(to, Path.GetFileName(folder)));
+        }
+
+        private void ScheduleItemClick(object sender, EventArgs e)
+        {
+            ScheduleRun();
+        }
+
+        /// <summary>
+        /// Registers the program's scheduled start with the Task Scheduler (the closures
+        /// DomainManager, DomainTree and ConditionLoader, whose creator is gone; TD's twin
+        /// PcitureFactory.ResolveServer registers its start task the same way): the time of day
+        /// comes from the date pop-up (SymbolProvider), the task starts the program in its data
+        /// folder under the current account; it is registered on a worker while the wait dialog
+        /// shows, and ConditionLoader reports a failure.
+        /// </summary>
+        private void ScheduleRun()
+        {
+            DateTime start;
+            using (SymbolProvider form = new SymbolProvider(DateTime.Now))
+            {
+                form.Location = Control.MousePosition;
+                form.ShowDialog(this);
+                start = form.IncreaseDeployment();
+            }
+            if (start.Year == 1)
+                return;
+            DomainManager manager = new DomainManager();
+            manager.addressLength = this;
+            manager.categoryLength = new AssemblyToken { addressLength = start.TimeOfDay };
+            manager.parentOptions = Application.ExecutablePath;
+            manager.uriPosition = true;
+            DomainTree job = new DomainTree();
+            job.addressLength = string.Empty;
+            job.categoryLength = string.Empty;
+            job.namesInitialized = manager;
+            ConditionLoader result = new ConditionLoader();
+            result.categoryLength = job;
+            using (BackgroundWorker worker = new BackgroundWorker())
+            {
+                worker.DoWork += job.RemoveCommand;
+                worker.RunWorkerCompleted += result.ToggleFile;
+                worker.RunWorkerAsync();
+                using (MenuStack wait = new MenuStack(Text, worker, false))
+                    wait.ShowDialog(this);
+            }
+        }
+
+        /// <summary>The name DomainTree registers the program's scheduled start under.</summary>
+        private string ScheduledTaskName()
+        {
+            return AddinScope.NavigateWindow(new[] { DeviceType.ExitPciture("во нроя[О-Слт1б", 1107678789), OptionsTableDeploymentFactory.NavigateWindow(namesInitialized.container), ", ", NetworkEditor.DisableFile(), "]" });
+        }
+
+        /// <summary>Starts the registered scheduled start now (AssistantSettings.HideDomain); a failure is shown.</summary>
+        private void RunTaskItemClick(object sender, EventArgs e)
+        {
+            AspectResolver request = new AspectResolver();
+            request.windowInstance = ScheduledTaskName();
+            MenuProvider result = AssistantSettings.HideDomain(request);
+            if (result.windowInstance != null)
+                MessageBox.Show(this, result.windowInstance.addressLength, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
         /// <summary>The option boxes of the status strip take their saved values.</summary>
         private void LoadOptions()
         {

@@ -313,6 +313,79 @@ namespace WeltaNix.Tests
         }
 
         [Fact]
+        public void CopyOfAnEntry_AppearsBesideIt_WithItsFiles()
+        {
+            string folder = Path.Combine(dir, "base");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "1Cv8.1CD"), "base");
+            SaveInfobase("База", folder);
+            List<string> names = null;
+            Start(form =>
+            {
+                TreeView tree = (TreeView)Field(form, "captionLength");
+                tree.SelectedNode = First(tree.Nodes);
+                ((ToolStripMenuItem)Field(form, "copyItem")).PerformClick();
+                names = new List<string>();
+                Collect(tree.Nodes, names);
+            });
+            Assert.Equal(new[] { "База", "База (2)" }, names);
+            Assert.Equal("base", File.ReadAllText(Path.Combine(dir, "base_2", "1Cv8.1CD")));
+            // Saved when the window closes: both are there after a restart.
+            Assert.Equal(names, Start());
+        }
+
+        [Fact]
+        public void ScheduledStart_IsRegistered_AndStartsNow()
+        {
+            // The Task Scheduler stand-in keeps its tasks in this test's folder.
+            string store = Path.Combine(dir, "tasks");
+            Environment.SetEnvironmentVariable("TASK_SCHEDULER_STORE", store);
+            string message = null;
+            Timer timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open is SymbolProvider)
+                    {
+                        DateTimePicker picker = (DateTimePicker)Field(open, "datePicker");
+                        picker.Value = DateTime.Today.AddHours(23).AddMinutes(30);
+                        picker.Checked = true;
+                        open.Close();
+                        return;
+                    }
+                    if (open.GetType().Name == "MessageBoxForm" || open.Owner is SolutionScope && open.GetType() == typeof(Form))
+                    {
+                        message = open.Text;
+                        open.Close();
+                        return;
+                    }
+                }
+            };
+            try
+            {
+                timer.Start();
+                Start(form =>
+                {
+                    SaveInfobase("База", Path.Combine(dir, "base"));
+                    ((ToolStripMenuItem)Field(form, "scheduleItem")).PerformClick();
+                    ((ToolStripMenuItem)Field(form, "runTaskItem")).PerformClick();
+                });
+            }
+            finally
+            {
+                timer.Dispose();
+                Environment.SetEnvironmentVariable("TASK_SCHEDULER_STORE", null);
+            }
+
+            System.Xml.Linq.XElement task = System.Xml.Linq.XElement.Load(Path.Combine(store, "tasks.xml")).Element("Task");
+            System.Xml.Linq.XElement exec = task.Element("Actions").Element("Exec");
+            Assert.Equal(Application.ExecutablePath, (string)exec.Attribute("Path"));
+            Assert.Contains(DateTime.Today.ToString("yyyy-MM-dd") + "T23:30", task.ToString());
+            Assert.Null(message);
+        }
+
+        [Fact]
         public void Start_ShowsTheSavedInfobases()
         {
             Directory.CreateDirectory(Path.GetDirectoryName(InfobasesFile()));
