@@ -80,7 +80,7 @@ namespace WeltaNix
             List<string> rows = new List<string>();
             foreach (FunctionConverter.ProcessEditor editor in addressLength.FormatCondition(true))
             {
-                if (editor.windowPosition != FunctionConverter.DiskSettings.addressLength)
+                if (editor.windowPosition != FunctionConverter.DiskSettings.addressLength || addressLength.builtIn.Contains(editor))
                     continue;
                 rows.Add(editor.messageInitialized);
                 rows.Add(editor.HideComponent(null));
@@ -95,7 +95,7 @@ namespace WeltaNix
             foreach (FunctionConverter.ProcessEditor editor in addressLength.FormatCondition(true))
             {
                 TreeNode parent = editor.ViewPciture()?.Parent;
-                if (editor.windowPosition != FunctionConverter.DiskSettings.addressLength || parent == null)
+                if (editor.windowPosition != FunctionConverter.DiskSettings.addressLength || parent == null || addressLength.builtIn.Contains(editor))
                     continue;
                 groups.Add(editor.HideComponent(null));
                 groups.Add(parent.FullPath);
@@ -322,7 +322,7 @@ namespace WeltaNix
             LoadOptions();
             try
             {
-                TestSelection(false, true);
+                LoadTree(false, true);
             }
             catch (Exception ex)
             {
@@ -332,6 +332,39 @@ namespace WeltaNix
             StartTimers();
             AllocatePartition();
             StartUpdateCheck();
+        }
+
+        /// <summary>The entries of the first kind that the load makes itself, not saved with the user's own.</summary>
+        private readonly HashSet<FunctionConverter.ProcessEditor> builtIn = new HashSet<FunctionConverter.ProcessEditor>();
+
+        /// <summary>
+        /// Builds the tree (TestSelection) and notes the entries of the first kind that the load
+        /// makes itself (its fixed extra entries, made again at every load when the program runs
+        /// for a user): those whose path is not in the saved infobases file. SaveFile leaves them
+        /// out, or the next load would hold each twice and stop at its check of the staging node.
+        /// </summary>
+        private void LoadTree(bool a, bool b)
+        {
+            HashSet<string> own = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            if (InsertVector(DeviceType.ExitPciture(".sdaBstae", 1796245745)))
+            {
+                List<string> rows = CopyBitmap(DeviceType.ExitPciture(".sdaBstae", 1796245745));
+                for (int i = 1; i < rows.Count; i += 5)
+                    own.Add(rows[i]);
+            }
+            builtIn.Clear();
+            try
+            {
+                TestSelection(a, b);
+            }
+            finally
+            {
+                foreach (FunctionConverter.ProcessEditor editor in FormatCondition(true))
+                {
+                    if (editor.windowPosition == FunctionConverter.DiskSettings.addressLength && !own.Contains(editor.HideComponent(null) ?? string.Empty))
+                        builtIn.Add(editor);
+                }
+            }
         }
 
         /// <summary>The timers stop with the window; a change not saved yet is saved.</summary>

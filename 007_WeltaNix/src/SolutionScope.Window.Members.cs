@@ -402,7 +402,7 @@ namespace WeltaNix
             {
                 FunctionConverter.ProcessEditor selected = SelectedEditor();
                 string name = selected != null ? selected.HideComponent(null) : null;
-                TestSelection(true, true);
+                LoadTree(true, true);
                 FunctionConverter.ProcessEditor again = name != null ? CleanStore().Find(editor => editor.HideComponent(null) == name) : null;
                 if (again != null && again.ViewPciture() != null)
                     captionLength.SelectedNode = again.ViewPciture();

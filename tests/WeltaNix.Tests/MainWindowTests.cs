@@ -74,11 +74,11 @@ namespace WeltaNix.Tests
             File.WriteAllLines(Path.Combine(dir, "WeltaNix", Decode("istg.oeurxtSpGntt", 1897192783)), new[] { path, "Мои" });
         }
 
-        /// <summary>Selects the first infobase of the tree and opens its editor (ConditionInfo) from the tool bar; work gets the open editor.</summary>
+        /// <summary>Selects the infobase "База" and opens its editor (ConditionInfo) from the tool bar; work gets the open editor.</summary>
         private static void EditFirst(SolutionScope form, Action<ConditionInfo> work)
         {
             TreeView tree = (TreeView)Field(form, "captionLength");
-            tree.SelectedNode = First(tree.Nodes);
+            tree.SelectedNode = Entry(tree.Nodes, "База");
             Timer timer = new Timer { Interval = 300 };
             timer.Tick += (s, e) =>
             {
@@ -97,11 +97,15 @@ namespace WeltaNix.Tests
             timer.Dispose();
         }
 
-        private static FunctionInvoker First(TreeNodeCollection nodes)
+        /// <summary>
+        /// The infobase of that name in the tree, or null. (Run by a user, not the system account,
+        /// the tree also holds the load's own fixed entries.)
+        /// </summary>
+        private static FunctionInvoker Entry(TreeNodeCollection nodes, string name)
         {
             foreach (TreeNode node in nodes)
             {
-                FunctionInvoker found = node as FunctionInvoker ?? First(node.Nodes);
+                FunctionInvoker found = node is FunctionInvoker && node.Text == name ? (FunctionInvoker)node : Entry(node.Nodes, name);
                 if (found != null)
                     return found;
             }
@@ -204,15 +208,15 @@ namespace WeltaNix.Tests
             // the file of marks every entry is unmarked, with it each takes its saved mark.
             Save1CList();
             bool marked = true;
-            Start(form => marked = First(((TreeView)Field(form, "captionLength")).Nodes).Base.lastColor);
+            Start(form => marked = Entry(((TreeView)Field(form, "captionLength")).Nodes, "Бухгалтерия").Base.lastColor);
             Assert.False(marked);
 
             Start(form =>
             {
-                First(((TreeView)Field(form, "captionLength")).Nodes).Base.lastColor = true;
+                Entry(((TreeView)Field(form, "captionLength")).Nodes, "Бухгалтерия").Base.lastColor = true;
                 SolutionScope.SaveFile();
             });
-            Start(form => marked = First(((TreeView)Field(form, "captionLength")).Nodes).Base.lastColor);
+            Start(form => marked = Entry(((TreeView)Field(form, "captionLength")).Nodes, "Бухгалтерия").Base.lastColor);
             Assert.True(marked);
         }
 
@@ -232,15 +236,17 @@ namespace WeltaNix.Tests
         {
             SaveInfobase("База", Path.Combine(dir, "base"));
             string count = null;
+            string expected = null;
             Start(form =>
             {
                 Label status = (Label)Field(form, "userDataPosition");
+                expected = (int.Parse(status.Text) + 1).ToString();
                 Directory.CreateDirectory(Path.Combine(dir, "second"));
                 Add(form, "Вторая", Path.Combine(dir, "second"));
-                Wait(3000, () => status.Text == "2");
+                Wait(3000, () => status.Text == expected);
                 count = status.Text;
             });
-            Assert.Equal("2", count);
+            Assert.Equal(expected, count);
         }
 
         [Fact]
@@ -255,7 +261,7 @@ namespace WeltaNix.Tests
                 {
                     ((CheckBox)Field(form, "managerCount")).Checked = false;
                     TreeView tree = (TreeView)Field(form, "captionLength");
-                    Wait(3000, () => First(tree.Nodes) == null);
+                    Wait(3000, () => Entry(tree.Nodes, "Бухгалтерия") == null);
                     names = new List<string>();
                     Collect(tree.Nodes, names);
                 });
@@ -323,12 +329,12 @@ namespace WeltaNix.Tests
             Start(form =>
             {
                 TreeView tree = (TreeView)Field(form, "captionLength");
-                tree.SelectedNode = First(tree.Nodes);
+                tree.SelectedNode = Entry(tree.Nodes, "База");
                 ((ToolStripMenuItem)Field(form, "copyItem")).PerformClick();
                 names = new List<string>();
                 Collect(tree.Nodes, names);
             });
-            Assert.Equal(new[] { "База", "База (2)" }, names);
+            Assert.Equal("База (2)", names[names.IndexOf("База") + 1]);
             Assert.Equal("base", File.ReadAllText(Path.Combine(dir, "base_2", "1Cv8.1CD")));
             // Saved when the window closes: both are there after a restart.
             Assert.Equal(names, Start());
