@@ -42,6 +42,10 @@ namespace WeltaNix
         private ComboBox wrapper;
         private NotifyIcon keywordsHeader;
         private ToolTip managerMap;
+        private ContextMenuStrip entryMenu;
+        private ToolStripMenuItem copyItem;
+        private ToolStripMenuItem scheduleItem;
+        private ToolStripMenuItem runTaskItem;
         internal SolutionScope.IconResolver namesInitialized = new SolutionScope.IconResolver();
 
         public SolutionScope()
@@ -85,6 +89,10 @@ namespace WeltaNix
             wrapper = new ComboBox();
             keywordsHeader = new NotifyIcon(components);
             managerMap = new ToolTip(components);
+            entryMenu = new ContextMenuStrip(components);
+            copyItem = new ToolStripMenuItem();
+            scheduleItem = new ToolStripMenuItem();
+            runTaskItem = new ToolStripMenuItem();
             toolStrip1.SuspendLayout();
             valuesEnabled.SuspendLayout();
             tabPage1.SuspendLayout();
@@ -102,7 +110,8 @@ namespace WeltaNix
             connectionsButton.Text = "Подключения";
             connectionsButton.Click += new System.EventHandler(ConnectionsButtonClick);
             jobButton.Name = "jobButton";
-            jobButton.Text = "Задание";
+            // It opens the web publication settings (RegistrySerializer): the caption is that form's title.
+            jobButton.Text = DeviceType.ExitPciture("еввлПце-ериксбариня  беау", 703865315);
             jobButton.Click += new System.EventHandler(JobButtonClick);
             operationButton.Name = "operationButton";
             operationButton.Text = "Операция";
@@ -135,6 +144,21 @@ namespace WeltaNix
             captionLength.HideSelection = false;
             captionLength.Name = "captionLength";
             captionLength.DoubleClick += new System.EventHandler(EditButtonClick);
+            // The entry's menu: the jobs of the window's closures on one entry (a copy beside it,
+            // its scheduled start registered and started now).
+            copyItem.Name = "copyItem";
+            copyItem.Text = "Копия рядом";
+            copyItem.Click += new System.EventHandler(CopyItemClick);
+            scheduleItem.Name = "scheduleItem";
+            scheduleItem.Text = "Запланировать запуск";
+            scheduleItem.Click += new System.EventHandler(ScheduleItemClick);
+            runTaskItem.Name = "runTaskItem";
+            runTaskItem.Text = "Запустить задание";
+            runTaskItem.Click += new System.EventHandler(RunTaskItemClick);
+            entryMenu.Items.AddRange(new ToolStripItem[] { copyItem, scheduleItem, runTaskItem });
+            entryMenu.Name = "entryMenu";
+            captionLength.ContextMenuStrip = entryMenu;
+            captionLength.NodeMouseClick += new TreeNodeMouseClickEventHandler(TreeNodeMouseClick);
             tabPage1.Controls.Add(captionLength);
             tabPage1.Name = "tabPage1";
             tabPage1.Text = "Базы";
@@ -192,6 +216,7 @@ namespace WeltaNix
             Name = "SolutionScope";
             StartPosition = FormStartPosition.CenterScreen;
             Load += new System.EventHandler(SolutionScopeLoad);
+            FormClosing += new FormClosingEventHandler(SolutionScopeClosing);
             toolStrip1.ResumeLayout(false);
             toolStrip1.PerformLayout();
             tabPage1.ResumeLayout(false);

@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
 using System.IO;
 using System.Net;
 using System.Text;
+using System.Timers;
 using System.Windows.Forms;
 using MailKit.Net.Smtp;
 using MailKit.Security;
@@ -11,8 +14,9 @@ using MimeKit;
 namespace WeltaNix
 {
     /// <summary>
-    /// Members of the main window that its handlers call and the first commit lacks. The
-    /// timer and worker handlers that call most of them are not wired to anything in DF.
+    /// Members of the main window that its handlers call and the first commit lacks, and the
+    /// creators of its timers, workers and closures (DF holds their handlers, not the code that
+    /// made and hooked them).
     /// </summary>
     partial class SolutionScope
     {
@@ -31,15 +35,246 @@ namespace WeltaNix
         }
 
         /// <summary>
-        /// The left mouse button released anywhere in the program (message 514 in the filter of
-        /// AllocatePartition, which is not wired in DF): the tree node under the pointer, if any,
-        /// becomes the selected one (guess: no version holds the handler).
+        /// The left mouse button released anywhere in the program (message 514 in the filter that
+        /// AllocatePartition adds when the window loads): the tree node under the pointer, if any,
+        /// becomes the selected one, while this window is the active one (guess: no version holds
+        /// the handler). The filter stays after the window closes, and then does nothing.
         /// </summary>
         private void ProcessEditor()
         {
-            TreeNode node = captionLength.GetNodeAt(captionLength.PointToClient(Control.MousePosition));
+            if (IsDisposed || ActiveForm != this)
+                return;
+            Point point = captionLength.PointToClient(Control.MousePosition);
+            TreeNode node = captionLength.ClientRectangle.Contains(point) ? captionLength.GetNodeAt(point) : null;
             if (node != null)
                 captionLength.SelectedNode = node;
+        }
+
+        /// <summary>
+        /// The window's timers, ticking on its thread as the CT and TD twins' timers do
+        /// (DeviceTree.EditGroup, DirectoryLayout.OpenOutline): every second the status line
+        /// (ViewDatabase), the tray text (ReduceBookmark), the path box (OrderDevice) and the count
+        /// of the minute save (CommandInvoker). Each stops when its flag in namesInitialized is set.
+        /// </summary>
+        private void StartTimers()
+        {
+            namesInitialized.generatorHandle = StartTimer(1000, ViewDatabase);
+            namesInitialized.lastTimer = StartTimer(1000, ReduceBookmark);
+            namesInitialized.lastUserData = StartTimer(1000, OrderDevice);
+            CommandInvoker minute = new CommandInvoker();
+            minute.addressLength = this;
+            minute.categoryLength = 1000;
+            namesInitialized.nodeToken = StartTimer(minute.categoryLength, minute.ToggleFile);
+        }
+
+        private System.Timers.Timer StartTimer(int interval, ElapsedEventHandler handler)
+        {
+            System.Timers.Timer timer = new System.Timers.Timer(interval);
+            timer.SynchronizingObject = this;
+            timer.Elapsed += handler;
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>
+        /// The one-shot rebuild of the tree (CT twin DeviceTree.EditGroup): StubInvoker stops its
+        /// timer at the first tick, 100 ms on, and builds the tree again.
+        /// </summary>
+        private void RebuildSoon()
+        {
+            StubInvoker state = new StubInvoker();
+            state.addressLength = this;
+            state.categoryLength = new System.Timers.Timer(100);
+            state.categoryLength.SynchronizingObject = this;
+            state.categoryLength.Elapsed += state.ToggleFile;
+            namesInitialized.valuesHandle?.Dispose();
+            namesInitialized.valuesHandle = state.categoryLength;
+            state.categoryLength.Start();
+        }
+
+        /// <summary>The timers' flags are set (their handlers then do nothing) and the timers released.</summary>
+        private void StopTimers()
+        {
+            namesInitialized.lastCaption = namesInitialized.activeUrl = namesInitialized.filterList = namesInitialized.nameLength = namesInitialized.versionToken = true;
+            foreach (System.Timers.Timer timer in new[] { namesInitialized.valuesHandle, namesInitialized.lastUserData, namesInitialized.nodeToken, namesInitialized.lastTimer, namesInitialized.generatorHandle })
+                timer?.Dispose();
+        }
+
+        /// <summary>The check for a newer version of the program runs on a worker (InsertEmulator) and ends on the window's thread (FreeDeployment).</summary>
+        private void StartUpdateCheck()
+        {
+            BackgroundWorker worker = new BackgroundWorker();
+            worker.DoWork += InsertEmulator;
+            worker.RunWorkerCompleted += FreeDeployment;
+            worker.RunWorkerCompleted += (sender, e) => worker.Dispose();
+            worker.RunWorkerAsync();
+        }
+
+        /// <summary>A right click selects the node it is on, so the entry's menu acts on it.</summary>
+        private void TreeNodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+                captionLength.SelectedNode = e.Node;
+        }
+
+        private void CopyItemClick(object sender, EventArgs e)
+        {
+            try
+            {
+                CopyBeside();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        /// <summary>
+        /// A copy of the selected file base beside it (CT twin DeviceTree.ReduceControl, whose copy
+        /// dialog SymbolInfo no version holds): the base's folder is copied into the first free
+        /// folder of its name and a number that no other entry names (NodeService), and
+        /// ControlCollection puts the copy's entry after the base's, with the base's settings.
+        /// </summary>
+        private void CopyBeside()
+        {
+            FunctionConverter.ProcessEditor source = SelectedEditor();
+            if (source == null || source.uriSet || !Directory.Exists(source.HideComponent(null)))
+                return;
+            string folder = source.HideComponent(null).TrimEnd('/', '\\');
+            NodeService free = new NodeService();
+            free.addressLength = source;
+            int number = 1;
+            do
+            {
+                number++;
+                free.namesInitialized = folder + "_" + number;
+            }
+            while (Directory.Exists(free.namesInitialized) || CleanStore().FindAll(free.RemoveCommand).Exists(other => other.HideComponent(null) != null && free.IncreaseDeployment(other.HideComponent(null))));
+            CopyFolder(folder, free.namesInitialized);
+            ControlCollection state = new ControlCollection();
+            state.addressLength = this;
+            state.categoryLength = new List<FunctionConverter.ProcessEditor> { source };
+            state.ToggleFile(source.messageInitialized + " (" + number + ")", free.namesInitialized, true, true);
+        }
+
+        private static void CopyFolder(string from, string to)
+        {
+            Directory.CreateDirectory(to);
+            foreach (string file in Directory.GetFiles(from))
+                File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
+            foreach (string folder in Directory.GetDirectories(from))
+                CopyFolder(folder, Path.Combine(to, Path.GetFileName(folder)));
+        }
+
+        private void ScheduleItemClick(object sender, EventArgs e)
+        {
+            ScheduleRun();
+        }
+
+        /// <summary>
+        /// Registers the program's scheduled start with the Task Scheduler (the closures
+        /// DomainManager, DomainTree and ConditionLoader, whose creator is gone; TD's twin
+        /// PcitureFactory.ResolveServer registers its start task the same way): the time of day
+        /// comes from the date pop-up (SymbolProvider), the task starts the program in its data
+        /// folder under the current account; it is registered on a worker while the wait dialog
+        /// shows, and ConditionLoader reports a failure.
+        /// </summary>
+        private void ScheduleRun()
+        {
+            DateTime start;
+            using (SymbolProvider form = new SymbolProvider(DateTime.Now))
+            {
+                form.Location = Control.MousePosition;
+                form.ShowDialog(this);
+                start = form.IncreaseDeployment();
+            }
+            if (start.Year == 1)
+                return;
+            DomainManager manager = new DomainManager();
+            manager.addressLength = this;
+            manager.categoryLength = new AssemblyToken { addressLength = start.TimeOfDay };
+            manager.parentOptions = Application.ExecutablePath;
+            manager.uriPosition = true;
+            DomainTree job = new DomainTree();
+            job.addressLength = string.Empty;
+            job.categoryLength = string.Empty;
+            job.namesInitialized = manager;
+            ConditionLoader result = new ConditionLoader();
+            result.categoryLength = job;
+            using (BackgroundWorker worker = new BackgroundWorker())
+            {
+                worker.DoWork += job.RemoveCommand;
+                worker.RunWorkerCompleted += result.ToggleFile;
+                worker.RunWorkerAsync();
+                using (MenuStack wait = new MenuStack(Text, worker, false))
+                    wait.ShowDialog(this);
+            }
+        }
+
+        /// <summary>The name DomainTree registers the program's scheduled start under.</summary>
+        private string ScheduledTaskName()
+        {
+            return AddinScope.NavigateWindow(new[] { DeviceType.ExitPciture("во нроя[О-Слт1б", 1107678789), OptionsTableDeploymentFactory.NavigateWindow(namesInitialized.container), ", ", NetworkEditor.DisableFile(), "]" });
+        }
+
+        /// <summary>Starts the registered scheduled start now (AssistantSettings.HideDomain); a failure is shown.</summary>
+        private void RunTaskItemClick(object sender, EventArgs e)
+        {
+            AspectResolver request = new AspectResolver();
+            request.windowInstance = ScheduledTaskName();
+            MenuProvider result = AssistantSettings.HideDomain(request);
+            if (result.windowInstance != null)
+                MessageBox.Show(this, result.windowInstance.addressLength, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
+        /// <summary>The option boxes of the status strip take their saved values.</summary>
+        private void LoadOptions()
+        {
+            ConnectionQueue.Settings settings = ConnectionQueue.RemoveCommand;
+            managerCount.Checked = !settings.mainNo1CLists;
+            logAvailable.Checked = settings.mainLog;
+            windowPosition.Checked = settings.mainRun;
+            versionToken.Checked = settings.mainUpdates;
+            parentSyncObject.Text = settings.mainClientPath ?? string.Empty;
+            cancelInitialized.Text = settings.mainServerPath ?? string.Empty;
+        }
+
+        /// <summary>
+        /// A change of an option marks the data changed (the timers save it); 1C's lists switched
+        /// on or off are saved at once and the tree is built again with or without them.
+        /// </summary>
+        private void AttachOptions()
+        {
+            managerCount.CheckedChanged += ListsChanged;
+            logAvailable.CheckedChanged += OptionChanged;
+            windowPosition.CheckedChanged += OptionChanged;
+            versionToken.CheckedChanged += OptionChanged;
+            parentSyncObject.TextChanged += OptionChanged;
+            cancelInitialized.TextChanged += OptionChanged;
+        }
+
+        private void OptionChanged(object sender, EventArgs e)
+        {
+            BatchBuildConfig();
+        }
+
+        private void ListsChanged(object sender, EventArgs e)
+        {
+            CloneMenuItem();
+            RebuildSoon();
+        }
+
+        /// <summary>The option boxes of the status strip go into the program's settings.</summary>
+        private void SaveOptions()
+        {
+            ConnectionQueue.Settings settings = ConnectionQueue.RemoveCommand;
+            settings.mainNo1CLists = !managerCount.Checked;
+            settings.mainLog = logAvailable.Checked;
+            settings.mainRun = windowPosition.Checked;
+            settings.mainUpdates = versionToken.Checked;
+            settings.mainClientPath = parentSyncObject.Text;
+            settings.mainServerPath = cancelInitialized.Text;
+            ConnectionQueue.IncreaseDeployment();
         }
 
         /// <summary>First step of the status timer: the number of entries in the status line.</summary>
@@ -188,7 +423,7 @@ namespace WeltaNix
             {
                 FunctionConverter.ProcessEditor selected = SelectedEditor();
                 string name = selected != null ? selected.HideComponent(null) : null;
-                TestSelection(true, true);
+                LoadTree(true, true);
                 FunctionConverter.ProcessEditor again = name != null ? CleanStore().Find(editor => editor.HideComponent(null) == name) : null;
                 if (again != null && again.ViewPciture() != null)
                     captionLength.SelectedNode = again.ViewPciture();
@@ -252,12 +487,13 @@ namespace WeltaNix
         {
             /// <summary>
             /// An entry of the user's own 1C list goes into the group made for that list: its group
-            /// path is put under the group's.
+            /// path (the list's folder) is put under the group's, which keeps the path from being
+            /// empty while the group's own id is (in this build).
             /// </summary>
             internal void RegisterForm(FunctionConverter.ProcessEditor item)
             {
                 if (item.windowPosition == FunctionConverter.DiskSettings.categoryLength)
-                    item.previousLock = (XmlFileOptions.rootId + "/" + item.previousLock).Trim('/', '\\');
+                    item.previousLock = XmlFileOptions.rootId + "/" + item.previousLock.Trim('/', '\\');
             }
         }
     }

@@ -66,6 +66,331 @@ namespace WeltaNix.Tests
             }
         }
 
+        /// <summary>Saves one infobase of the first kind (name, path, flag, version, reason) in a group, as the program does.</summary>
+        private void SaveInfobase(string name, string path)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(InfobasesFile()));
+            File.WriteAllLines(InfobasesFile(), new[] { name, path, "False", "", "" });
+            File.WriteAllLines(Path.Combine(dir, "WeltaNix", Decode("istg.oeurxtSpGntt", 1897192783)), new[] { path, "Мои" });
+        }
+
+        /// <summary>Selects the infobase "База" and opens its editor (ConditionInfo) from the tool bar; work gets the open editor.</summary>
+        private static void EditFirst(SolutionScope form, Action<ConditionInfo> work)
+        {
+            TreeView tree = (TreeView)Field(form, "captionLength");
+            tree.SelectedNode = Entry(tree.Nodes, "База");
+            Timer timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open is ConditionInfo)
+                    {
+                        timer.Stop();
+                        work((ConditionInfo)open);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            ((ToolStripButton)Field(form, "editButton")).PerformClick();
+            timer.Dispose();
+        }
+
+        /// <summary>
+        /// The infobase of that name in the tree, or null. (Run by a user, not the system account,
+        /// the tree also holds the load's own fixed entries.)
+        /// </summary>
+        private static FunctionInvoker Entry(TreeNodeCollection nodes, string name)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                FunctionInvoker found = node is FunctionInvoker && node.Text == name ? (FunctionInvoker)node : Entry(node.Nodes, name);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void TickedSettingsOfAnInfobase_AreStillTickedAfterARestart()
+        {
+            // One box kept on the record itself, one in its stored parameters (the XML block).
+            SaveInfobase("База", Path.Combine(dir, "base"));
+            Start(form => EditFirst(form, editor =>
+            {
+                ((CheckBox)Field(editor, "colorCollection")).Checked = true;
+                ((CheckBox)Field(editor, "rootPropStore")).Checked = true;
+                ((Button)Field(editor, "firstManager")).PerformClick();
+            }));
+
+            bool[] ticked = null;
+            Start(form => EditFirst(form, editor =>
+            {
+                ticked = new[] { ((CheckBox)Field(editor, "colorCollection")).Checked, ((CheckBox)Field(editor, "rootPropStore")).Checked };
+                editor.Close();
+            }));
+            Assert.Equal(new[] { true, true }, ticked);
+        }
+
+        [Fact]
+        public void BrokenSettingsFile_IsReported_AndTheOtherSettingsStillLoad()
+        {
+            SaveInfobase("База", Path.Combine(dir, "base"));
+            Start(form => EditFirst(form, editor =>
+            {
+                ((CheckBox)Field(editor, "colorCollection")).Checked = true;
+                ((CheckBox)Field(editor, "rootPropStore")).Checked = true;
+                ((Button)Field(editor, "firstManager")).PerformClick();
+            }));
+            // The block that holds the first box gets a flag that is not one; the stored parameters stay as saved.
+            string block = Path.Combine(dir, "WeltaNix", Decode("tSaHesi.agnsdtteB", 1372942405));
+            File.WriteAllText(block, File.ReadAllText(block).Replace("True", "да"));
+
+            // The load reports the block in a message box of the window and goes on.
+            string warning = null;
+            Timer timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open.GetType().Name == "MessageBoxForm")
+                    {
+                        warning = open.Text;
+                        open.Close();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            bool[] ticked = null;
+            Start(form => EditFirst(form, editor =>
+            {
+                ticked = new[] { ((CheckBox)Field(editor, "colorCollection")).Checked, ((CheckBox)Field(editor, "rootPropStore")).Checked };
+                editor.Close();
+            }));
+            timer.Dispose();
+
+            Assert.NotNull(warning);
+            Assert.Equal(new[] { false, true }, ticked);
+        }
+
+        /// <summary>
+        /// A list of infobases in 1C's own format, named in 1C's starter settings (1CEStart.cfg in the
+        /// user's application data, CommonInfoBases=...), as 1C keeps them: a file base and a server base.
+        /// </summary>
+        private void Save1CList()
+        {
+            string list = Path.Combine(dir, "shared.v8i");
+            File.WriteAllLines(list, new[]
+            {
+                "[Бухгалтерия]", "Connect=File=\"" + Path.Combine(dir, "buh") + "\";", "ID=0d3e4c1a-1111-2222-3333-444455556666", "Folder=/",
+                "[Зарплата]", "Connect=Srvr=\"srv1\";Ref=\"zup\";", "ID=0d3e4c1a-7777-2222-3333-444455556666", "Folder=/Кадры"
+            });
+            string starter = Path.Combine(dir, Decode("CatCC1raSf1E\\rt.cS\\Eg1tt", 1778455109).Replace('\\', '/'));
+            Directory.CreateDirectory(Path.GetDirectoryName(starter));
+            File.WriteAllLines(starter, new[] { Decode("mCnofB=soaonIesm", 1899307814) + list });
+        }
+
+        [Fact]
+        public void InfobasesOfA1CList_AreShownWithTheirNames()
+        {
+            Save1CList();
+            List<string> names = Start();
+            Assert.Contains("Бухгалтерия", names);
+            Assert.Contains("Зарплата", names);
+        }
+
+        [Fact]
+        public void MissingMarksFile_LeavesTheListsEntriesUnmarked()
+        {
+            // Entries of 1C's lists are marked (lastColor) before the saved settings load; without
+            // the file of marks every entry is unmarked, with it each takes its saved mark.
+            Save1CList();
+            bool marked = true;
+            Start(form => marked = Entry(((TreeView)Field(form, "captionLength")).Nodes, "Бухгалтерия").Base.lastColor);
+            Assert.False(marked);
+
+            Start(form =>
+            {
+                Entry(((TreeView)Field(form, "captionLength")).Nodes, "Бухгалтерия").Base.lastColor = true;
+                SolutionScope.SaveFile();
+            });
+            Start(form => marked = Entry(((TreeView)Field(form, "captionLength")).Nodes, "Бухгалтерия").Base.lastColor);
+            Assert.True(marked);
+        }
+
+        /// <summary>Lets the window's timers and workers run for a while.</summary>
+        private static void Wait(int milliseconds, Func<bool> done = null)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end && (done == null || !done()))
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        [Fact]
+        public void StatusCount_FollowsAdds()
+        {
+            SaveInfobase("База", Path.Combine(dir, "base"));
+            string count = null;
+            string expected = null;
+            Start(form =>
+            {
+                Label status = (Label)Field(form, "userDataPosition");
+                expected = (int.Parse(status.Text) + 1).ToString();
+                Directory.CreateDirectory(Path.Combine(dir, "second"));
+                Add(form, "Вторая", Path.Combine(dir, "second"));
+                Wait(3000, () => status.Text == expected);
+                count = status.Text;
+            });
+            Assert.Equal(expected, count);
+        }
+
+        [Fact]
+        public void Unticking1CsLists_BuildsTheTreeWithoutThem_AndIsSaved()
+        {
+            Save1CList();
+            List<string> names = null;
+            object settings = Program.GetType("WeltaNix.ConnectionQueue").GetField("RemoveCommand", Any).GetValue(null);
+            try
+            {
+                Start(form =>
+                {
+                    ((CheckBox)Field(form, "managerCount")).Checked = false;
+                    TreeView tree = (TreeView)Field(form, "captionLength");
+                    Wait(3000, () => Entry(tree.Nodes, "Бухгалтерия") == null);
+                    names = new List<string>();
+                    Collect(tree.Nodes, names);
+                });
+                Assert.DoesNotContain("Бухгалтерия", names);
+                Assert.True((bool)Field(settings, "mainNo1CLists"));
+            }
+            finally
+            {
+                settings.GetType().GetField("mainNo1CLists").SetValue(settings, false);
+            }
+        }
+
+        [Fact]
+        public void UpdateCheck_RunsOnItsWorker_AndShowsTheCodesNotice()
+        {
+            // The address of the release channel is a hidden value this build lacks: here a server
+            // of the test's own answers, with a version far above the program's.
+            FieldInfo address = Program.GetType("WeltaNix.XmlFileOptions").GetField("handlerID", Any);
+            System.Net.HttpListener server = new System.Net.HttpListener();
+            string url = "http://127.0.0.1:" + new Random().Next(20000, 60000) + "/";
+            server.Prefixes.Add(url);
+            server.Start();
+            server.BeginGetContext(result =>
+            {
+                System.Net.HttpListenerContext context = server.EndGetContext(result);
+                byte[] body = System.Text.Encoding.UTF8.GetBytes("99.0.0.0");
+                context.Response.OutputStream.Write(body, 0, body.Length);
+                context.Response.Close();
+            }, null);
+            string notice = null, unreachable = null;
+            try
+            {
+                address.SetValue(null, url);
+                Start(form =>
+                {
+                    Label label = (Label)Field(form, "captionToken");
+                    Wait(5000, () => label.Text.Length > 0);
+                    notice = label.Text;
+                });
+                // A channel that does not answer: the check ends and the window stays as it was.
+                address.SetValue(null, "http://127.0.0.1:1/");
+                Start(form =>
+                {
+                    Wait(2000);
+                    unreachable = ((Label)Field(form, "captionToken")).Text;
+                });
+            }
+            finally
+            {
+                address.SetValue(null, null);
+                server.Close();
+            }
+            Assert.Equal(Decode("всуДрвтяао ня иесапон", 1256489630), notice);
+            Assert.Equal("", unreachable);
+        }
+
+        [Fact]
+        public void CopyOfAnEntry_AppearsBesideIt_WithItsFiles()
+        {
+            string folder = Path.Combine(dir, "base");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "1Cv8.1CD"), "base");
+            SaveInfobase("База", folder);
+            List<string> names = null;
+            Start(form =>
+            {
+                TreeView tree = (TreeView)Field(form, "captionLength");
+                tree.SelectedNode = Entry(tree.Nodes, "База");
+                ((ToolStripMenuItem)Field(form, "copyItem")).PerformClick();
+                names = new List<string>();
+                Collect(tree.Nodes, names);
+            });
+            Assert.Equal("База (2)", names[names.IndexOf("База") + 1]);
+            Assert.Equal("base", File.ReadAllText(Path.Combine(dir, "base_2", "1Cv8.1CD")));
+            // Saved when the window closes: both are there after a restart.
+            Assert.Equal(names, Start());
+        }
+
+        [Fact]
+        public void ScheduledStart_IsRegistered_AndStartsNow()
+        {
+            // The Task Scheduler stand-in keeps its tasks in this test's folder.
+            string store = Path.Combine(dir, "tasks");
+            Environment.SetEnvironmentVariable("TASK_SCHEDULER_STORE", store);
+            string message = null;
+            Timer timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open is SymbolProvider)
+                    {
+                        DateTimePicker picker = (DateTimePicker)Field(open, "datePicker");
+                        picker.Value = DateTime.Today.AddHours(23).AddMinutes(30);
+                        picker.Checked = true;
+                        open.Close();
+                        return;
+                    }
+                    if (open.GetType().Name == "MessageBoxForm" || open.Owner is SolutionScope && open.GetType() == typeof(Form))
+                    {
+                        message = open.Text;
+                        open.Close();
+                        return;
+                    }
+                }
+            };
+            try
+            {
+                timer.Start();
+                Start(form =>
+                {
+                    SaveInfobase("База", Path.Combine(dir, "base"));
+                    ((ToolStripMenuItem)Field(form, "scheduleItem")).PerformClick();
+                    ((ToolStripMenuItem)Field(form, "runTaskItem")).PerformClick();
+                });
+            }
+            finally
+            {
+                timer.Dispose();
+                Environment.SetEnvironmentVariable("TASK_SCHEDULER_STORE", null);
+            }
+
+            System.Xml.Linq.XElement task = System.Xml.Linq.XElement.Load(Path.Combine(store, "tasks.xml")).Element("Task");
+            System.Xml.Linq.XElement exec = task.Element("Actions").Element("Exec");
+            Assert.Equal(Application.ExecutablePath, (string)exec.Attribute("Path"));
+            Assert.Contains(DateTime.Today.ToString("yyyy-MM-dd") + "T23:30", task.ToString());
+            Assert.Null(message);
+        }
+
         [Fact]
         public void Start_ShowsTheSavedInfobases()
         {
@@ -80,32 +405,35 @@ namespace WeltaNix.Tests
             Assert.Contains("Вторая", names);
         }
 
+        /// <summary>Adds an infobase through the tool bar's add button and the add screen.</summary>
+        private static void Add(SolutionScope form, string name, string folder)
+        {
+            Timer timer = new Timer { Interval = 500 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open is ConditionInfo)
+                    {
+                        timer.Stop();
+                        ((Control)Field(open, "activeUserData")).Text = name;
+                        ((Control)Field(open, "colorList")).Text = folder;
+                        ((Button)Field(open, "firstManager")).PerformClick();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            ((ToolStripButton)Field(form, "addButton")).PerformClick();
+            timer.Dispose();
+        }
+
         [Fact]
         public void AddedInfobase_IsSaved_AndShownAfterARestart()
         {
             string folder = Path.Combine(dir, "base");
             Directory.CreateDirectory(folder);
-            List<string> before = Start(form =>
-            {
-                Timer timer = new Timer { Interval = 500 };
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form open in Application.OpenForms)
-                    {
-                        if (open is ConditionInfo)
-                        {
-                            timer.Stop();
-                            ((Control)Field(open, "activeUserData")).Text = "Новая база";
-                            ((Control)Field(open, "colorList")).Text = folder;
-                            ((Button)Field(open, "firstManager")).PerformClick();
-                            return;
-                        }
-                    }
-                };
-                timer.Start();
-                ((ToolStripButton)Field(form, "addButton")).PerformClick();
-                timer.Dispose();
-            });
+            List<string> before = Start(form => Add(form, "Новая база", folder));
 
             Assert.Contains("Новая база", before);
             Assert.True(File.Exists(InfobasesFile()));
