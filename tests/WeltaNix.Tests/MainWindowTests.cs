@@ -429,6 +429,47 @@ namespace WeltaNix.Tests
         }
 
         [Fact]
+        public void RunButton_RunsTheUpdateOnTheTickedEntries_AndLogsIt()
+        {
+            // Операция → the operation editor's run button: the run goes through the ticked entries on
+            // the window's worker, and its lines reach the log page's operation.
+            VectorService session = null;
+            Start(form =>
+            {
+                foreach (string name in new[] { "Первая", "Вторая" })
+                {
+                    Add(form, name, Directory.CreateDirectory(Path.Combine(dir, name)).FullName);
+                    Entry(((TreeView)Field(form, "captionLength")).Nodes, name).Checked = true;
+                }
+                Timer timer = new Timer { Interval = 300 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                        if (open is NetworkDictionary)
+                        {
+                            timer.Stop();
+                            open.BeginInvoke((Action)((Button)Field(open, "firstKeywords")).PerformClick);
+                            return;
+                        }
+                };
+                timer.Start();
+                ((ToolStripButton)Field(form, "operationButton")).PerformClick();
+                timer.Dispose();
+                Function worker = ((SolutionScope.IconResolver)Field(form, "namesInitialized")).namesCache;
+                Wait(60000, () => !worker.CopyRegistry());
+                Wait(300);
+                session = ((Control)Field(form, "propStoreMap")).Tag as VectorService;
+            });
+
+            Assert.Equal(VectorService.BaseOperation.BoUpdate, session.variableToken);
+            // An entry added through the add screen has no 1C 8 platform kind: the run's own version
+            // check refuses its update, once for each ticked entry.
+            string refused = Decode("sg<sy>пa>аcпnнsу/p<apоnщaрl'='еr as", 109879113);
+            Assert.Equal(2, session.categoryAvailable.ToString().Split(new[] { refused }, StringSplitOptions.None).Length - 1);
+            Assert.True(File.Exists(session.EnableNetwork()));
+        }
+
+        [Fact]
         public void AddedInfobase_IsSaved_AndShownAfterARestart()
         {
             string folder = Path.Combine(dir, "base");

@@ -12,6 +12,7 @@ namespace WeltaNix
     public sealed partial class SolutionScope
     {
         private bool runReady;
+        private ToolbarEventArgs running;
 
         /// <summary>
         /// Starts the operation on the chosen entries; false when a run is still going on. The log
@@ -31,7 +32,12 @@ namespace WeltaNix
             }
             operation.currentUserData = propStoreMap;
             propStoreMap.Tag = operation;
-            valuesEnabled.SelectedTab = previousSession;
+            // The log page follows the run (ToolbarEventArgs: the page is shown as the settings
+            // ask, and the platform's windows placed on it keep its size while the run goes on).
+            running = new ToolbarEventArgs { addressLength = this, categoryLength = operation };
+            running.namesInitialized = new EventHandler(running.RemoveCommand);
+            previousSession.Resize += running.namesInitialized;
+            running.HideReference();
             worker.HideReference(new object[] { operation, selected });
             return true;
         }
@@ -52,6 +58,7 @@ namespace WeltaNix
         private void QuoteProcess(object sender, RunWorkerCompletedEventArgs e)
         {
             VectorService session = NodeList.ToggleFile(propStoreMap) as VectorService;
+            previousSession.Resize -= running.namesInitialized;
             if (e.Error != null)
             {
                 DetachCommand(propStoreMap, ToolbarQueue.NavigateWindow(e.Error));
