@@ -4,15 +4,15 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text;
 using App.InstanceHolders;
 using Xunit;
 
 namespace WeltaNix.Tests
 {
     /// <summary>
-    /// The engine's operations of an infobase, entered where the run enters them
-    /// (DirectoryToken.RegisterMemory, one call per infobase) against a real PostgreSQL server. The
+    /// The engine's operations of an infobase against a real PostgreSQL server: a backup as the run
+    /// makes it (its entry step, ReferenceToken.SelectAction), the others entered where the run enters
+    /// the engine (DirectoryToken.RegisterMemory, one call per infobase). The
     /// server comes from WELTANIX_PG_SERVER (host:port), WELTANIX_PG_USER, WELTANIX_PG_PASSWORD and
     /// WELTANIX_PG_BIN (the folder of its programs, else they are found on the PATH),
     /// by default 127.0.0.1:5432 with the user and password "weltanix" that .ci/run makes; the user
@@ -20,7 +20,6 @@ namespace WeltaNix.Tests
     /// </summary>
     public class OperationTests : IDisposable
     {
-        private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
         private static readonly string Server = Setting("WELTANIX_PG_SERVER", "127.0.0.1:5432");
         private static readonly string User = Setting("WELTANIX_PG_USER", "weltanix");
         private static readonly string Password = Setting("WELTANIX_PG_PASSWORD", "weltanix");
@@ -33,7 +32,10 @@ namespace WeltaNix.Tests
         private readonly string database = "wx_" + Guid.NewGuid().ToString("N").Substring(0, 12);
         private readonly string savedConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
         private readonly string savedPath = Environment.GetEnvironmentVariable("PATH");
-        private readonly StringBuilder log = new StringBuilder();
+        private readonly List<string> log = new List<string>();
+        /// <summary>The program's common settings (BuilderSettings), whose number of copies kept the run passes on.</summary>
+        private readonly object common = Engine.Program.GetType("WeltaNix.BuilderSettings").GetField("RemoveCommand", Engine.Any).GetValue(null);
+        private readonly object savedKeep;
 
         public OperationTests()
         {
@@ -41,12 +43,15 @@ namespace WeltaNix.Tests
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(dir, "config"));
             // cmd.exe is found on the PATH, as Windows finds it in its system folder.
             Environment.SetEnvironmentVariable("PATH", Bin + Path.PathSeparator + savedPath);
+            savedKeep = common.GetType().GetField("keepCounts").GetValue(common);
+            common.GetType().GetField("keepCounts").SetValue(common, "3");
         }
 
         public void Dispose()
         {
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", savedConfig);
             Environment.SetEnvironmentVariable("PATH", savedPath);
+            common.GetType().GetField("keepCounts").SetValue(common, savedKeep);
             // The database and the copies a restore makes of it (its name and a suffix).
             foreach (string name in Psql("postgres", "SELECT datname FROM pg_database").Split('\n').Select(n => n.Trim()).Where(n => n.StartsWith(database, StringComparison.Ordinal)))
                 Psql("postgres", "DROP DATABASE \"" + name + "\"");
@@ -54,9 +59,6 @@ namespace WeltaNix.Tests
         }
 
         private static string Setting(string name, string value) => Environment.GetEnvironmentVariable(name) ?? value;
-
-        private static string Decode(string text, int seed) =>
-            (string)typeof(DirectoryToken).Assembly.GetType("WeltaNix.DeviceType").GetMethod("ExitPciture", Any).Invoke(null, new object[] { text, seed });
 
         /// <summary>Runs psql on the test server; its output, or an exception with its errors.</summary>
         private static string Psql(string db, string sql)
@@ -116,7 +118,17 @@ namespace WeltaNix.Tests
         /// <summary>The copies of the infobase in the backup folder.</summary>
         private string[] Copies() => Directory.Exists(Path.Combine(Backups, database)) ? Directory.GetFiles(Path.Combine(Backups, database), "*.bak") : new string[0];
 
-        private DirectoryToken.BitmapResolver Log => (text, onlyFullReport, withTime, withBreak, hidden) => { log.AppendLine(text); return text; };
+        private DirectoryToken.BitmapResolver Log => (text, onlyFullReport, withTime, withBreak, hidden) => { log.Add(text); return text; };
+
+        /// <summary>
+        /// A backup of the infobase as the run makes it (its entry step, in the main window), into the
+        /// entry's own backup folder, keeping the number of copies of the common settings (3 here).
+        /// </summary>
+        private DirectoryToken.FormLoader Backup(FunctionConverter.ProcessEditor infobase)
+        {
+            infobase.filterList = Backups;
+            return Engine.InWindow(() => Engine.Run(VectorService.BaseOperation.BoBackup, infobase, log));
+        }
 
         /// <summary>
         /// One operation on one infobase as the run starts it: the package settings as the job
@@ -167,7 +179,7 @@ namespace WeltaNix.Tests
         {
             CreateDatabase(500);
 
-            DirectoryToken.FormLoader result = Run(VectorService.BaseOperation.BoBackup, Infobase());
+            DirectoryToken.FormLoader result = Backup(Infobase());
 
             string copy = Assert.Single(Copies());
             Assert.Equal(copy, result.namesInitialized.Last().addressLength);
@@ -196,7 +208,7 @@ namespace WeltaNix.Tests
                 older.Add(copy);
             }
 
-            DirectoryToken.FormLoader result = Run(VectorService.BaseOperation.BoBackup, Infobase(), keep: "3");
+            DirectoryToken.FormLoader result = Backup(Infobase());
 
             // The oldest copy goes first. (The copies' name markers are hidden texts that stay
             // empty here, so the step after the rotation takes every copy for a dependent one and
@@ -215,7 +227,7 @@ namespace WeltaNix.Tests
             infobase.lastOptions[0] = "Облако";
             infobase.categoryLength.keywordsCache = true;
 
-            Run(VectorService.BaseOperation.BoBackup, infobase);
+            Backup(infobase);
 
             string buses = Path.Combine(dir, "config", "WeltaNix", "Buses", "CloudManager");
             string[] record = Assert.Single(FileLineEditor.ReadLines(Path.Combine(buses, "tasks"))).Split('|');
@@ -250,7 +262,7 @@ namespace WeltaNix.Tests
 
             Run(VectorService.BaseOperation.BoBackup, Infobase(), scripts);
 
-            Assert.Contains(Decode("кшиокоб  ид", 1136251972) + "3", log.ToString());
+            Assert.Contains(log, line => line.Contains(Engine.Decode("кшиокоб  ид", 1136251972) + "3"));
             Assert.Single(Copies());
         }
 
@@ -267,29 +279,31 @@ namespace WeltaNix.Tests
             Assert.Equal("10", Psql(database, "SELECT count(*) FROM t WHERE v = 'changed'"));
         }
 
+        /// <summary>
+        /// The restore loads the copy into a new database, then has the 1C cluster end the infobase's sessions
+        /// through the connector (NetworkEditor.ClearPackage), whose program is started beside the program: beside
+        /// the test runner there is none (beside bin/WeltaNix.exe the connector answers 255, README). The restore
+        /// stops there with the code's message and drops its new database; the infobase's database is left as it was.
+        /// </summary>
         [Fact]
-        public void Restore_BringsTheDatabaseBack()
+        public void Restore_StoppedAtTheClusterSessions_DropsItsNewDatabase()
         {
             CreateDatabase(500);
             FunctionConverter.ProcessEditor infobase = Infobase();
-            List<DirectoryToken.MenuSettings> backups = Run(VectorService.BaseOperation.BoBackup, infobase).namesInitialized;
+            List<DirectoryToken.MenuSettings> backups = Backup(infobase).namesInitialized;
             Psql(database, "DELETE FROM t");
-            // The platform ends and locks the infobase's sessions around the restore; until the 1C
-            // stand-in is in, a program that does nothing and succeeds stands where the run starts
-            // it: "bin\" + a hidden name (empty here) + ".exe" in the platform's folder, which Mono
-            // reads with '/' for '\'.
-            string program = Path.Combine(dir, "platform", "bin", ".exe");
-            Directory.CreateDirectory(Path.GetDirectoryName(program));
-            File.WriteAllText(program, "#!/bin/sh\nexit 0\n");
-            Process.Start("chmod", "+x \"" + program + "\"").WaitForExit();
-
+            // The platform of the package: the stand-in, with the connector library the connector's program is chosen by.
+            DirectoryToken.PackageContext package = Package();
+            package.categoryLength = Engine.InstallPlatform(Path.Combine(dir, "pf"), "8.3.22.1704");
             VectorService operation = new VectorService(VectorService.XmlFileStream.addressLength, VectorService.BaseOperation.BoUpdate, 0, null, null, null, null);
             // The control the run shows while the operation works (its wait mark).
             operation.currentUserData = new System.Windows.Forms.Panel();
             string connection = "", user = "", password = "";
-            DirectoryToken.QuoteStub(Package(), operation, backups, infobase, Log, () => false, false, ref connection, ref user, ref password, false, FunctionConverter.StubResolver.addressLength);
 
-            Assert.Equal("500", Psql(database, "SELECT count(*) FROM t"));
+            Exception error = Assert.ThrowsAny<Exception>(() => DirectoryToken.QuoteStub(package, operation, backups, infobase, Log, () => false, false, ref connection, ref user, ref password, false, FunctionConverter.StubResolver.addressLength));
+
+            Assert.StartsWith(Engine.Decode("ара йрсоозс илитнваку  детоиьз\" пзувеоНвьоие н б", 918445561), error.Message);
+            Assert.Equal("0", Psql(database, "SELECT count(*) FROM t"));
             Assert.DoesNotContain(Psql("postgres", "SELECT datname FROM pg_database").Split('\n'), name => name.StartsWith(database + "_", StringComparison.Ordinal));
         }
 
@@ -299,7 +313,7 @@ namespace WeltaNix.Tests
             string cache = Path.Combine(dir, "config", "1C", "1cv8", Guid.NewGuid().ToString());
             Directory.CreateDirectory(cache);
             File.WriteAllText(Path.Combine(cache, "1Cv8.tmp"), "cache");
-            string packages = (string)typeof(DirectoryToken).Assembly.GetType("WeltaNix.ViewList").GetMethod("CloseDevice", Any).Invoke(null, null);
+            string packages = (string)typeof(DirectoryToken).Assembly.GetType("WeltaNix.ViewList").GetMethod("CloseDevice", Engine.Any).Invoke(null, null);
             Directory.CreateDirectory(packages);
             File.WriteAllText(Path.Combine(packages, "package.zip"), "package");
 
@@ -328,10 +342,11 @@ namespace WeltaNix.Tests
         {
             CreateDatabase(500);
 
-            Exception error = Assert.ThrowsAny<Exception>(() => Run(VectorService.BaseOperation.BoBackup, Infobase("wrong")));
+            Assert.Null(Backup(Infobase("wrong")));
 
-            Assert.StartsWith(Decode("лнк  Нтюдзсуоосе вауеоюезар  ь-дпр ьи", 1818631271), error.Message);
-            Assert.Contains("password authentication failed", error.Message);
+            // The run logs the engine's message for the entry and goes on.
+            string message = Engine.Decode("лнк  Нтюдзсуоосе вауеоюезар  ь-дпр ьи", 1818631271);
+            Assert.Contains(log, line => line != null && line.StartsWith(message, StringComparison.Ordinal) && line.Contains("password authentication failed"));
             Assert.Empty(Copies());
         }
 
@@ -340,9 +355,9 @@ namespace WeltaNix.Tests
         {
             Psql("postgres", "CREATE DATABASE " + database);
 
-            Exception error = Assert.ThrowsAny<Exception>(() => Run(VectorService.BaseOperation.BoBackup, Infobase()));
+            Assert.Null(Backup(Infobase()));
 
-            Assert.Contains("5120", error.Message);
+            Assert.Contains(log, line => line != null && line.Contains("5120"));
             Assert.Empty(Copies());
         }
 
@@ -355,7 +370,7 @@ namespace WeltaNix.Tests
             FunctionConverter.ProcessEditor infobase = Infobase();
             infobase.categoryLength.lockAvailable = 0;
 
-            Run(VectorService.BaseOperation.BoBackup, infobase);
+            Backup(infobase);
 
             string text = File.ReadAllText(Assert.Single(Copies()));
             Assert.StartsWith("--", text);
@@ -363,6 +378,6 @@ namespace WeltaNix.Tests
         }
 
         private static string SelectionCaption(Enum value) =>
-            (string)typeof(DirectoryToken).Assembly.GetType("WeltaNix.SelectionTable").GetMethod("ExitPciture", Any, null, new[] { typeof(Enum) }, null).Invoke(null, new object[] { value });
+            (string)typeof(DirectoryToken).Assembly.GetType("WeltaNix.SelectionTable").GetMethod("ExitPciture", Engine.Any, null, new[] { typeof(Enum) }, null).Invoke(null, new object[] { value });
     }
 }

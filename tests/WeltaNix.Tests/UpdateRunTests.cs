@@ -16,9 +16,6 @@ namespace WeltaNix.Tests
     /// </summary>
     public class UpdateRunTests : IDisposable
     {
-        private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
-        private static readonly Assembly Program = typeof(SolutionScope).Assembly;
-        private static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
         private readonly string dir = Path.Combine(Path.GetTempPath(), "weltanix-update-" + Guid.NewGuid().ToString("N"));
         private readonly Dictionary<string, string> saved = new Dictionary<string, string>();
         private readonly List<string> log = new List<string>();
@@ -39,41 +36,18 @@ namespace WeltaNix.Tests
             Directory.Delete(dir, true);
         }
 
-        private static string Decode(string text, int seed) =>
-            (string)Program.GetType("WeltaNix.DeviceType").GetMethod("ExitPciture", Any).Invoke(null, new object[] { text, seed });
-
         /// <summary>A static member of the program (of the overloads, the one whose parameters take the arguments given).</summary>
         private static object Call(string type, string method, params object[] args) =>
-            Program.GetType("WeltaNix." + type).GetMethods(Any).Single(m => m.Name == method && m.GetParameters().Length == args.Length
+            Engine.Program.GetType("WeltaNix." + type).GetMethods(Engine.Any).Single(m => m.Name == method && m.GetParameters().Length == args.Length
                 && m.GetParameters().Select((p, i) => args[i] == null || (p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType).IsInstanceOfType(args[i])).All(ok => ok)).Invoke(null, args);
 
-        /// <summary>The platform's program file below its folder, as ListPath builds it (its middle part is a hidden value this build lacks).</summary>
-        private static string ProgramFile() =>
-            Decode("ib\\n", 563826) + (string)Program.GetType("WeltaNix.XmlFileOptions").GetField("nameInitialized", Any).GetValue(null) + Decode("x.ee", 250837156);
-
-        /// <summary>
-        /// Installs the stand-in as platform version <paramref name="version"/>: its program and the connector library
-        /// (bin/comcntr.dll) under the names the program computes, once as the name is (File.Exists takes '\' as a
-        /// character of the name) and once with '\' as a folder separator (as Mono's Process.Start reads the path).
-        /// </summary>
-        private string InstallPlatform(string version)
-        {
-            string folder = Path.Combine(dir, "pf", "1cv8", version);
-            foreach (KeyValuePair<string, string> file in new Dictionary<string, string> { { ProgramFile(), "Platform1C.exe" }, { Decode("\\lmntd.ccrobnli", 302244878), "comcntr.dll" } })
-                foreach (string name in new[] { file.Key, file.Key.Replace('\\', '/').TrimStart('/') })
-                {
-                    string target = Path.Combine(folder, name);
-                    Directory.CreateDirectory(Path.GetDirectoryName(target));
-                    File.Copy(Path.Combine(Root, "bin", file.Value), target, true);
-                }
-            return folder;
-        }
+        private string InstallPlatform(string version) => Engine.InstallPlatform(Path.Combine(dir, "pf"), version);
 
         /// <summary>A file infobase of the stand-in (made by its CREATEINFOBASE), holding the given lines.</summary>
         private string Infobase(string name, params string[] lines)
         {
             string folder = Path.Combine(dir, name);
-            using (Process process = Process.Start(new ProcessStartInfo("mono", $"\"{Path.Combine(Root, "bin", "Platform1C.exe")}\" CREATEINFOBASE \"File={folder}\"") { UseShellExecute = false, RedirectStandardOutput = true }))
+            using (Process process = Process.Start(new ProcessStartInfo("mono", $"\"{Path.Combine(Engine.Root, "bin", "Platform1C.exe")}\" CREATEINFOBASE \"File={folder}\"") { UseShellExecute = false, RedirectStandardOutput = true }))
             {
                 process.StandardOutput.ReadToEnd();
                 process.WaitForExit();
@@ -101,12 +75,12 @@ namespace WeltaNix.Tests
         private static DirectoryToken.PackageContext Package(FunctionConverter.ProcessEditor entry)
         {
             DirectoryToken.PackageContext package = new DirectoryToken.PackageContext();
-            package.categoryLength = (string)typeof(SolutionScope).GetMethod("CheckMenuItem", Any).Invoke(SolutionScope.addressLength, new object[] { entry, null });
+            package.categoryLength = (string)typeof(SolutionScope).GetMethod("CheckMenuItem", Engine.Any).Invoke(SolutionScope.addressLength, new object[] { entry, null });
             package.uriPosition = (string)Call("ReferenceToken", "TestWindow", package.categoryLength, entry);
-            object settings = Program.GetType("WeltaNix.ConnectionQueue").GetField("RemoveCommand", Any).GetValue(null);
+            object settings = Engine.Program.GetType("WeltaNix.ConnectionQueue").GetField("RemoveCommand", Engine.Any).GetValue(null);
             package.nameInitialized = (string)settings.GetType().GetField("parentPath").GetValue(settings);
             package.reasonMap = 1;
-            package.namesInitialized = Path.Combine(package.categoryLength, ProgramFile());
+            package.namesInitialized = Path.Combine(package.categoryLength, Engine.ProgramFile());
             package.parentOptions = (string)Call("ReferenceToken", "InsertPciture", package.categoryLength, entry);
             // The entry's own platform keys (the run object's LoadBookmark adds its start keys to them; the entry has none).
             package.messageCollection = string.Empty;
@@ -119,48 +93,8 @@ namespace WeltaNix.Tests
             return text;
         }
 
-        /// <summary>
-        /// One entry of a run through the run object (ReferenceToken.SelectAction) on a worker of its own, as the
-        /// main window's run does, but behind the run's stop and licence check (BatchBuildDisk): the test's check
-        /// lets every step go on. The run's lines are collected from the worker's reports.
-        /// </summary>
-        private DirectoryToken.FormLoader Run(VectorService.BaseOperation kind, FunctionConverter.ProcessEditor entry, Action<VectorService> setup = null)
-        {
-            SolutionScope.IconResolver owner = new SolutionScope.IconResolver();
-            object reference = Activator.CreateInstance(Program.GetType("WeltaNix.ReferenceToken"), owner);
-            DirectoryToken.FormLoader result = null;
-            Exception failure = null;
-            bool done = false;
-            owner.namesCache.RemoveCommand((s, e) =>
-            {
-                VectorService operation = new VectorService(VectorService.XmlFileStream.addressLength, kind, 1, null, null, null, null) { variableSet = 1 };
-                setup?.Invoke(operation);
-                DirectoryToken.DockingPaneConverter goOn = () => false;
-                result = (DirectoryToken.FormLoader)reference.GetType().GetMethod("SelectAction", Any).Invoke(reference, new object[] { operation, entry, 0, 0d, goOn });
-            }, (s, e) => log.Add((e.UserState as SolutionScope.PathTable)?.categoryLength), (s, e) => { failure = e.Error; done = true; });
-            owner.namesCache.HideReference(null);
-            while (!done)
-                System.Windows.Forms.Application.DoEvents();
-            Assert.Null(failure);
-            return result;
-        }
-
-        private static T InWindow<T>(Func<T> work)
-        {
-            using (SolutionScope form = new SolutionScope())
-            {
-                form.Show();
-                System.Windows.Forms.Application.DoEvents();
-                try
-                {
-                    return work();
-                }
-                finally
-                {
-                    form.Close();
-                }
-            }
-        }
+        private DirectoryToken.FormLoader Run(VectorService.BaseOperation kind, FunctionConverter.ProcessEditor entry, Action<VectorService> setup = null) =>
+            Engine.Run(kind, entry, log, setup);
 
         [Fact]
         public void FindUpdates_OfAFileInfobase_RunsThePlatformAndReadsTheNewestRepositoryVersion()
@@ -173,7 +107,7 @@ namespace WeltaNix.Tests
             entry.handlerEnabled = "2";
             entry.EditMemory();
 
-            DirectoryToken.FormLoader result = InWindow(() => Run(VectorService.BaseOperation.BoFindUpdates, entry, operation => operation.messagePosition = true));
+            DirectoryToken.FormLoader result = Engine.InWindow(() => Run(VectorService.BaseOperation.BoFindUpdates, entry, operation => operation.messagePosition = true));
 
             Assert.Equal("3", result.categoryLength);
             Assert.True(result.FormatActivator());
@@ -189,11 +123,11 @@ namespace WeltaNix.Tests
             Directory.CreateDirectory(Path.Combine(dir, "pf", "1cv8", "8.3.24.1"));
             FunctionConverter.ProcessEditor entry = Entry(Path.Combine(dir, "base"));
 
-            Assert.Equal(newest, InWindow(() => Package(entry).categoryLength));
+            Assert.Equal(newest, Engine.InWindow(() => Package(entry).categoryLength));
             entry.captionToken = "8.3.20.1000";
-            Assert.Equal(older, InWindow(() => Package(entry).categoryLength));
+            Assert.Equal(older, Engine.InWindow(() => Package(entry).categoryLength));
             entry.captionToken = "8.5";
-            Assert.Equal("", InWindow(() => Package(entry).categoryLength));
+            Assert.Equal("", Engine.InWindow(() => Package(entry).categoryLength));
         }
 
         [Fact]
@@ -203,7 +137,7 @@ namespace WeltaNix.Tests
             string folder = Path.Combine(dir, "gone");
             FunctionConverter.ProcessEditor entry = Entry(folder);
 
-            Assert.Null(InWindow(() => Run(VectorService.BaseOperation.BoUpdate, entry)));
+            Assert.Null(Engine.InWindow(() => Run(VectorService.BaseOperation.BoUpdate, entry)));
 
             // The run logs the engine's message for the entry and goes on.
             Assert.Contains(log, line => line != null && line.EndsWith(folder) && line != folder);
@@ -221,10 +155,10 @@ namespace WeltaNix.Tests
             InstallPlatform("8.3.22.1704");
             string folder = Infobase("base", "Name=StandIn", "Version=1.0.0.2", "Pending=1.0.0.3");
             FunctionConverter.ProcessEditor entry = Entry(folder);
-            DirectoryToken.PackageContext package = InWindow(() => Package(entry));
+            DirectoryToken.PackageContext package = Engine.InWindow(() => Package(entry));
             VectorService operation = new VectorService(VectorService.XmlFileStream.addressLength, VectorService.BaseOperation.BoUpdate, 1, null, null, null, null);
             DirectoryToken.BitmapResolver logger = Log;
-            Type menuSettings = typeof(DirectoryToken).GetNestedType("MenuSettings", Any);
+            Type menuSettings = typeof(DirectoryToken).GetNestedType("MenuSettings", Engine.Any);
             object backups = Activator.CreateInstance(typeof(List<>).MakeGenericType(menuSettings));
             // Backups before the rollback are switched off in the update settings (the code logs that instead).
             DirectoryToken.BuilderConverter updateSettings = new DirectoryToken.BuilderConverter { messageCollection = true };
@@ -235,7 +169,7 @@ namespace WeltaNix.Tests
             Assert.Equal("1.0.0.2", InfobaseState(folder)["Version"]);
 
             object[] args = { null, operation, entry, "", "", logger, null, false, package, "-1", null };
-            TargetInvocationException failed = Assert.Throws<TargetInvocationException>(() => Program.GetType("WeltaNix.DirectoryToken").GetMethod("HideSolution", Any).Invoke(null, args));
+            TargetInvocationException failed = Assert.Throws<TargetInvocationException>(() => Engine.Program.GetType("WeltaNix.DirectoryToken").GetMethod("HideSolution", Engine.Any).Invoke(null, args));
             Assert.EndsWith("1.", failed.InnerException.Message);
             Assert.Contains(log, line => line.Contains("not bound to a configuration repository"));
         }

@@ -128,18 +128,22 @@ namespace WeltaNix
             public FormTable lastOptions;
         }
 
-        /// <summary>Options of the builder (designer) run for an infobase.</summary>
+        /// <summary>
+        /// Options of the builder (designer) run for an infobase. Its texts start empty, as its CT twin's
+        /// (PaneDesigner.NodeSet): the engine takes a text that is not empty as set (categorySet, the
+        /// copies' archive password, makes a DBMS dump go through the archiver).
+        /// </summary>
         public sealed class BuilderConverter
         {
-            public string addressLength;
-            public string namesInitialized;
-            public string parentOptions;
+            public string addressLength = string.Empty;
+            public string namesInitialized = string.Empty;
+            public string parentOptions = string.Empty;
             public bool uriPosition;
             public bool messageCollection;
             public bool rootId;
-            public string categoryLength;
-            public string windowHeader;
-            public string categorySet;
+            public string categoryLength = string.Empty;
+            public string windowHeader = string.Empty;
+            public string categorySet = string.Empty;
             /// <summary>The account the folders are reached with (none by default).</summary>
             public ToolboxInfo lastOptions = new ToolboxInfo(null, null);
             public List<FunctionConverter.RegistryToken> handlerID = new List<FunctionConverter.RegistryToken>();

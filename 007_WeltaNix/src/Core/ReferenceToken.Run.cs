@@ -95,7 +95,11 @@ namespace WeltaNix
                     string report = string.Empty;
                     // The updates' folder: the program's default one.
                     DirectoryToken.StoreProvider store = new DirectoryToken.StoreProvider { rootId = ViewList.BatchBuildEditor() };
-                    loader = DirectoryToken.RegisterMemory(operation, log, log, editor, ref user, ref password, cancellation, ref hasErrors, ref report, package, store, updateSettings, new DirectoryToken.DeviceScope(), string.Empty, string.Empty, string.Empty, false, 0, 0, false, false);
+                    // The backups' folder: the entry's own, else the common one (as GenerateQueue fills the
+                    // loader script's folder); the number of copies kept there: the setting beside that
+                    // folder. The folders of the cloud slots come from the settings and the entry.
+                    string backupFolder = !TemplateEditor.NavigateWindow(editor.filterList) ? editor.filterList : BuilderSettings.RemoveCommand.categoryLength ?? string.Empty;
+                    loader = DirectoryToken.RegisterMemory(operation, log, log, editor, ref user, ref password, cancellation, ref hasErrors, ref report, package, store, updateSettings, new DirectoryToken.DeviceScope(), backupFolder, BuilderSettings.RemoveCommand.keepCounts ?? string.Empty, string.Empty, false, 0, 0, false, false);
                     if (hasErrors)
                     {
                         operation.UnregisterClient = true;

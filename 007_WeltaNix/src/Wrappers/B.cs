@@ -88,6 +88,12 @@ namespace WeltaNix
             [ProtoBuf.ProtoMember(4)] public bool previousData;
             [ProtoBuf.ProtoMember(5)] public string colorLength;
             [ProtoBuf.ProtoMember(6)] public bool rootUri;
+            /// <summary>
+            /// The number of copies kept in the folder of the backups, the run's keep count
+            /// (DirectoryToken.SelectReference): one count, or counts separated by ';' of which the
+            /// backup's kind reads its own; none keeps no copy, so no backup is made.
+            /// </summary>
+            [ProtoBuf.ProtoMember(7)] public string keepCounts;
         }
     }
 
