@@ -44,6 +44,23 @@ namespace WeltaNix.Tests
         }
 
         /// <summary>
+        /// A file infobase of the stand-in in <paramref name="folder"/> (made by its CREATEINFOBASE), holding the given
+        /// lines, with the platform's data file the program checks a 1C 8 file base for (its name as the program computes it).
+        /// </summary>
+        internal static string Infobase(string folder, params string[] lines)
+        {
+            using (System.Diagnostics.Process process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", $"\"{Path.Combine(Root, "bin", "Platform1C.exe")}\" CREATEINFOBASE \"File={folder}\"") { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                Assert.Equal(0, process.ExitCode);
+            }
+            File.WriteAllLines(Path.Combine(folder, "Platform1C.infobase"), lines);
+            File.WriteAllText(Path.Combine(folder, Decode("D1CvC.81", 1168401748)), "");
+            return folder;
+        }
+
+        /// <summary>
         /// One entry of a run through the run object (ReferenceToken.SelectAction) on a worker of its own, as the
         /// main window's run does (the window's log control shows the run's wait mark), but behind the run's stop and
         /// licence check (BatchBuildDisk): the test's check lets every step go on. The run's lines go to

@@ -429,43 +429,57 @@ namespace WeltaNix.Tests
         }
 
         [Fact]
-        public void RunButton_RunsTheUpdateOnTheTickedEntries_AndLogsIt()
+        public void RunButton_RunsTheUpdateOnTheTickedEntries_UpToTheLicenceCheck()
         {
-            // Операция → the operation editor's run button: the run goes through the ticked entries on
-            // the window's worker, and its lines reach the log page's operation.
+            // Операция → the operation editor's run button: the run goes through the ticked entries (1C 8
+            // file bases of the platform stand-in) on the window's worker, its lines reaching the log
+            // page's operation, and each entry stops at the run's licence check before the engine's
+            // first step: the infobases are left as they were.
+            string savedProgramFiles = Environment.GetEnvironmentVariable("ProgramFiles(x86)");
+            Environment.SetEnvironmentVariable("ProgramFiles(x86)", Path.Combine(dir, "pf"));
+            Engine.InstallPlatform(Path.Combine(dir, "pf"), "8.3.22.1704");
             VectorService session = null;
-            Start(form =>
+            try
             {
-                foreach (string name in new[] { "Первая", "Вторая" })
+                Start(form =>
                 {
-                    Add(form, name, Directory.CreateDirectory(Path.Combine(dir, name)).FullName);
-                    Entry(((TreeView)Field(form, "captionLength")).Nodes, name).Checked = true;
-                }
-                Timer timer = new Timer { Interval = 300 };
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form open in Application.OpenForms)
-                        if (open is NetworkDictionary)
-                        {
-                            timer.Stop();
-                            open.BeginInvoke((Action)((Button)Field(open, "firstKeywords")).PerformClick);
-                            return;
-                        }
-                };
-                timer.Start();
-                ((ToolStripButton)Field(form, "operationButton")).PerformClick();
-                timer.Dispose();
-                Function worker = ((SolutionScope.IconResolver)Field(form, "namesInitialized")).namesCache;
-                Wait(60000, () => !worker.CopyRegistry());
-                Wait(300);
-                session = ((Control)Field(form, "propStoreMap")).Tag as VectorService;
-            });
+                    foreach (string name in new[] { "Первая", "Вторая" })
+                    {
+                        Add(form, name, Engine.Infobase(Directory.CreateDirectory(Path.Combine(dir, name)).FullName, "Name=StandIn", "Version=1.0.0.1"));
+                        Entry(((TreeView)Field(form, "captionLength")).Nodes, name).Checked = true;
+                    }
+                    Timer timer = new Timer { Interval = 300 };
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form open in Application.OpenForms)
+                            if (open is NetworkDictionary)
+                            {
+                                timer.Stop();
+                                open.BeginInvoke((Action)((Button)Field(open, "firstKeywords")).PerformClick);
+                                return;
+                            }
+                    };
+                    timer.Start();
+                    ((ToolStripButton)Field(form, "operationButton")).PerformClick();
+                    timer.Dispose();
+                    Function worker = ((SolutionScope.IconResolver)Field(form, "namesInitialized")).namesCache;
+                    Wait(60000, () => !worker.CopyRegistry());
+                    Wait(300);
+                    session = ((Control)Field(form, "propStoreMap")).Tag as VectorService;
+                });
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("ProgramFiles(x86)", savedProgramFiles);
+            }
 
             Assert.Equal(VectorService.BaseOperation.BoUpdate, session.variableToken);
-            // An entry added through the add screen has no 1C 8 platform kind: the run's own version
-            // check refuses its update, once for each ticked entry.
-            string refused = Decode("sg<sy>пa>аcпnнsу/p<apоnщaрl'='еr as", 109879113);
-            Assert.Equal(2, session.categoryAvailable.ToString().Split(new[] { refused }, StringSplitOptions.None).Length - 1);
+            string log = session.categoryAvailable.ToString();
+            // Each entry got as far as its platform (the run's own step before the engine) ...
+            Assert.Equal(2, log.Split(new[] { Decode("плы: фероаия тсмрВ", 1578777314) }, StringSplitOptions.None).Length - 1);
+            // ... and no further: the engine's first line (the infobase's path) is never written.
+            Assert.DoesNotContain(Path.Combine(dir, "Первая"), log);
+            Assert.True(session.UnregisterClient);
             Assert.True(File.Exists(session.EnableNetwork()));
         }
 

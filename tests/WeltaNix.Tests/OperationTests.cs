@@ -32,6 +32,7 @@ namespace WeltaNix.Tests
         private readonly string database = "wx_" + Guid.NewGuid().ToString("N").Substring(0, 12);
         private readonly string savedConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
         private readonly string savedPath = Environment.GetEnvironmentVariable("PATH");
+        private readonly string savedProgramFiles = Environment.GetEnvironmentVariable("ProgramFiles(x86)");
         private readonly List<string> log = new List<string>();
         /// <summary>The program's common settings (BuilderSettings), whose number of copies kept the run passes on.</summary>
         private readonly object common = Engine.Program.GetType("WeltaNix.BuilderSettings").GetField("RemoveCommand", Engine.Any).GetValue(null);
@@ -43,6 +44,9 @@ namespace WeltaNix.Tests
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(dir, "config"));
             // cmd.exe is found on the PATH, as Windows finds it in its system folder.
             Environment.SetEnvironmentVariable("PATH", Bin + Path.PathSeparator + savedPath);
+            // The 1C platform (its stand-in) the run looks for with a 1C 8 infobase.
+            Environment.SetEnvironmentVariable("ProgramFiles(x86)", Path.Combine(dir, "pf"));
+            Engine.InstallPlatform(Path.Combine(dir, "pf"), "8.3.22.1704");
             savedKeep = common.GetType().GetField("keepCounts").GetValue(common);
             common.GetType().GetField("keepCounts").SetValue(common, "3");
         }
@@ -51,6 +55,7 @@ namespace WeltaNix.Tests
         {
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", savedConfig);
             Environment.SetEnvironmentVariable("PATH", savedPath);
+            Environment.SetEnvironmentVariable("ProgramFiles(x86)", savedProgramFiles);
             common.GetType().GetField("keepCounts").SetValue(common, savedKeep);
             // The database and the copies a restore makes of it (its name and a suffix).
             foreach (string name in Psql("postgres", "SELECT datname FROM pg_database").Split('\n').Select(n => n.Trim()).Where(n => n.StartsWith(database, StringComparison.Ordinal)))
@@ -96,7 +101,7 @@ namespace WeltaNix.Tests
         /// </summary>
         private FunctionConverter.ProcessEditor Infobase(string password = null)
         {
-            FunctionConverter.ProcessEditor infobase = new FunctionConverter.ProcessEditor(FunctionConverter.DiskSettings.addressLength, "") { messageInitialized = "База" };
+            FunctionConverter.ProcessEditor infobase = new FunctionConverter.ProcessEditor(FunctionConverter.DiskSettings.addressLength, "") { messageInitialized = "База", captionToken = "8.3" };
             infobase.DisposeNetwork("srv1c\\" + database);
             infobase.uriSet = true;
             infobase.lineCount = true;
@@ -294,7 +299,7 @@ namespace WeltaNix.Tests
             Psql(database, "DELETE FROM t");
             // The platform of the package: the stand-in, with the connector library the connector's program is chosen by.
             DirectoryToken.PackageContext package = Package();
-            package.categoryLength = Engine.InstallPlatform(Path.Combine(dir, "pf"), "8.3.22.1704");
+            package.categoryLength = Path.Combine(dir, "pf", "1cv8", "8.3.22.1704");
             VectorService operation = new VectorService(VectorService.XmlFileStream.addressLength, VectorService.BaseOperation.BoUpdate, 0, null, null, null, null);
             // The control the run shows while the operation works (its wait mark).
             operation.currentUserData = new System.Windows.Forms.Panel();

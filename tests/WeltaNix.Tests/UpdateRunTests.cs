@@ -43,19 +43,7 @@ namespace WeltaNix.Tests
 
         private string InstallPlatform(string version) => Engine.InstallPlatform(Path.Combine(dir, "pf"), version);
 
-        /// <summary>A file infobase of the stand-in (made by its CREATEINFOBASE), holding the given lines.</summary>
-        private string Infobase(string name, params string[] lines)
-        {
-            string folder = Path.Combine(dir, name);
-            using (Process process = Process.Start(new ProcessStartInfo("mono", $"\"{Path.Combine(Engine.Root, "bin", "Platform1C.exe")}\" CREATEINFOBASE \"File={folder}\"") { UseShellExecute = false, RedirectStandardOutput = true }))
-            {
-                process.StandardOutput.ReadToEnd();
-                process.WaitForExit();
-                Assert.Equal(0, process.ExitCode);
-            }
-            File.WriteAllLines(Path.Combine(folder, "Platform1C.infobase"), lines);
-            return folder;
-        }
+        private string Infobase(string name, params string[] lines) => Engine.Infobase(Path.Combine(dir, name), lines);
 
         private static Dictionary<string, string> InfobaseState(string folder) =>
             File.ReadAllLines(Path.Combine(folder, "Platform1C.infobase")).Select(l => l.Split(new[] { '=' }, 2)).ToDictionary(p => p[0], p => p[1]);

@@ -502,7 +502,12 @@ namespace WeltaNix
             }
             public Parameters categoryLength = new Parameters();
         }
-        public enum BaseVersion { Null, VerUnknown, Ver1C7, Ver1C8 }
+        /// <summary>
+        /// The platform kind of an entry. A 1C 8 base is the kind 0, the default of a new entry: the first
+        /// commit tests it both as Ver1C8 and as Null or 0 (its 1Cv8.1CD file check, its unlock through the
+        /// connector, its file/server icons), and Updater_1C's BaseVersion numbers bv1C8 0, bv1C7 1, bvUnknown 2.
+        /// </summary>
+        public enum BaseVersion { Ver1C8 = 0, Null = 0, Ver1C7 = 1, VerUnknown = 2 }
         public enum DiskSettings { addressLength, categoryLength, namesInitialized, parentOptions, uriPosition }
         public enum ReferenceEventArgs { addressLength, categoryLength, namesInitialized }
         public enum StubResolver { addressLength, categoryLength }
