@@ -179,6 +179,29 @@ namespace WeltaNix.Tests
             return infobase;
         }
 
+        /// <summary>
+        /// A backup of a file infobase of the platform stand-in (FileInfobase's folder) as the run makes it, with the
+        /// archiver where the program starts it: bin/7z.exe beside the program, which here is the test runner. The
+        /// archiver finds Debian's 7z on the PATH, the given one if any.
+        /// </summary>
+        private void FileBackup(string path = null)
+        {
+            FunctionConverter.ProcessEditor infobase = FileInfobase();
+            Engine.Infobase(Path.Combine(dir, "ib"), "Name=StandIn", "Version=1.0.0.1");
+            string archiver = Path.Combine(Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath), "7z.exe");
+            File.Copy(Path.Combine(Bin, "7z.exe"), archiver, true);
+            if (path != null)
+                Environment.SetEnvironmentVariable("PATH", path);
+            try
+            {
+                Backup(infobase);
+            }
+            finally
+            {
+                File.Delete(archiver);
+            }
+        }
+
         [Fact]
         public void Backup_LeavesADumpThatPgRestoreLists()
         {
@@ -196,6 +219,33 @@ namespace WeltaNix.Tests
                 Assert.Equal(0, process.ExitCode);
                 Assert.Contains("TABLE DATA public t", listing);
             }
+        }
+
+        [Fact]
+        public void Backup_OfAFileInfobase_LeavesAnArchiveOfItsFiles()
+        {
+            FileBackup();
+
+            // In the backup folder's subfolder of the infobase's folder name, of the archive type the settings start with.
+            string archive = Assert.Single(Directory.GetFiles(Path.Combine(Backups, "ib"), "*.zip"));
+            using (Process process = Process.Start(new ProcessStartInfo("7z", "l \"" + archive + "\"") { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                string listing = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                Assert.Equal(0, process.ExitCode);
+                Assert.Contains(" Platform1C.infobase\n", listing);
+                Assert.Contains(" " + Engine.Decode("D1CvC.81", 1168401748) + "\n", listing);
+            }
+        }
+
+        [Fact]
+        public void Backup_OfAFileInfobase_WhenTheArchiverFails_EndsWithItsExitCode()
+        {
+            // No 7z on the PATH: the archiver ends with code 2 and makes no archive.
+            FileBackup(Bin);
+
+            Assert.Contains(log, line => line != null && line.Contains(Engine.Decode("к дишку оп лиочоиибл", 1286720540) + "2"));
+            Assert.Empty(Directory.GetFiles(Path.Combine(Backups, "ib"), "*.zip"));
         }
 
         [Fact]

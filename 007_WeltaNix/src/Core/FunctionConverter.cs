@@ -396,7 +396,8 @@ namespace WeltaNix
             }
             /// <summary>The wait mode a record gets when none is stored: the plain one.</summary>
             public PartitionScope DisableDirectory() => new OptionsStack();
-            public string GenerateForm;
+            /// <summary>The version the repository is loaded at (InsertSymbol); its readers trim it, so it starts empty.</summary>
+            public string GenerateForm = "";
             public string EnableToolbar;
             public bool get_DisablePciture() => DisablePciture;
             public bool get_SelectVector() => SelectVector;

@@ -539,7 +539,8 @@ namespace WeltaNix
 
         /// <summary>
         /// Writes the list file for the archiver: the names, relative to folder, of the files that
-        /// match one of masks (';'-separated) and none of excludeMasks, in subfolders too when
+        /// match one of masks (';'-separated) and none of excludeMasks, but the lock files the program
+        /// holds (LineFactory; the run's lock lies in the infobase's folder), in subfolders too when
         /// subfolders is set; mainFile, when given, comes first. A file that cannot be read is
         /// reported to log and sets hasWarnings (skipped when ignoreErrors, else the error is
         /// thrown). Returns the path of the list file (a temporary file). The 9th-11th flags of the
@@ -559,7 +560,7 @@ namespace WeltaNix
                     if (cancel != null && cancel())
                         throw new OperationCanceledException();
                     string name = file.Substring(root.Length);
-                    if (names.Contains(name) || Excluded(Path.GetFileName(name), excludeMasks))
+                    if (names.Contains(name) || Excluded(Path.GetFileName(name), excludeMasks) || LineFactory.Held.Contains(Path.GetFullPath(file)))
                         continue;
                     try
                     {
@@ -578,7 +579,7 @@ namespace WeltaNix
                 }
             }
             string listFile = Path.GetTempFileName();
-            File.WriteAllLines(listFile, names.ToArray(), Encoding.UTF8);
+            File.WriteAllLines(listFile, names.ToArray(), Encoding.Unicode);
             return listFile;
         }
 
