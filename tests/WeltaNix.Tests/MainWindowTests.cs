@@ -391,11 +391,17 @@ namespace WeltaNix.Tests
             Assert.Null(message);
         }
 
-        [Fact]
-        public void Start_ShowsTheSavedInfobases()
+        /// <summary>Saves two infobases, "Первая" (/tmp/one) and "Вторая" (/tmp/two), as the program does.</summary>
+        private void SaveTwoInfobases()
         {
             Directory.CreateDirectory(Path.GetDirectoryName(InfobasesFile()));
             File.WriteAllLines(InfobasesFile(), new[] { "Первая", "/tmp/one", "False", "", "", "Вторая", "/tmp/two", "False", "", "" });
+        }
+
+        [Fact]
+        public void Start_ShowsTheSavedInfobases()
+        {
+            SaveTwoInfobases();
             // Their groups: TestSelection puts each loaded entry from its staging node into its group.
             File.WriteAllLines(Path.Combine(dir, "WeltaNix", Decode("istg.oeurxtSpGntt", 1897192783)), new[] { "/tmp/one", "Мои", "/tmp/two", "Мои" });
 
@@ -672,6 +678,140 @@ namespace WeltaNix.Tests
             foreach (EmulatorProvider entry in (System.Collections.IEnumerable)Field(settings, "parentData"))
                 names.Add(entry.addressLength);
             Assert.Contains("Сервер А", names);
+        }
+
+        // The web-publication settings (RegistrySerializer) as a user reaches them: the infobase editor
+        // (ConditionInfo, opened from the tool bar for the selected infobase) and its publication link;
+        // what the form is given is kept with the infobase (its namesPosition).
+
+        private static T Open<T>() where T : Form
+        {
+            foreach (Form open in Application.OpenForms)
+                if (open is T)
+                    return (T)open;
+            return null;
+        }
+
+        /// <summary>
+        /// Opens the infobase editor of the named infobase from the tool bar, and in it the publication
+        /// settings; work gets the publication form, then its OK and the editor's OK are pressed.
+        /// Returns the text of a message shown meanwhile, if any.
+        /// </summary>
+        private static string EditPublication(SolutionScope window, string name, Action<RegistrySerializer> work)
+        {
+            string message = null;
+            bool clicked = false, done = false;
+            string caption = Decode("иОбшка", 1390059709);
+            Timer timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open.Text == caption)
+                    {
+                        foreach (Control control in open.Controls)
+                            if (control is TextBox)
+                                message = control.Text;
+                        open.Close();
+                        return;
+                    }
+                }
+                RegistrySerializer form = Open<RegistrySerializer>();
+                if (form != null && !done)
+                {
+                    done = true;
+                    work(form);
+                    form.BeginInvoke((Action)((Button)Field(form, "lastOptions")).PerformClick);
+                    return;
+                }
+                ConditionInfo editor = Open<ConditionInfo>();
+                if (editor == null)
+                    return;
+                if (!clicked)
+                {
+                    clicked = true;
+                    LinkLabel link = (LinkLabel)Field(editor, "publicationLink");
+                    editor.BeginInvoke((Action)(() => link.GetType().GetMethod("OnLinkClicked", Any).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) })));
+                }
+                else if (done && form == null)
+                {
+                    timer.Stop();
+                    editor.BeginInvoke((Action)((Button)Field(editor, "firstManager")).PerformClick);
+                }
+            };
+            ((TreeView)Field(window, "captionLength")).SelectedNode = Entry(((TreeView)Field(window, "captionLength")).Nodes, name);
+            timer.Start();
+            ((ToolStripButton)Field(window, "editButton")).PerformClick();
+            timer.Dispose();
+            return message;
+        }
+
+        private static FunctionConverter.XmlFileConverter Publication(SolutionScope window, string name) =>
+            Entry(((TreeView)Field(window, "captionLength")).Nodes, name).Base.categoryLength.namesPosition;
+
+        [Fact]
+        public void PublicationSettings_AreSetInTheInfobaseEditor_AndKeptWithTheInfobase()
+        {
+            SaveTwoInfobases();
+            using (SolutionScope window = new SolutionScope())
+            {
+                window.Show();
+                Application.DoEvents();
+                string box = null;
+                EditPublication(window, "Первая", form =>
+                {
+                    ((Control)Field(form, "nameSet")).Text = "base1";
+                    ((Control)Field(form, "reasonMap")).Text = "/var/www/base1";
+                    CheckBox option = (CheckBox)Field(form, "rootFilter");
+                    option.Checked = true;
+                    box = option.Name;
+                });
+
+                FunctionConverter.XmlFileConverter kept = Publication(window, "Первая");
+                Assert.Equal("base1", kept.namesInitialized);
+                Assert.Equal("/var/www/base1", kept.categoryLength);
+                Assert.Contains(box + "=True", kept.options);
+                Assert.Null(Publication(window, "Вторая"));
+
+                // Opened again, the form shows what the infobase keeps.
+                string name = null, folder = null;
+                bool ticked = false;
+                EditPublication(window, "Первая", form =>
+                {
+                    name = ((Control)Field(form, "nameSet")).Text;
+                    folder = ((Control)Field(form, "reasonMap")).Text;
+                    ticked = ((CheckBox)Field(form, "rootFilter")).Checked;
+                });
+                Assert.Equal("base1", name);
+                Assert.Equal("/var/www/base1", folder);
+                Assert.True(ticked);
+                window.Close();
+            }
+        }
+
+        [Fact]
+        public void AFolderAnotherInfobasePublishes_IsRefusedWithTheCodesMessage()
+        {
+            SaveTwoInfobases();
+            using (SolutionScope window = new SolutionScope())
+            {
+                window.Show();
+                Application.DoEvents();
+                Entry(((TreeView)Field(window, "captionLength")).Nodes, "Вторая").Base.categoryLength.namesPosition =
+                    new FunctionConverter.XmlFileConverter { categoryLength = "/var/www/shared", namesInitialized = "two" };
+
+                string message = EditPublication(window, "Первая", form =>
+                {
+                    ((Control)Field(form, "nameSet")).Text = "one";
+                    ((Control)Field(form, "reasonMap")).Text = "/VAR/www/shared";
+                });
+
+                // EditorConverter's text names the folder and lists the infobase that publishes it.
+                string text = Decode("кииу ляцИмп'а иб", 1999517300) + "/VAR/www/shared" + Decode("а'полузвсьит усяюхдсщже уиае   зх:бле", 1842850007) + "<ul><li>Вторая</li></ul>";
+                Assert.Equal(Program.GetType("WeltaNix.SelectionHelper").GetMethod("PlainText", Any).Invoke(null, new object[] { text }), message);
+                Assert.Null(Publication(window, "Первая"));
+                window.Close();
+            }
         }
     }
 }
