@@ -159,6 +159,7 @@ namespace WeltaNix
             entryMenu.Name = "entryMenu";
             captionLength.ContextMenuStrip = entryMenu;
             captionLength.NodeMouseClick += new TreeNodeMouseClickEventHandler(TreeNodeMouseClick);
+            captionLength.AfterCheck += new TreeViewEventHandler(TreeAfterCheck);
             tabPage1.Controls.Add(captionLength);
             tabPage1.Name = "tabPage1";
             tabPage1.Text = "Базы";

@@ -350,10 +350,12 @@ namespace WeltaNix
             builtIn.Clear();
             try
             {
+                treeTicking = true;
                 TestSelection(a, b);
             }
             finally
             {
+                treeTicking = false;
                 foreach (FunctionConverter.ProcessEditor editor in FormatCondition(true))
                 {
                     if (editor.windowPosition == FunctionConverter.DiskSettings.addressLength && !own.Contains(editor.HideComponent(null) ?? string.Empty))

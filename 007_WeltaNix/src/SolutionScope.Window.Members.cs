@@ -117,6 +117,34 @@ namespace WeltaNix
                 captionLength.SelectedNode = e.Node;
         }
 
+        /// <summary>Set while the tree is built or a tick is handled: the ticks made then are not the user's.</summary>
+        private bool treeTicking;
+
+        /// <summary>
+        /// A tick in the tree (CT twin DeviceTree.JoinMemory, TD's DirectoryLayout.OpenDisk): while the
+        /// program is not activated, a third ticked entry is unticked again (the twin's check); the data
+        /// is marked changed, so the minute save or the close keeps the tick, and the window is laid out
+        /// again. The ticks of the load are passed over (TD marks the data changed once the load is
+        /// done). A group's tick stays its own: DF holds no step that hands it to the group's entries.
+        /// </summary>
+        private void TreeAfterCheck(object sender, TreeViewEventArgs e)
+        {
+            if (treeTicking)
+                return;
+            try
+            {
+                treeTicking = true;
+                if (e.Node is FunctionInvoker && e.Node.Checked && !EnableCommand(null) && CleanStore().FindAll(editor => editor.ViewPciture() != null && editor.ViewPciture().Checked).Count > 2)
+                    e.Node.Checked = false;
+                BatchBuildConfig();
+                ChangeQueue(AutoSizeMode.GrowOnly, true);
+            }
+            finally
+            {
+                treeTicking = false;
+            }
+        }
+
         private void CopyItemClick(object sender, EventArgs e)
         {
             try

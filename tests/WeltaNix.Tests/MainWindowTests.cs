@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -396,6 +397,36 @@ namespace WeltaNix.Tests
         {
             Directory.CreateDirectory(Path.GetDirectoryName(InfobasesFile()));
             File.WriteAllLines(InfobasesFile(), new[] { "Первая", "/tmp/one", "False", "", "", "Вторая", "/tmp/two", "False", "", "" });
+        }
+
+        [Fact]
+        public void TickInTheTree_IsKeptAfterARestart_AndSoIsAnUntick_AndAThirdIsRefusedUnactivated()
+        {
+            // The boxes the run takes, ticked as a user ticks them; the window is closed and started again.
+            // The program is not activated: the third tick is taken back (the twin's check).
+            string[] names = { "Первая", "Вторая", "Третья" };
+            Directory.CreateDirectory(Path.GetDirectoryName(InfobasesFile()));
+            File.WriteAllLines(InfobasesFile(), names.SelectMany(name => new[] { name, "/tmp/" + name, "False", "", "" }));
+            File.WriteAllLines(Path.Combine(dir, "WeltaNix", Decode("istg.oeurxtSpGntt", 1897192783)), names.SelectMany(name => new[] { "/tmp/" + name, "Мои" }));
+            Func<SolutionScope, string, TreeNode> node = (form, name) => Entry(((TreeView)Field(form, "captionLength")).Nodes, name);
+            Func<SolutionScope, bool[]> ticked = form => names.Select(name => node(form, name).Checked).ToArray();
+            bool[] first = null, second = null, third = null;
+            Start(form =>
+            {
+                foreach (string name in names)
+                    node(form, name).Checked = true;
+                first = ticked(form);
+            });
+            Start(form =>
+            {
+                second = ticked(form);
+                node(form, "Вторая").Checked = false;
+            });
+            Start(form => third = ticked(form));
+
+            Assert.Equal(new[] { true, true, false }, first);
+            Assert.Equal(first, second);
+            Assert.Equal(new[] { true, false, false }, third);
         }
 
         [Fact]

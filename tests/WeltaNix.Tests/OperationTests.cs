@@ -358,6 +358,8 @@ namespace WeltaNix.Tests
             Exception error = Assert.ThrowsAny<Exception>(() => DirectoryToken.QuoteStub(package, operation, backups, infobase, Log, () => false, false, ref connection, ref user, ref password, false, FunctionConverter.StubResolver.addressLength));
 
             Assert.StartsWith(Engine.Decode("ара йрсоозс илитнваку  детоиьз\" пзувеоНвьоие н б", 918445561), error.Message);
+            // It stopped after the load into the new database: the next step's line (the sessions) is in the run's log.
+            Assert.Contains(log, line => line != null && line.StartsWith(Engine.Decode("лон>из итеинме1йо оадоя нвс да(  илмреряс<ис'ялиучадонbвивьсм 4П т0взшна е нид  сииреебт)/р", 230913235), StringComparison.Ordinal));
             Assert.Equal("0", Psql(database, "SELECT count(*) FROM t"));
             Assert.DoesNotContain(Psql("postgres", "SELECT datname FROM pg_database").Split('\n'), name => name.StartsWith(database + "_", StringComparison.Ordinal));
         }
