@@ -29,8 +29,8 @@ namespace App.Reflection
                     {
                         // Gets the directory portion from given string.
                         string directory = Path.GetDirectoryName(hostName);
-                        // If directory isn't given, uncorrect path given.
-                        if (string.IsNullOrEmpty(directory))
+                        // If directory is given, gets its parent.
+                        if (!string.IsNullOrEmpty(directory))
                         {
                             // Gets the directory object from given string.
                             DirectoryInfo di = Directory.GetParent(directory);
@@ -80,8 +80,8 @@ namespace App.Reflection
                 {
                     // Gets the directory portion from given string.
                     string directory = Path.GetDirectoryName(hostName);
-                    // If directory isn't given, uncorrect path given.
-                    if (string.IsNullOrEmpty(directory))
+                    // If directory is given, gets its parent.
+                    if (!string.IsNullOrEmpty(directory))
                     {
                         // Gets the directory object from given string.
                         DirectoryInfo di = Directory.GetParent(directory);
@@ -135,8 +135,8 @@ namespace App.Reflection
                     {
                         // Gets the directory portion from given string.
                         string directory = Path.GetDirectoryName(hostName);
-                        // If directory isn't given, uncorrect path given.
-                        if (string.IsNullOrEmpty(directory))
+                        // If directory is given, gets its parent.
+                        if (!string.IsNullOrEmpty(directory))
                         {
                             // Gets the directory object from given string.
                             DirectoryInfo di = Directory.GetParent(directory);
@@ -165,7 +165,7 @@ namespace App.Reflection
                 }
                 else
                 {
-                    lines.AddRange(str.Split(new char[] { '\r', '\n' }, StringSplitOptions.None));
+                    lines.AddRange(str.Split(new string[] { "\r\n", "\r", "\n" }, StringSplitOptions.None));
                 }
                 function(lines);
                 string newStr = String.Join(Environment.NewLine, lines); // Combine back file content.
@@ -210,8 +210,8 @@ namespace App.Reflection
                     {
                         // Gets the directory portion from given string.
                         string directory = Path.GetDirectoryName(hostName);
-                        // If directory isn't given, uncorrect path given.
-                        if (string.IsNullOrEmpty(directory))
+                        // If directory is given, gets its parent.
+                        if (!string.IsNullOrEmpty(directory))
                         {
                             // Gets the directory object from given string.
                             DirectoryInfo di = Directory.GetParent(directory);
