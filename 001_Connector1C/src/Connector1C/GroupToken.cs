@@ -23,7 +23,7 @@ namespace Connector1C
                     try
                     {
                         string text = BookmarkLoader.NavigateWindow(path);
-                        if (!ComponentEventArgs.NavigateWindow(text))
+                        if (!string.IsNullOrEmpty(text) && !ComponentEventArgs.NavigateWindow(text))
                         {
                             ConfigTree.NavigateWindow(text);
                         }
@@ -68,7 +68,7 @@ namespace Connector1C
                 try
                 {
                     string text = BookmarkLoader.NavigateWindow(path);
-                    if (!ComponentEventArgs.NavigateWindow(text))
+                    if (!string.IsNullOrEmpty(text) && !ComponentEventArgs.NavigateWindow(text))
                     {
                         ConfigTree.NavigateWindow(text);
                     }
