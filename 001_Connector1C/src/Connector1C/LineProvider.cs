@@ -80,6 +80,7 @@ namespace Connector1C
                                         // Only the first matching element is applied to a job. The
                                         // break after the settings leaves the scan, so later
                                         // matching elements are ignored for that job.
+                                        bool isEmptyJob = xmlReader.IsEmptyElement;
                                         if (NavigateWindow(xmlReader, deviceProvider, Identifier.categoryLength))
                                         {
                                             flag = true;
@@ -202,7 +203,7 @@ namespace Connector1C
                                             // inside the loop; any other child is skipped. If the
                                             // XML ends before that closing tag, the exit condition
                                             // depends on how the reader reports the end of input.
-                                            while (!OptionsService.NavigateWindow(ResourceProvider.NavigateWindow(xmlReader), ConditionToken.ExitPciture("obj", 887001332)) || DialogTable.NavigateWindow(xmlReader) != XmlNodeType.EndElement)
+                                            while (!isEmptyJob && (!OptionsService.NavigateWindow(ResourceProvider.NavigateWindow(xmlReader), ConditionToken.ExitPciture("obj", 887001332)) || DialogTable.NavigateWindow(xmlReader) != XmlNodeType.EndElement))
                                             {
                                                 MemoryStream.NavigateWindow(xmlReader);
                                                 // Each list branch reacts only to a start element.
