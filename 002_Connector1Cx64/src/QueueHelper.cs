@@ -243,7 +243,8 @@ namespace Connector1Cx64 {
                                 // Child elements are consumed until the closing tag of this "obj"
                                 // element. This leaves the reader positioned at the end of the
                                 // object when the outer loop breaks.
-                                while (!(CommandType.ReplaceSolution(DirectoryOptions.ReplaceSolution(reader), PaneScope.ListGroup(10088, "obj", 789512)) && TextFileScope.ReplaceSolution(reader) == XmlNodeType.EndElement)) {
+                                bool emptyObject = reader.IsEmptyElement;
+                                while (!emptyObject && !(CommandType.ReplaceSolution(DirectoryOptions.ReplaceSolution(reader), PaneScope.ListGroup(10088, "obj", 789512)) && TextFileScope.ReplaceSolution(reader) == XmlNodeType.EndElement)) {
                                     FileLoader.ReplaceSolution(reader);
 
                                     // A weekday list replaces the schedule's whole array. When the
