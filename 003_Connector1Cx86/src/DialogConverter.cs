@@ -39,9 +39,9 @@ namespace Connector1Cx86
             object apackage = null;
             object commands = null;
             object scopeEnabled = null;
-            // rnd exists only when b.pathList is set. Its final state is handed back through
-            // result.windowInstance in the outer finally.
-            System.Random rnd = b.pathList == null ? null : DockingPane.FreeContext(b.pathList);
+            // rnd is restored from b.pathList when set, otherwise freshly seeded. A restored one's
+            // final state is handed back through result.windowInstance in the outer finally.
+            System.Random rnd = b.pathList == null ? new System.Random() : DockingPane.FreeContext(b.pathList);
             try
             {
                 commandEnv = SelectionInfo.FreeContext(t, VectorStack.SortPane(58628, "blcdSdehouesJ", 27144), System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty, null, QueueEditor.ConnectPlugin(t, u, o), new object[0]);
@@ -223,6 +223,7 @@ namespace Connector1Cx86
                                     // Reads forward until the reader sits on the closing tag of
                                     // the job element, so child lists are consumed inside this
                                     // element and the outer loop does not see them.
+                                    if (!ar.IsEmptyElement)
                                     while (!ConditionEditor.FreeContext(CommandLayout.FreeContext(ar), StoreDesigner.CloneStream(10088, "obj", 789512)) || ComponentService.FreeContext(ar) != XmlNodeType.EndElement)
                                     {
                                         ConnectionConverter.FreeContext(ar);
@@ -396,7 +397,7 @@ namespace Connector1Cx86
             finally
             {
                 // The random state is captured even when the loop throws.
-                if (rnd != null)
+                if (b.pathList != null)
                 {
                     result.windowInstance = DockingPane.HideDomain(rnd);
                 }
