@@ -81,7 +81,7 @@ namespace Connector1Cx86
 					// OpenOrCreate below would fail if the folder were missing, so the folder is
 					// created first; a read of a file that does not exist therefore leaves an
 					// empty file behind.
-					if (!Directory.Exists (folderPath))
+					if (!string.IsNullOrEmpty (folderPath) && !Directory.Exists (folderPath))
 						Directory.CreateDirectory (folderPath);
 					
 					// Open the file.
@@ -185,7 +185,7 @@ namespace Connector1Cx86
 					{
 						// Make sure the folder of the file exists.
 						string folderPath = Path.GetDirectoryName (path);
-						if (!Directory.Exists (folderPath))
+						if (!string.IsNullOrEmpty (folderPath) && !Directory.Exists (folderPath))
 							Directory.CreateDirectory (folderPath);
 						
 						// Open the file.
@@ -299,7 +299,7 @@ namespace Connector1Cx86
 					{
 						// Make sure the folder of the file exists.
 						string folderPath = Path.GetDirectoryName (path);
-						if (!Directory.Exists (folderPath))
+						if (!string.IsNullOrEmpty (folderPath) && !Directory.Exists (folderPath))
 							Directory.CreateDirectory (folderPath);
 						
 						// Open the file.
@@ -405,7 +405,7 @@ namespace Connector1Cx86
 					{
 						// Make sure the folder of the file exists.
 						string folderPath = Path.GetDirectoryName (path);
-						if (!Directory.Exists (folderPath))
+						if (!string.IsNullOrEmpty (folderPath) && !Directory.Exists (folderPath))
 							Directory.CreateDirectory (folderPath);
 						
 						// Open the file.
