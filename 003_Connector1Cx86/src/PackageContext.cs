@@ -527,7 +527,7 @@ namespace Connector1Cx86
 			
 			// The invalid date stands for a date that is not set.
 			if (pathList.Date == date.Date)
-				return default(DateTime);
+				return useDefault ? defaultValue : default(DateTime);
 			
 			return date;
 		}
