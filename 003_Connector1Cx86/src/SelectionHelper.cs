@@ -133,7 +133,7 @@ namespace Connector1Cx86
 				}
 				state = SelectionInfo.FreeContext(comType, ControlInfo.BuildFunction("State", 86, 39828922), BindingFlags.Public | BindingFlags.GetProperty, null, lastRun, new object[0]);
 				failedState = SelectionInfo.FreeContext(comType, ControlInfo.UpdateSolution(427593, "eliFad", 52453), BindingFlags.Static | BindingFlags.Public | BindingFlags.GetProperty, null, baseObject, new object[0]);
-				if (state != failedState)
+				if (!object.Equals(state, failedState))
 				{
 					return null;
 				}
