@@ -41,7 +41,7 @@ namespace Connector1Cx86
                     try
                     {
                         memberMetadata = SelectionInfo.FreeContext(type, ToolboxFactory.BuildFunction("Gte", 1895535, 3), BindingFlags.Public | BindingFlags.InvokeMethod, null, metadata, new object[] { i });
-                        propertyMetadata = SelectionInfo.FreeContext(type, StoreStack.CheckOptions("aatMdeta", 645617), BindingFlags.Public | BindingFlags.InvokeMethod, null, memberMetadata, new object[] { i });
+                        propertyMetadata = SelectionInfo.FreeContext(type, StoreStack.CheckOptions("aatMdeta", 645617), BindingFlags.Public | BindingFlags.InvokeMethod, null, memberMetadata, new object[] { });
                         // An entry whose metadata fails this check is counted and deleted at the
                         // same index.
                         if (!(bool)SelectionInfo.FreeContext(type, StoreStack.UpdateSolution("cscRAgeisht", 21633894, 61), BindingFlags.Public | BindingFlags.InvokeMethod, null, instance, new object[] { ControlInfo.CheckOptions("evIeMaedaDerctrtenlkeit", 525042), propertyMetadata }))
