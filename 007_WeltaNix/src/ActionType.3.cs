@@ -300,6 +300,7 @@ namespace WeltaNix
                                     restartFailed = true;
                                     task.set_CleanPartition(true);
                                     activeGenerator.uriInitialized.CloneEditor(0, RegistryLayoutClientTable.RemovePackage(DirectoryDictionary.CloseQueue("д :нльт уs>ndсs'д 'верa=оауеиетавпеНоlим лasc<repо ь", 915706), DriveStackClientTable.RemovePackage(restartError), PcitureLayoutClientTable.AddAssembly("<p>sna./", 361982)));
+                                    break;
                                 }
                                 else
                                     OutlineQueueClientTable.RemovePackage(3000 * (attempt + 1)); // подождать
