@@ -88,6 +88,8 @@ FileAttribute.SearchView(context.parentTimer), "\"" });
                         ApplicationPool oldPool = SymbolLoaderDockingPane.RemovePackage(ProcessScopeDockingPane.RemovePackage (manager), applicationPool);
                         EditorTableDockingPane.RemovePackage(ProcessScopeDockingPane.RemovePackage (manager), oldPool);
                         ConnectionFactoryDockingPane.RemovePackage (manager);
+                        MemoryLoaderClientTable.RemovePackage(manager);
+                        manager = ControlFactoryDockingPane.RemovePackage ();
                     }
                     catch
                     {
@@ -101,6 +103,8 @@ FileAttribute.SearchView(context.parentTimer), "\"" });
                         EditorEditorDockingPane.RemovePackage (newPool, null);
                         FileResolverDockingPane.RemovePackage(newPool, settings.activeGenerator);
                         ConnectionFactoryDockingPane.RemovePackage (manager);
+                        MemoryLoaderClientTable.RemovePackage(manager);
+                        manager = ControlFactoryDockingPane.RemovePackage ();
                     }
                     catch (Exception ex)
                     {
