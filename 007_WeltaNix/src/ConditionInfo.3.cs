@@ -500,7 +500,15 @@ namespace WeltaNix
 					DeploymentListDeploymentFactory.NavigateWindow(editor.categoryLength.activeFont, new PageTable(ClientEventArgs.namesInitialized));
 				}
 				List<PageTable> pages = editor.categoryLength.activeFont;
-				PageTable firstEntry = ((pages != null) ? DiskResolverDeploymentFactory.RemoveCommand(pages, new Predicate<PageTable>(az.addressLength.EnableConnection)) : null) ?? new PageTable(ClientEventArgs.addressLength);
+				PageTable firstEntry = ((pages != null) ? DiskResolverDeploymentFactory.RemoveCommand(pages, new Predicate<PageTable>(az.addressLength.EnableConnection)) : null);
+				if (firstEntry == null)
+				{
+					firstEntry = new PageTable(ClientEventArgs.addressLength);
+					if (pages != null)
+					{
+						DeploymentListDeploymentFactory.NavigateWindow(pages, firstEntry);
+					}
+				}
 				if (variableInitialized.addressLength.HasValue)
 				{
 					firstEntry.categoryLength = (variableInitialized.addressLength == false);
@@ -510,7 +518,15 @@ namespace WeltaNix
 					firstEntry.namesInitialized = (variableInitialized.parentOptions == true);
 				}
 				pages = editor.categoryLength.activeFont;
-				PageTable secondEntry = ((pages != null) ? DiskResolverDeploymentFactory.RemoveCommand(pages, new Predicate<PageTable>(az.addressLength.InsertAddin)) : null) ?? new PageTable(ClientEventArgs.categoryLength);
+				PageTable secondEntry = ((pages != null) ? DiskResolverDeploymentFactory.RemoveCommand(pages, new Predicate<PageTable>(az.addressLength.InsertAddin)) : null);
+				if (secondEntry == null)
+				{
+					secondEntry = new PageTable(ClientEventArgs.categoryLength);
+					if (pages != null)
+					{
+						DeploymentListDeploymentFactory.NavigateWindow(pages, secondEntry);
+					}
+				}
 				if (variableInitialized.categoryLength.HasValue)
 				{
 					secondEntry.categoryLength = (variableInitialized.categoryLength == false);
