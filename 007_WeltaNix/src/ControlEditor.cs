@@ -44,12 +44,14 @@ namespace WeltaNix
 						var path = ContextManager.NavigateWindow(filepath);
 						// The folder is created if missing, and with OpenOrCreate a missing file
 						// is created empty instead of failing.
-						if (!DockingPaneTable.NavigateWindow(path)) EmulatorScope.NavigateWindow(path);
+						if (!string.IsNullOrEmpty(path) && !DockingPaneTable.NavigateWindow(path)) EmulatorScope.NavigateWindow(path);
 						stream = ConnectionSerializer.NavigateWindow(filepath, FileMode.OpenOrCreate, FileAccess.Read, FileShare.Read);
 						break;
 					}
 					catch (UnauthorizedAccessException) { throw DriveManager.NavigateWindow(BitmapToken.NavigateWindow(DeviceType.ExitPciture("'pв n>sисазтеч иаa'=пcsrl/dsанрapa е< пse'n т н> нье<и", 905211289), filepath, "'")); }
-					catch (Exception) { DirectoryCollection.NavigateWindow(SymbolSettingsDeploymentFactory.NavigateWindow(pause, 100)); }
+					catch (DirectoryNotFoundException) { throw; }
+					catch (PathTooLongException) { throw; }
+					catch (IOException) { DirectoryCollection.NavigateWindow(SymbolSettingsDeploymentFactory.NavigateWindow(pause, 100)); }
 				}
 				data = NodeStream.ToggleFile(stream);
 				// Returns false, with data left null, on any failure after the file is opened.
@@ -83,12 +85,14 @@ namespace WeltaNix
 				try
 				{
 					directory = ContextManager.NavigateWindow(filepath);
-					if (!DockingPaneTable.NavigateWindow(directory)) EmulatorScope.NavigateWindow(directory);
+					if (!string.IsNullOrEmpty(directory) && !DockingPaneTable.NavigateWindow(directory)) EmulatorScope.NavigateWindow(directory);
 					stream = ConnectionSerializer.NavigateWindow(filepath, FileMode.OpenOrCreate, FileAccess.Read, FileShare.Read);
 					break;
 				}
 				catch (UnauthorizedAccessException) { throw DriveManager.NavigateWindow(BitmapToken.NavigateWindow(DeviceType.ExitPciture("иcеsl=paн e>пет а'ан/>npеr ч s<<d aaтвsнsn''р", 1829855491), filepath, "'")); }
-				catch (Exception) { DirectoryCollection.NavigateWindow(SymbolSettingsDeploymentFactory.NavigateWindow(pause, 100)); }
+				catch (DirectoryNotFoundException) { throw; }
+				catch (PathTooLongException) { throw; }
+				catch (IOException) { DirectoryCollection.NavigateWindow(SymbolSettingsDeploymentFactory.NavigateWindow(pause, 100)); }
 			}
 			StreamReader reader = ControlList.NavigateWindow(stream);
 			try
