@@ -726,7 +726,12 @@ namespace WeltaNix
         void UpdateMenuItem(object sender, EventArgs args)
         {
             // Only the first selected base is used; any others are ignored.
-            NavigateCommand(ControlResolverToolboxDictionary.FreeContext(LoadQueue(sender), 0));
+            List<MenuItemInfo.ReferenceContext> bases = LoadQueue(sender);
+            if (LineLoaderToolboxDictionary.BuildFunction(bases) == 0)
+            {
+                return;
+            }
+            NavigateCommand(ControlResolverToolboxDictionary.FreeContext(bases, 0));
         }
         void ViewImage(object sender, EventArgs args)
         {
