@@ -258,6 +258,7 @@ namespace WeltaNix
 														current.addressLength,
 														WeltaNix.DeviceType.ExitPciture("ёл')допш о.", 1554830823)
 													}), false, true, true, false);
+													break;
 												}
 											}
 											finally
