@@ -609,6 +609,7 @@ namespace WeltaNix
                   if (DeviceCollection.NavigateWindow(NodeTreeDeploymentFactory.NavigateWindow(fileCF, i), NodeTreeDeploymentFactory.NavigateWindow(sqlCn, file2del)))
                   {
                     MenuStreamDeploymentFactory.NavigateWindow(fileCF, i);
+                    break;
                   }
                 }
               }
