@@ -39,6 +39,10 @@ namespace WeltaNix
             if (processEditor.uriSet)
             {
                 restoredFrom = TestWindow(service, backups, processEditor, log, converter, context, connection, ref user, ref password, mode, processEditor.categoryLength.handlerID, credentials);
+                if (credentials != null)
+                {
+                    connection = ResolveTreeNode(processEditor, user, password, service.lineInitialized, service);
+                }
             }
             else
             {
