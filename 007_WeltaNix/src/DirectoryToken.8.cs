@@ -85,6 +85,7 @@ namespace WeltaNix
             Boolean ch = true;
             Boolean ci = false;
             Boolean cj = false;
+            Boolean cy = false;
             Boolean ct;
             FormTable ck = null;
             try
@@ -227,6 +228,7 @@ namespace WeltaNix
                         // break runs only when GenerateFunction returns without throwing. A
                         // successful attempt therefore ends the loop at once.
                         GroupDictionary.GenerateFunction(DeviceType.ExitPciture("eepla1mtt", 1808853588), AddinScope.NavigateWindow(new String[] { GroupDictionary.CopyRegistry(cd), DeviceType.ExitPciture(" RL\"TBAS;AT DEAAE", 1956729643), cd, DeviceType.ExitPciture("MAET\"ORE \" N ", 1530664626), cf, "\"" }), "", e.rootUri, false, m, e, t, o, "", 0);
+                        cy = true;
                         break;
                     }
                     catch (Exception)
@@ -316,8 +318,21 @@ namespace WeltaNix
                     MenuLayoutDeploymentFactory.NavigateWindow(o, DeviceType.ExitPciture(" осырястсм овукцнтвлар .лебнис т пчВбрерысииекриамвпжеатаоенд  пёая о еес о л пяевнбе.ш,всолььпы.цонсвекрепвсо и ост", 532751221), false, true, true, false);
                     try
                     {
-                        // The restores run in reverse order: the sessions first, then the rename
-                        // undone via ce. The rename is undone last, after both session steps.
+                        // Moves the original back from cf to cd if it was moved aside and the
+                        // final step did not complete, before the sessions are pointed at cd again.
+                        if (ch && cy)
+                        {
+                            GroupDictionary.GenerateFunction(DeviceType.ExitPciture("1latmepte", 1251097808), AddinScope.NavigateWindow(new String[] { GroupDictionary.CopyRegistry(cf), DeviceType.ExitPciture(" A\" EDAEABTSTAR;L", 1620614125), cf, DeviceType.ExitPciture("RM\"A T  ENEO\"", 1611395875), cd, "\"" }), "", e.rootUri, false, m, e, t, o, "", 0);
+                        }
+                    }
+                    catch
+                    {
+
+                    }
+                    try
+                    {
+                        // The restores run in reverse order: the original back under cd, the
+                        // sessions, then the rename undone via ce, after both session steps.
                         if (ci)
                         {
                             MenuLayoutDeploymentFactory.NavigateWindow(o, AddinScope.NavigateWindow(new String[] { DeviceType.ExitPciture("аs>авrквe-vивтозtgqoиоn<3сi мсм s/нvs >н ooarlиеaa/-fhgle=sоrvv3сrо-jс>sepl<mhpsaьтoiб:-r--оtrr\'hй.з k o<q/-иta/sn\'tlvsrтbtil-aр1 \'-seoсyаuВebe pдxтem-v-удвqа#", 329703786), m.parentWindow, DeviceType.ExitPciture(">ивесс аеbм \'>л\'  вё1зbс<е йябрк е/  <ас отж", 2113572767), cd, DeviceType.ExitPciture("bв/сае<Б ен\'У>Сер  .рД", 1789612773) }), false, true, true, false);
