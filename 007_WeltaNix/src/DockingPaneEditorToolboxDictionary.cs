@@ -62,11 +62,11 @@ namespace WeltaNix
 					if (stack.Count < 2)
 						throw RegistryFactoryToolboxDictionary.FreeContext(OutlineContext.CloneSolution("нолнеордепо.одотчпаНиса трееаоч освл гк тодоаоярг", 653731, 213781));
 					
-					// The first pop is the later operand, so it becomes Left; for And and Or the
+					// The first pop is the later operand, so it becomes Right; for And and Or the
 					// order does not change the result.
 					var first = stack.Pop();
 					var second = stack.Pop();
-					stack.Push(new TextFileScopeToolboxDictionary { OperatorType = MemoryLoaderWindowEditor.FreeContext(token), Right = second, Left = first });
+					stack.Push(new TextFileScopeToolboxDictionary { OperatorType = MemoryLoaderWindowEditor.FreeContext(token), Right = first, Left = second });
 				}
 			}
 
