@@ -15,7 +15,7 @@ namespace WeltaNix
                 throw StoreEventArgsToolboxDictionary.FreeContext();
             }
             
-            if (MethodStack.FindFile(name))
+            if (MethodStack.FindFile(name) || MethodStack.FindFile(folder))
             {
                 throw PluginHelperWindowEditor.FreeContext();
             }
