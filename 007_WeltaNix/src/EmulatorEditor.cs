@@ -160,10 +160,10 @@ namespace WeltaNix
                     catch (Exception)
                     {
                         // Парсинг файла с результатами выполнения задачи сбивается, когда идет создание или запись файла. Но это временные сбои. Штатно обработать нельзя.
+                        throw;
                     }
-                    // Reached after any read attempt that did not return, including a failed
-                    // parse, so a result that cannot be parsed ends the loop and falls through to
-                    // the empty return.
+                    // Reached after a parsed read attempt that did not return; a failed parse is
+                    // passed to the outer handler and retried within the budget.
                     break;
                 }
                 finally
