@@ -78,8 +78,14 @@ namespace WeltaNix {
                 }
             }
             response = (HttpWebResponse)ConfigDictionaryClientTable.RemovePackage(request);
-            if (ReferenceConverterClientTable.RemovePackage(response) != HttpStatusCode.OK) {
-                throw ActivityContextClientTable.RemovePackage(ViewContextClientTable.RemovePackage("{0}{1}", DeploymentType.JoinPciture("Псиужоё тат оинсн:ытаеледрантйвш  ", 1003460, 395708), ReferenceConverterClientTable.RemovePackage(response)));
+            try {
+                if (ReferenceConverterClientTable.RemovePackage(response) != HttpStatusCode.OK) {
+                    throw ActivityContextClientTable.RemovePackage(ViewContextClientTable.RemovePackage("{0}{1}", DeploymentType.JoinPciture("Псиужоё тат оинсн:ытаеледрантйвш  ", 1003460, 395708), ReferenceConverterClientTable.RemovePackage(response)));
+                }
+            } finally {
+                if (response != null) {
+                    response.Close();
+                }
             }
         }
         /// <summary>
