@@ -91,16 +91,15 @@ namespace WeltaNix
                 return;
             }
 
+            // Incremented before ReportProgress; the decrement runs on the UI thread, and both
+            // are atomic.
+            Interlocked.Increment(ref pendingReports);
             worker.ReportProgress(percent, state);
-
-            // Incremented after ReportProgress; the decrement runs on the UI thread, and the two
-            // are not synchronised.
-            pendingReports++;
         }
 
         private void ProgressHandled(object sender, ProgressChangedEventArgs args)
         {
-            pendingReports--;
+            Interlocked.Decrement(ref pendingReports);
         }
 
         public bool BatchBuildDisk()
