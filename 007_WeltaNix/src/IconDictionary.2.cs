@@ -296,7 +296,7 @@ namespace WeltaNix
                         GroupFactory.CloneStream("[SEATAOABERTE RS D", 1299090),
                         databaseName.Replace("]", "]]"),
                         DomainToken.UpdateSolution(" NDF]K= M 'OSR I", 42815360, 95),
-                        state.wrapperToken,
+                        state.wrapperToken.Replace("'", "''"),
                         GroupService.UpdateSolution("N=PS O 0 ULOT,R,NSWD =,EEAIE1L1IAT 'LH  F CA T", 762938),
                         SolutionResolver.FreeContext(" , VEMNO'", 361857),
                         OptionsOptionsToolboxDictionary.BuildFunction(ToolboxSetToolboxDictionary.FreeContext(windowItems, IconDictionary.g.pathList ?? (IconDictionary.g.pathList = new Predicate<WindowEventArgs>(IconDictionary.g.windowInstance.ExtractTemplate)))),
