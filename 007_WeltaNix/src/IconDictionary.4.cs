@@ -498,7 +498,7 @@ namespace WeltaNix
                                     if ((CurrConn2 != null) && CurrConn2.windowCount != null)
                                     {
 										maxWindowCount = MethodStack.TestBookmark(CurrConn2.windowCount, CondFormatWhereIsNow);
-										if (SolutionConverterToolboxDictionary.FreeContext(CurrConn2.managerEnabled.pathList[i], ""))
+										if (CurrConn2.managerEnabled != null && SolutionConverterToolboxDictionary.FreeContext(CurrConn2.managerEnabled.pathList[i], ""))
                                         {
 											maxWindowCount = MethodStack.TestBookmark(CurrConn2.managerEnabled.pathList[i], CondFormatWhereIsNow);
 									    }
@@ -514,7 +514,7 @@ namespace WeltaNix
                                     if ((CurrConn2 != null) && CurrConn2.userDataDisposed != null)
                                     {
                                         outCuster = CurrConn2.userDataDisposed;
-                                        if (SolutionConverterToolboxDictionary.FreeContext(CurrConn2.managerEnabled.outputLength[i], ""))
+                                        if (CurrConn2.managerEnabled != null && SolutionConverterToolboxDictionary.FreeContext(CurrConn2.managerEnabled.outputLength[i], ""))
 									    {
                                             outCuster = CurrConn2.managerEnabled.outputLength[i];
                                         }
@@ -713,6 +713,7 @@ namespace WeltaNix
                                     if (ClientContext.BuildFunction(TextFileTypeToolboxDictionary.FreeContext(allSettingsFiles, i), TextFileTypeToolboxDictionary.FreeContext(curSettingsFiles, j)))
                                     {
                                         DiskTableToolboxDictionary.FreeContext(allSettingsFiles, i);
+                                        break;
                                     }
                                 }
                             }
