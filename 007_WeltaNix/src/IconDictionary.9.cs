@@ -192,7 +192,7 @@ namespace WeltaNix
 					// The versions are checked again only when the version key changed from the
 					// previous base. previousVersion is updated right after, so equal consecutive
 					// keys skip this check.
-					if (ToolboxCollectionToolboxDictionary.FreeContext(previousVersion, versionKey) && !conf1CParams.pathList.windowCount)
+					if (!ToolboxCollectionToolboxDictionary.FreeContext(previousVersion, versionKey) && !conf1CParams.pathList.windowCount)
 					{
 						IconDictionary.DockingPaneToken.UpdateInfo updateInfo = OptionsQueueToolboxDictionary.BuildFunction(conf1CParams.pathList.pathList.currentHandler, conf1CParams.pathList.wrapperToken.SortPane(), conf1CParams.pathList.pathList.filterSet);
 						if (!OptionsQueueToolboxDictionary.ShowAction(conf1CParams.pathList.windowInstance) || !OptionsQueueToolboxDictionary.CheckOptions(updateInfo))
@@ -492,6 +492,11 @@ namespace WeltaNix
 					}
 					if (conf1CParams.pathList.pathList.currentHandler != WindowHelper.BaseOperation.BoUpdate)
 					{
+						if (conf1CParams.pathList.windowCount && ProcessInvokerToolboxDictionary.FreeContext(queue) == 0)
+						{
+							finished = true;
+							break;
+						}
 						continue;
 					}
 					BitmapConverter.ClearMenu(conf1CParams.pathList.pathList.currentHandler == WindowHelper.BaseOperation.BoUpdate, "");
