@@ -70,14 +70,14 @@ private void AttachClient(
     }), FunctionCollection.UncheckPane(FunctionCollection.PathInvoker.pathList));
     string readyFile;
     // Launches are serialized this way: the next worker starts only after this one has created its
-    // ready file. The loop polls every 500 ms and has no timeout, so a worker that never writes
-    // the file blocks this loop forever.
+    // ready file or has exited. The loop polls every 500 ms and has no timeout, so a worker that
+    // keeps running without writing the file blocks this loop.
     do
     {
       DockingPaneStreamToolboxDictionary.FreeContext(500);
       readyFile = DriveDesignerToolboxDictionary.FreeContext(networkToken.windowInstance.pathList, SolutionResolver.UpdateSolution("rLkcoe", 54688, 33229));
     }
-    while (!NodeFactoryToolboxDictionary.FreeContext(readyFile));
+    while (!NodeFactoryToolboxDictionary.FreeContext(readyFile) && !LineLayoutToolboxDictionary.FreeContext(networkToken.windowInstance.nameCollection));
     // The format string ends with "%-->", so the text written here is closed as an HTML comment.
     // The index is used both 1-based, for display, and 0-based, for the ids.
     string parFullText = TreeNodeAttributeToolboxDictionary.FreeContext("{0}{1}{2}{3}{4}{5}%-->", new object[6]
