@@ -20,7 +20,7 @@ namespace WeltaNix
 			// Only the scanned entries are sorted, so the legacy entry stays at index 0 ahead of
 			// them.
 			DeploymentSiteDockingPaneToken.NavigateWindow(found, new Comparison<StubDesigner>(NetworkFactory.NavigateWindow));
-			ComponentContextDockingPaneToken.NavigateWindow(result, 0, found);
+			ComponentContextDockingPaneToken.NavigateWindow(result, result.Count, found);
 			return result;
 		}
 
