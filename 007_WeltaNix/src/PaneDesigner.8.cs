@@ -319,7 +319,7 @@ namespace WeltaNix
                 if (ProcessResolverClientTable.RemovePackage(text))
                 {
                     string[] array = DialogTableClientTable.RemovePackage(text);
-                    for (int i = 0; i < array.Length - 5; i += 5)
+                    for (int i = 0; i <= array.Length - 5; i += 5)
                     {
                         string str = array[i];
                         string str2 = array[i + 1];
@@ -332,7 +332,7 @@ namespace WeltaNix
                     }
                     if (DriveEditorClientTable.JoinPciture(sender.previousLock) == 0)
                     {
-                        for (int i = 0; i < array.Length - 5; i += 5)
+                        for (int i = 0; i <= array.Length - 5; i += 5)
                         {
                             string a = array[i];
                             string b = array[i + 1];
