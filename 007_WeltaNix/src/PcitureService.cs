@@ -78,9 +78,9 @@ namespace WeltaNix
 
             /// <summary>
             /// Only the first "&lt;digits&gt; &lt;k|m|g&gt;b" match counts, and the number is
-            /// always multiplied by 1024 * 1024 whatever the unit, so "512 mb" gives 536870912 and
-            /// "2 gb" gives 2097152. An empty digit group ("mb" alone) would be handed to
-            /// double.Parse as an empty string.
+            /// multiplied by the unit, so "512 mb" gives 536870912 and
+            /// "2 gb" gives 2147483648. A unit with no digits before it ("mb" alone) does not
+            /// match.
             /// </summary>
             private double ParseMemorySize(string memorySize)
             {
@@ -94,13 +94,23 @@ namespace WeltaNix
                 }
 
                 MatchCollection matches =
-                    new Regex("(?<value>\\d*) *(?<unit>k|m|g)b").
+                    new Regex("(?<value>\\d+) *(?<unit>k|m|g)b").
                     Matches(memorySize);
 
                 if (matches.Count > 0)
                 {
-                    return double.Parse(matches[0].Groups["value"].Value,
-                        DomainContext.NavigateWindow()) * 1024d * 1024d;
+                    double value = double.Parse(matches[0].Groups["value"].Value,
+                        DomainContext.NavigateWindow());
+                    string unit = matches[0].Groups["unit"].Value;
+                    if (unit == "k")
+                    {
+                        return value * 1024d;
+                    }
+                    if (unit == "g")
+                    {
+                        return value * 1024d * 1024d * 1024d;
+                    }
+                    return value * 1024d * 1024d;
                 }
 
                 return 0;
