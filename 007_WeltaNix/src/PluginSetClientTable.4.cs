@@ -374,7 +374,7 @@ namespace WeltaNix
             // A left click on a data row only opens the editor when the cell is empty, so filled
             // cells are not overwritten by a click. Header clicks have a row index of -1 and are
             // ignored.
-            if (e.Button == MouseButtons.Left && PageEditorDockingPane.RemovePackage(e) == 1 && e.RowIndex >= 0)
+            if (e.Button == MouseButtons.Left && PageEditorDockingPane.RemovePackage(e) == 1 && e.RowIndex >= 0 && e.ColumnIndex >= 0)
             {
                 this.activeLock.CurrentCell = this.activeLock[e.ColumnIndex, e.RowIndex];
                 if (HideLine(this.activeLock.CurrentCell))
