@@ -189,10 +189,9 @@ namespace WeltaNix
         /// </summary>
         private void ToggleMethod(object sender, EventArgs e)
         {
-            fontCollection.Rows.Add();
+            int rowIndex = fontCollection.Rows.Add();
             // The grid may keep a new-row line at the end. If it does, Rows.Add inserts before
-            // that line, and Count - 1 points at the template row, not the added one.
-            int rowIndex = fontCollection.Rows.Count - 1;
+            // that line, so the index it returns is used rather than Count - 1.
             fontCollection.CurrentCell = fontCollection[0, rowIndex];
             fontCollection.Focus();
 
