@@ -196,7 +196,7 @@ namespace WeltaNix
                         string eDetailLine = OpenPackage(oAddinInst);
                         // The cell gets the check name and the database name joined by an encoded
                         // line break, so each cell stays identifiable on its own.
-                        html.Append(DiskTreeClientTable.RemovePackage(new[] { PcitureLayoutClientTable.ResolveMenu("\'<=l tdteit", 305771, 626633), CommandInvokerDockingPane.JoinPciture(dPaneObj), ",&#10;", FileQueueDockingPane.RemovePackage(cFile), "\'>", eDetailLine, "</td>" }));
+                        html.Append(DiskTreeClientTable.RemovePackage(new[] { PcitureLayoutClientTable.ResolveMenu("\'<=l tdteit", 305771, 626633), PublishSelection(CommandInvokerDockingPane.JoinPciture(dPaneObj)), ",&#10;", PublishSelection(FileQueueDockingPane.RemovePackage(cFile)), "\'>", eDetailLine, "</td>" }));
                     }
                     html.Append("      </tr>");
                 }
