@@ -121,7 +121,7 @@ namespace WeltaNix
 
         private void ExtractActivity(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left && e.RowIndex >= 0)
+            if (e.Button == MouseButtons.Left && e.RowIndex >= 0 && e.ColumnIndex >= 0)
             {
                 uriInitialized.CurrentCell = uriInitialized[e.ColumnIndex, e.RowIndex];
                 SelectDirectory(null);
