@@ -87,7 +87,7 @@ namespace WeltaNix
 										while (DeploymentDictionaryDockingPaneToken.NavigateWindow(ref itemEnumerator))
 										{
 											ToolbarService item = StubQueueDockingPaneToken.NavigateWindow(ref itemEnumerator);
-											if (TemplateEditor.NavigateWindow(filter) || DeviceTable.ToggleFile(PartitionService.ToggleFile(DiskEventArgs.RemoveCommand(item)), ComponentLoader.ToggleFile(PartitionService.ToggleFile(filter))) >= 0)
+											if (TemplateEditor.NavigateWindow(filter) || DeviceTable.ToggleFile(ComponentLoader.ToggleFile(PartitionService.ToggleFile(DiskEventArgs.RemoveCommand(item))), ComponentLoader.ToggleFile(PartitionService.ToggleFile(filter))) >= 0)
 											{
 												ListViewItem listItem = MenuItemSettingsDeploymentFactory.NavigateWindow(AssemblyType.NavigateWindow(item));
 												OutlineHelperDockingPaneToken.NavigateWindow(listItem, item);
@@ -223,7 +223,7 @@ namespace WeltaNix
 		/// </summary>
 		private void OpenDomain(char keyChar)
 		{
-			ControlFactory.NavigateWindow(handlerID, OutlineEventArgs.NavigateWindow(ref keyChar));
+			ControlFactory.NavigateWindow(handlerID, ReferenceAttribute.NavigateWindow(handlerID) + OutlineEventArgs.NavigateWindow(ref keyChar));
 			MenuProvider.ToggleFile(handlerID);
 			EditorManagerDeploymentFactory.ToggleFile(handlerID, AspectFactory.ToggleFile(ReferenceAttribute.NavigateWindow(handlerID)), 0);
 		}
