@@ -205,7 +205,7 @@ namespace WeltaNix
 
                 string infobase = string.Empty;
                 // The extra text is added to the first cell only when source details were found.
-                if (!LineSerializerToolboxDictionary.FreeContext(infobaseOrigin))
+                if (LineSerializerToolboxDictionary.FreeContext(infobaseOrigin))
                     infobase = DomainToken.UnregisterAddin(237342, "asspтa=s< sиpк/'e'себrиncьd >> о alш,<n", 152037);
 
                 if (entry.previousPath)
