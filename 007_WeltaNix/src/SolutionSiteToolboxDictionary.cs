@@ -372,6 +372,7 @@ FileCollection.UnregisterAddin(GroupFactory.BuildFunction(363079, "ознукр�
                 }
                 catch (System.Exception)
                 {
+                    throw;
                 }
                 finally
                 {
