@@ -708,6 +708,10 @@ namespace WeltaNix
                 // when absent. A flag is written only when its source has a value, so an unset
                 // source keeps the stored flag.
                 var userData = (a.versionHeader.nextName == null ? null : DeviceSettingsToolboxDictionary.ShowAction(a.versionHeader.nextName, BatchBuildPage)) ?? new RegistryScope(PathAttribute.windowInstance);
+                if (a.versionHeader.nextName != null && DeviceSettingsToolboxDictionary.ShowAction(a.versionHeader.nextName, BatchBuildPage) == null)
+                {
+                    DriveSiteWindowEditor.FreeContext(a.versionHeader.nextName, userData);
+                }
 
                 if (DialogDesignerToolboxDictionary.FreeContext(ref dataDisposed.windowInstance))
                 {
@@ -723,6 +727,10 @@ namespace WeltaNix
                 }
 
                 var userMap = (a.versionHeader.nextName == null ? null : DeviceSettingsToolboxDictionary.ShowAction(a.versionHeader.nextName, RegisterProject)) ?? new RegistryScope(PathAttribute.nextColor);
+                if (a.versionHeader.nextName != null && DeviceSettingsToolboxDictionary.ShowAction(a.versionHeader.nextName, RegisterProject) == null)
+                {
+                    DriveSiteWindowEditor.FreeContext(a.versionHeader.nextName, userMap);
+                }
 
                 if (DialogDesignerToolboxDictionary.FreeContext(ref dataDisposed.nextColor))
                 {
