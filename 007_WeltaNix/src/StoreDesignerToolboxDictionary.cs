@@ -367,7 +367,7 @@ namespace WeltaNix
         /// </summary>
         private static BitmapConverter.BitApp ConvertBitness(Updater_1C.Import.Types.BitApp bitness)
         {
-            if (bitness == Updater_1C.Import.Types.BitApp.baUnspecified)
+            if (bitness == Updater_1C.Import.Types.BitApp.baUnspecified || bitness == Updater_1C.Import.Types.BitApp.ba32)
                 return BitmapConverter.BitApp.ba32;
             if (bitness == Updater_1C.Import.Types.BitApp.ba64)
                 return BitmapConverter.BitApp.ba64;
