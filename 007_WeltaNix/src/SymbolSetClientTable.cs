@@ -41,7 +41,10 @@ namespace WeltaNix
             OutlineManagerClientTable.CloseOptions(this, new KeyPressEventHandler(this.FormKeyPress));
             // Selecting index 0 throws if the list is empty; this runs only when allItems has at
             // least one entry.
-            FileTableClientTable.RemovePackage(this.itemsListBox, 0);
+            if (DatabaseConverterClientTable.RemovePackage(StoreInfoClientTable.RemovePackage(this.itemsListBox)) > 0)
+            {
+                FileTableClientTable.RemovePackage(this.itemsListBox, 0);
+            }
             ContextAttribute.ReplaceTemplate(this);
         }
 
@@ -234,7 +237,7 @@ namespace WeltaNix
             // The same comma-to-dot rule as in FilterKeyPress, for keys typed while the list has
             // focus.
             char ch = keyChar == ',' ? '.' : keyChar;
-            DeploymentInvokerClientTable.RemovePackage(this.filterTextBox, ProjectServiceClientTable.RemovePackage(ref ch));
+            DeploymentInvokerClientTable.RemovePackage(this.filterTextBox, NodeTokenClientTable.RemovePackage(this.filterTextBox) + ProjectServiceClientTable.RemovePackage(ref ch));
             LineServiceClientTable.JoinPciture(this.filterTextBox);
             // The caret is moved to the end of the text, so further typing keeps appending.
             PcitureLayoutDockingPane.CloseOptions(this.filterTextBox, SymbolInvokerClientTable.JoinPciture(NodeTokenClientTable.RemovePackage(this.filterTextBox)), 0);
