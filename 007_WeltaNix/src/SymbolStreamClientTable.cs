@@ -210,9 +210,15 @@ namespace WeltaNix
                 BookmarkTreeConnectionDesigner.RemovePackage(ld, lo);
                 // Runs the update while the worker keeps pinging. The worker is then stopped and
                 // joined for up to 300000 ms, which is 5 minutes.
-                this.BatchBuildPlugin();
-                lo.IncreaseDirectory();
-                PaneInvokerConnectionDesigner.RemovePackage(ld, 300000);
+                try
+                {
+                    this.BatchBuildPlugin();
+                }
+                finally
+                {
+                    lo.IncreaseDirectory();
+                    PaneInvokerConnectionDesigner.RemovePackage(ld, 300000);
+                }
                 MenuItemDictionaryClientTable.RemovePackage(ep, false, true);
             }
 
