@@ -230,7 +230,7 @@ namespace WeltaNix
 		{
 			// The end date is moved to 23:59:59 on the chosen day so that events logged any time
 			// during that day fall inside the period.
-			DateTime date = AssistantDesignerWindowEditor.FreeContext(this.dataEnabled);
+			DateTime date = AssistantDesignerWindowEditor.FreeContext(this.dataEnabled).Date;
 			date = ConditionTreeToolboxDictionary.FreeContext(ref date, 23.0);
 			date = QueueLoaderToolboxDictionary.FreeContext(ref date, 59.0);
 			date = TemplateFactoryToolboxDictionary.FreeContext(ref date, 59.0);
