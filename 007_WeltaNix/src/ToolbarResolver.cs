@@ -108,7 +108,7 @@ namespace WeltaNix
 				{
 					return string.Empty;
 				}
-				string text = string.Format("{0}{1}{2}{3}{4}", new object[] { "<br> ", title, " <a href=\"javascript:selectHistory({1}); \">Открыть папку</a> ", 100, " <a href=\"javascript:stop();\">Остановить сборку</a>" });
+				string text = string.Format("{0}{1} <a href=\"javascript:selectHistory({2}); \">Открыть папку</a> {3}<ul>", new object[] { "<br> ", title, 100, "<a href=\"javascript:stop();\">Остановить сборку</a>" });
 				for (int i = list.Count - 1; i >= 0; i--)
 				{
 					ToolbarTable item = list[i];
