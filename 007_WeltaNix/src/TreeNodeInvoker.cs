@@ -125,6 +125,8 @@ namespace WeltaNix
             {
               throw new Exception(string.Format("{0}{1}{2}", GroupFactory.CloneSolution(595935, "вунс вlоозтяяуывтмжлеоиRриe nе неoвоиВлcл ыте    ден", 181244), timeout, Deployment.UpdateSolution(452774, "ке с.", 40177)));
             }
+            // The timed wait does not drain the redirected streams; the parameterless call does.
+            process.WaitForExit();
           }
           else
           {
