@@ -60,7 +60,7 @@ namespace Singletons
                         int month = InstanceHolder1463.Invoke(InstanceHolder0142.Apply(Mooring.Apply(InstanceHolder1473.Apply(date), ConstantPool.GetInt(3348))));
                         int day = InstanceHolder1463.Invoke(InstanceHolder0142.Apply(Mooring.Apply(InstanceHolder1473.Apply(date), ConstantPool.GetInt(3352))));
 
-                        result = new DateTime(year, month, day * ConstantPool.GetInt(3356), ConstantPool.GetInt(3360), ConstantPool.GetInt(3364), ConstantPool.GetInt(3368));
+                        result = new DateTime(year, month, day, ConstantPool.GetInt(3360), ConstantPool.GetInt(3364), ConstantPool.GetInt(3368));
                         return;
                     }
 
