@@ -127,13 +127,14 @@ namespace Singletons
         {
             // Refuses to overwrite: an existing destination raises an exception before any move is
             // tried.
-            if (InstanceHolder0882.Invoke(i))
+            string r = ToLongPath(i);
+            if (InstanceHolder0882.Invoke(r))
             {
                 throw SingletonHolder11.Invoke(InstanceHolder0653.Invoke(StringConstants.Get(5321), i, StringConstants.Get(5362)));
             }
 
             string s = ToLongPath(h);
-            Raven.Invoke(s, i, false);
+            Raven.Invoke(s, r, false);
         }
 
         protected override List<string> ListFiles(string h)
