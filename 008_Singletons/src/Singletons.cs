@@ -37,7 +37,7 @@ namespace Singletons
             }
             if (uiRequired)
             {
-                if (interactive)
+                if (!interactive)
                 {
                     throw new UnauthorizedAccessException(StringConstants.Get(18429));
                 }
