@@ -114,7 +114,7 @@ namespace Connector1C
                     try
                     {
                         string directory = BookmarkLoader.NavigateWindow(path);
-                        if (!ComponentEventArgs.NavigateWindow(directory))
+                        if (!string.IsNullOrEmpty(directory) && !ComponentEventArgs.NavigateWindow(directory))
                         {
                             ConfigTree.NavigateWindow(directory);
                         }
@@ -191,7 +191,7 @@ namespace Connector1C
                     try
                     {
                         string text = BookmarkLoader.NavigateWindow(path);
-                        if (!ComponentEventArgs.NavigateWindow(text))
+                        if (!string.IsNullOrEmpty(text) && !ComponentEventArgs.NavigateWindow(text))
                         {
                             ConfigTree.NavigateWindow(text);
                         }
