@@ -30,10 +30,9 @@ namespace Connector1Cx64 {
             // The COM references are declared outside the try so the outer finally can release
             // whatever was acquired before a failure.
             object root = null, collection = null, item = null, itemMeta = null, itemKey = null, settings = null;
-            // The random source exists only when the configuration carries a seed state. The
-            // offset helpers receive null otherwise, so random offsets rely on that state being
-            // present whenever a random range is configured.
-            Random random = config.nextUserData != null ? PackageStream.ReplaceSolution(config.nextUserData) : null;
+            // The random source is restored from the configuration's seed state when it carries
+            // one, otherwise freshly seeded.
+            Random random = config.nextUserData != null ? PackageStream.ReplaceSolution(config.nextUserData) : new Random();
             try {
                 root = DiskScope.ReplaceSolution(comType, WeltaNix.ToggleSolution(58628, "blcdSdehouesJ", 27144), System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty, null, CommandTree.ConnectSymbol(comType, connector, key), new object[0]);
                 collection = DiskScope.ReplaceSolution(comType, OptionsEventArgs.CheckOptions(1020338, "SuselGdochtbeeJd", 287985), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, root, new object[0]);
@@ -393,7 +392,7 @@ namespace Connector1Cx64 {
             } finally {
                 // The random state after all draws is handed back, so a later run can continue the
                 // same sequence.
-                if (random != null) {
+                if (config.nextUserData != null) {
                     result.rootUserData = PackageStream.ExitTemplate(random);
                 }
 
