@@ -46,7 +46,7 @@ namespace Connector1Cx64
                     try
                     {
                         currentItem = DiskScope.ReplaceSolution(activator, DiskStack.ProcessLine("Gte", 1895535, 3), BindingFlags.Public | BindingFlags.InvokeMethod, null, syncObject, new object[] { waitMax });
-                        handleRef = DiskScope.ReplaceSolution(activator, MemoryOptions.CopyTemplate("aatMdeta", 645617), BindingFlags.Public | BindingFlags.InvokeMethod, null, currentItem, new object[] { waitMax });
+                        handleRef = DiskScope.ReplaceSolution(activator, MemoryOptions.CopyTemplate("aatMdeta", 645617), BindingFlags.Public | BindingFlags.InvokeMethod, null, currentItem, new object[] { });
                         var IsValid = (bool)DiskScope.ReplaceSolution(activator, MemoryOptions.CheckOptions("cscRAgeisht", 21633894, 61), BindingFlags.Public | BindingFlags.InvokeMethod, null, resourceFactory, new object[] { AssistantEventArgs.CopyTemplate("evIeMaedaDerctrtenlkeit", 525042), handleRef });
                         // Only entries for which the check returns false are counted and deleted.
                         if (!IsValid)
