@@ -30,9 +30,13 @@ public class Connector1Cx86Tests
         };
         using (var process = Process.Start(info))
         {
-            string output = process.StandardOutput.ReadToEnd();
-            process.WaitForExit();
-            return (process.ExitCode, output);
+            Task<string> output = process.StandardOutput.ReadToEndAsync();
+            if (!process.WaitForExit(120000))
+            {
+                process.Kill();
+                return (-1, "no end in two minutes");
+            }
+            return (process.ExitCode, output.Result);
         }
     }
 
@@ -199,13 +203,15 @@ public class Connector1Cx86Tests
         Assert.DoesNotContain("1CV8C", users);
     }
 
-    [Fact]
-    public void ScheduledJobsFromXml_ApplyTheMatchingElementAndListTheJob()
+    [Theory]
+    [InlineData("<jbo diuu_str=\"*\" ierpsoditcn=\"New\"><obj diuu_str=\"*\" ierpsoditcn=\"New\"></obj></jbo>")]
+    [InlineData("<jbo><obj diuu_str=\"*\" ierpsoditcn=\"New\"/></jbo>")]
+    public void ScheduledJobsFromXml_ApplyTheMatchingElementAndListTheJob(string text)
     {
         // The .in file: protobuf field 4 = the XML (match by id, "*" = every job). The job element and the end the
-        // connector reads to are two spellings it holds ("jbo", "obj").
+        // connector reads to are two spellings it holds ("jbo", "obj"); a job element may close itself.
         string folder = Prepare("jbsoo_adl");
-        byte[] xml = Encoding.UTF8.GetBytes("<jbo diuu_str=\"*\" ierpsoditcn=\"New\"><obj diuu_str=\"*\" ierpsoditcn=\"New\"></obj></jbo>");
+        byte[] xml = Encoding.UTF8.GetBytes(text);
         File.WriteAllBytes(Lib(folder, "jbsoo_adl.in"), new byte[] { 0x22, (byte)xml.Length }.Concat(xml).ToArray());
         Execute(folder);
         Assert.Contains("5b7d1c8a-0000-4c21-9a6b-1c1e0c0a8302", Encoding.UTF8.GetString(File.ReadAllBytes(Lib(folder, "jbsoo_adlto.u"))));
