@@ -364,6 +364,52 @@ namespace WeltaNix.Tests
             Assert.DoesNotContain(Psql("postgres", "SELECT datname FROM pg_database").Split('\n'), name => name.StartsWith(database + "_", StringComparison.Ordinal));
         }
 
+        /// <summary>
+        /// A restore whose cluster steps pass (a connector beside the program that answers 0) and whose last rename, of
+        /// the new database into the infobase's name, fails (here the new database is renamed away as that step is
+        /// logged): the infobase's database, moved aside to a temporary name just before, gets its name back.
+        /// </summary>
+        [Fact]
+        public void Restore_WhenTheLastRenameFails_GivesTheDatabaseItsNameBack()
+        {
+            CreateDatabase(500);
+            FunctionConverter.ProcessEditor infobase = Infobase();
+            List<DirectoryToken.MenuSettings> backups = Backup(infobase).namesInitialized;
+            Psql(database, "DELETE FROM t");
+            DirectoryToken.PackageContext package = Package();
+            package.categoryLength = Path.Combine(dir, "pf", "1cv8", "8.3.22.1704");
+            VectorService operation = new VectorService(VectorService.XmlFileStream.addressLength, VectorService.BaseOperation.BoUpdate, 0, null, null, null, null);
+            operation.currentUserData = new System.Windows.Forms.Panel();
+            string connection = "", user = "", password = "";
+            string folder = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
+            string[] connectors = { Path.Combine(folder, Engine.Decode(".oxonC8texer16Ccne", 1254235939)), Path.Combine(folder, Engine.Decode("6tncCnxrxoe4oC.e1e", 813105667)) };
+            foreach (string connector in connectors)
+            {
+                File.WriteAllText(connector, "#!/bin/sh\nexit 0\n");
+                Process.Start("chmod", "+x \"" + connector + "\"").WaitForExit();
+            }
+            string newDatabase = database + Engine.Decode("o1pcede_reobfbransa_t_p_m_ysr_iterg_tu", 1327174071);
+            string renaming = Engine.Decode("мДарб >еепе8юнзе мр руе < иСемb уунБаевНс/р еУевн1'0", 1560195324);
+            DirectoryToken.BitmapResolver log = (text, onlyFullReport, withTime, withBreak, hidden) =>
+            {
+                if (text != null && text.StartsWith(renaming, StringComparison.Ordinal))
+                    Psql("postgres", "ALTER DATABASE \"" + newDatabase + "\" RENAME TO \"" + database + "_away\"");
+                return text;
+            };
+            try
+            {
+                Assert.ThrowsAny<Exception>(() => DirectoryToken.QuoteStub(package, operation, backups, infobase, log, () => false, false, ref connection, ref user, ref password, false, FunctionConverter.StubResolver.addressLength));
+            }
+            finally
+            {
+                foreach (string connector in connectors)
+                    File.Delete(connector);
+            }
+
+            Assert.Equal("0", Psql(database, "SELECT count(*) FROM t"));
+            Assert.DoesNotContain(Psql("postgres", "SELECT datname FROM pg_database").Split('\n'), name => name == database + Engine.Decode("rrenobrr__tadfdstpcy_ee__eebogulos_ia1_b", 2115853278));
+        }
+
         [Fact]
         public void CleanUp_RemovesTheTempFiles()
         {
