@@ -108,6 +108,7 @@ namespace WeltaNix
 			bool dropTempBase = true;
 			bool restoreConnections = false;
 			bool restoreSessions = false;
+			bool restoreBaseName = false;
 			TextFileSettingsToolboxDictionary savedSettings = null;
 			try
 			{
@@ -373,6 +374,7 @@ namespace WeltaNix
 							backupBaseName,
 							"\""
 						}), "", helper.containerDisposed, false, infobase, helper, partition, log, "", 0, true);
+						restoreBaseName = true;
 						break;
 					}
 					catch (Exception)
@@ -511,6 +513,26 @@ namespace WeltaNix
 				// Each recovery step has its own try/catch. A failure is logged and then the next
 				// step still runs, so a failed connection restore does not stop the session
 				// restore or the temporary base cleanup.
+				try
+				{
+					// The live base gets its name back from backupBaseName when the swap did not
+					// finish, before the connections and sessions are restored on baseName.
+					if (dropTempBase && restoreBaseName)
+					{
+						NetworkResolver.FormatActivator(OutlineContext.ShowAction("emetla1tp", 2380731), ImageQueueToolboxDictionary.FreeContext(new string[]
+						{
+							NetworkResolver.BuildFunction(backupBaseName),
+							OutlineContext.CloneStream(891723, "BDTAL AES\"EATA;R ", 98503),
+							backupBaseName,
+							Deployment.UpdateSolution(1121470, "REO\"E\"M   NAT", 136445),
+							baseName,
+							"\""
+						}), "", helper.containerDisposed, false, infobase, helper, partition, log, "", 0, true);
+					}
+				}
+				catch (Exception)
+				{
+				}
 				try
 				{
 					if (restoreConnections)
