@@ -98,6 +98,7 @@ namespace WeltaNix
             // branch, and set back to false at 281 after the matching command there.
             bool stopStartV8Task = false;
             bool oldServerClusterPortsBusy = false;
+            bool renamedTempInfobase = false;
             GroupAttribute activeProcesses = null;
             try
             {
@@ -276,6 +277,7 @@ namespace WeltaNix
                         ProcessManager.IncreaseDirectory(EmulatorFactory.IncreaseDirectory("atletmpe1", 713534), DiskTreeClientTable.RemovePackage(new string[]{
                             ProcessManager.TestComponent(tempInfobase), DockingPaneToken.RemovePackage("\"T DBTAL; AESRAAE", 496295, 48159), tempInfobase, VectorProvider.Increase("T\"RONAE E\" M ", 756759), parseFullDirectory, "\""
                         }), "", context.filterCollection, false, tempContext, context, dialogs, layout, "", 0, true);
+                        renamedTempInfobase = true;
                         // Leaves the loop as soon as one attempt succeeds, so the command does not
                         // run again.
                         break;
@@ -390,6 +392,18 @@ namespace WeltaNix
                 // a failure in one undo does not skip the rest and does not hide the exception
                 // that caused the finally to run. The order is reverse: restart first, then the
                 // step 5 state, then the log from step 8.
+                try
+                {
+                    // tempInfobase gets its name back from parseFullDirectory when step 8 did not
+                    // complete, before the restart and the step 5 state are applied to it.
+                    if (oldAutodestroy && renamedTempInfobase)
+                    {
+                        ProcessManager.IncreaseDirectory(DockingPaneToken.CloseOptions("tmleetap1", 12, 9811344), DiskTreeClientTable.RemovePackage(new string[] { ProcessManager.TestComponent(parseFullDirectory), DriveHelper.IncreaseDirectory("BATAL;E\"EATDARS  ", 1364152, 623285), parseFullDirectory, PcitureLayoutClientTable.RemovePackage("MRO\"\"A EE  NT", 304423, 47079), tempInfobase, "\"" }), "", context.filterCollection, false, tempContext, context, dialogs, layout, "", 0, true);
+                    }
+                }
+                catch (Exception)
+                {
+                }
                 try
                 {
                     if (stopStartV8Task)
