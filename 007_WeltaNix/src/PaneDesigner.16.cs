@@ -517,6 +517,7 @@ namespace WeltaNix {
                                 for (int j = DriveEditorClientTable.JoinPciture(ownBackups) - copiesToKeep - 1; j >= 0; j--) {
                                     if (ActivatorSite.JoinPciture(AddinListClientTable.RemovePackage(allBackups, i), AddinListClientTable.RemovePackage(ownBackups, j))) {
                                         EditorTypeClientTable.RemovePackage(allBackups, i);
+                                        break;
                                     }
                                 }
                             }
