@@ -631,6 +631,7 @@ namespace WeltaNix
                 if (found == null)
                 {
                     found = new MethodLoader(PageScope.activeGenerator);
+                    if (loaders != null) ReferenceTableDockingPane.RemovePackage(loaders, found);
                 }
 
                 MethodLoader firstLoader = found;
@@ -662,6 +663,7 @@ namespace WeltaNix
                 if (found == null)
                 {
                     found = new MethodLoader(PageScope.colorInitialized);
+                    if (loaders != null) ReferenceTableDockingPane.RemovePackage(loaders, found);
                 }
 
                 MethodLoader secondLoader = found;
