@@ -131,14 +131,16 @@ namespace WeltaNix
 					try
 					{
 						var path = ContextManager.NavigateWindow(filepath);
-						if (!DockingPaneTable.NavigateWindow(path)) EmulatorScope.NavigateWindow(path);
+						if (!string.IsNullOrEmpty(path) && !DockingPaneTable.NavigateWindow(path)) EmulatorScope.NavigateWindow(path);
 						// FileShare.None keeps every other reader and writer out from read to
 						// rewrite, so the update is not interleaved.
 						stream = ConnectionSerializer.NavigateWindow(filepath, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
 						break;
 					}
 					catch (UnauthorizedAccessException) { throw DriveManager.NavigateWindow(BitmapToken.NavigateWindow(DeviceType.ExitPciture("s =чаnтr 'ааdпes apн'/нс ииеaь>в<pзl и'cпnен<sре  sтa>", 1832768284), filepath, "'")); }
-					catch (Exception) { if (noWait) break;DirectoryCollection.NavigateWindow(SymbolSettingsDeploymentFactory.NavigateWindow(pause, 100)); }
+					catch (DirectoryNotFoundException) { throw; }
+					catch (PathTooLongException) { throw; }
+					catch (IOException) { if (noWait) break;DirectoryCollection.NavigateWindow(SymbolSettingsDeploymentFactory.NavigateWindow(pause, 100)); }
 				}
 				lines = PackageStream.NavigateWindow();
 				text = LineTable.NavigateWindow(ControlList.NavigateWindow(stream));
@@ -187,12 +189,14 @@ namespace WeltaNix
 					try
 					{
 						var path = ContextManager.NavigateWindow(filepath);
-						if (!DockingPaneTable.NavigateWindow(path)) EmulatorScope.NavigateWindow(path);
+						if (!string.IsNullOrEmpty(path) && !DockingPaneTable.NavigateWindow(path)) EmulatorScope.NavigateWindow(path);
 						stream = ConnectionSerializer.NavigateWindow(filepath, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
 						break;
 					}
 					catch (UnauthorizedAccessException) { throw DriveManager.NavigateWindow(BitmapToken.NavigateWindow(DeviceType.ExitPciture("тrь в>eасnpcа  asт з<чие>sп= е еa's/н''sp пlнdирнn<aиа", 798644387), filepath, "'")); }
-					catch (Exception) { if (noWait) break;DirectoryCollection.NavigateWindow(SymbolSettingsDeploymentFactory.NavigateWindow(pause, 100)); }
+					catch (DirectoryNotFoundException) { throw; }
+					catch (PathTooLongException) { throw; }
+					catch (IOException) { if (noWait) break;DirectoryCollection.NavigateWindow(SymbolSettingsDeploymentFactory.NavigateWindow(pause, 100)); }
 				}
 				byte[] original = NodeStream.ToggleFile(stream);
 				// The converter works on a copy, so the original bytes stay available for the
