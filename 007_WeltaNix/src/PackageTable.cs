@@ -42,7 +42,7 @@ namespace WeltaNix
                 try
                 {
                     String Path = ZlpPathHelper.GetDirectoryPathNameFromFilePath(path);
-                    if (!ZlpIOHelper.DirectoryExists(Path))
+                    if (!string.IsNullOrEmpty(Path) && !ZlpIOHelper.DirectoryExists(Path))
                         ZlpIOHelper.CreateDirectory(Path);
                     // FileShare.Read lets other readers in but makes this open fail while any
                     // writer holds the file.
@@ -51,6 +51,7 @@ namespace WeltaNix
                 }
                 catch (Exception ex)
                 {
+                    if (ex is DirectoryNotFoundException || ex is PathTooLongException || !(ex is IOException || ex is UnauthorizedAccessException)) throw ex;
                     if (ex is UnauthorizedAccessException)
                     {
                         This_42++;
@@ -98,13 +99,14 @@ namespace WeltaNix
                         try
                         {
                             String Path = ZlpPathHelper.GetDirectoryPathNameFromFilePath(path);
-                            if (!ZlpIOHelper.DirectoryExists(Path))
+                            if (!string.IsNullOrEmpty(Path) && !ZlpIOHelper.DirectoryExists(Path))
                                 ZlpIOHelper.CreateDirectory(Path);
                             file = File.Open(path, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
                             break;
                         }
                         catch (Exception ex)
                         {
+                            if (ex is DirectoryNotFoundException || ex is PathTooLongException || !(ex is IOException || ex is UnauthorizedAccessException)) throw ex;
                             // With RetExc the first failure is thrown, but the outer catch turns
                             // it into false unless it is UnauthorizedAccessException.
                             if ((RetExc) || ((ex is UnauthorizedAccessException) && ((++This_42) > 10))) throw ex;
@@ -162,13 +164,14 @@ namespace WeltaNix
                         try
                         {
                             String Path = ZlpPathHelper.GetDirectoryPathNameFromFilePath(path);
-                            if (!ZlpIOHelper.DirectoryExists(Path))
+                            if (!string.IsNullOrEmpty(Path) && !ZlpIOHelper.DirectoryExists(Path))
                                 ZlpIOHelper.CreateDirectory(Path);
                             file = File.Open(path, FileMode.OpenOrCreate, FileAccess.Read, FileShare.Read);
                             break;
                         }
                         catch (Exception ex)
                         {
+                            if (ex is DirectoryNotFoundException || ex is PathTooLongException || !(ex is IOException || ex is UnauthorizedAccessException)) throw ex;
                             if (ex is UnauthorizedAccessException)
                             {
                                 This_42++;
@@ -207,13 +210,14 @@ namespace WeltaNix
                         try
                         {
                             String Path = ZlpPathHelper.GetDirectoryPathNameFromFilePath(path);
-                            if (!ZlpIOHelper.DirectoryExists(Path))
+                            if (!string.IsNullOrEmpty(Path) && !ZlpIOHelper.DirectoryExists(Path))
                                 ZlpIOHelper.CreateDirectory(Path);
                             file = File.Open(path, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
                             break;
                         }
                         catch (Exception ex)
                         {
+                            if (ex is DirectoryNotFoundException || ex is PathTooLongException || !(ex is IOException || ex is UnauthorizedAccessException)) throw ex;
                             if ((RetExc) || ((ex is UnauthorizedAccessException) && ((++This_42) > 10))) throw ex;
                             Thread.Sleep(rnd.Next(100));
                         }
