@@ -55,7 +55,7 @@ namespace WeltaNix
                 if (NodeFactoryToolboxDictionary.FreeContext(listPath))
                 {
                     string[] lines = GroupListToolboxDictionary.FreeContext(listPath);
-                    for (int index = 0; index < lines.Length - 5; index += 5)
+                    for (int index = 0; index <= lines.Length - 5; index += 5)
                     {
                         string recordPlatform = lines[index];
                         string recordConfiguration = lines[index + 1];
@@ -71,7 +71,7 @@ namespace WeltaNix
                     }
                     if (ActivityHelperToolboxDictionary.BuildFunction(scope.windowInstance) == 0)
                     {
-                        for (int index = 0; index < lines.Length - 5; index += 5)
+                        for (int index = 0; index <= lines.Length - 5; index += 5)
                         {
                             string recordPlatform = lines[index];
                             string recordConfiguration = lines[index + 1];
