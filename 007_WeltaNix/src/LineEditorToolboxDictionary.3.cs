@@ -155,7 +155,7 @@ namespace WeltaNix
                             try { value = TextFileQueueWindowEditor.FreeContext(LineSettingsWindowEditor.FreeContext(cellColumn), config, action); }
                             catch (Exception ex) { value = DatabaseDictionaryToolboxDictionary.FreeContext(Addin.UnregisterAddin(378421, "p :edr;''ot<lyc=>oasrseln", 475880), DeviceDictionaryToolboxDictionary.FreeContext(ex), Deployment.CheckOptions("<sa/p>n", 1158612)); }
                             var cellText = ViewOutline(value);
-                            TemplateTreeToolboxDictionary.FreeContext(html, ImageQueueToolboxDictionary.FreeContext(new[] { Deployment.CloneSolution(" dt<ielt='t", 1629474, 762246), PartitionStreamWindowEditor.BuildFunction(cellColumn), ",&#10;", StoreListWindowEditor.FreeContext(action), "'>", cellText, "</td>" }));
+                            TemplateTreeToolboxDictionary.FreeContext(html, ImageQueueToolboxDictionary.FreeContext(new[] { Deployment.CloneSolution(" dt<ielt='t", 1629474, 762246), PrintQueue(PartitionStreamWindowEditor.BuildFunction(cellColumn)), ",&#10;", PrintQueue(StoreListWindowEditor.FreeContext(action)), "'>", cellText, "</td>" }));
                         }
                         TemplateTreeToolboxDictionary.FreeContext(html, "      </tr>");
                     }
