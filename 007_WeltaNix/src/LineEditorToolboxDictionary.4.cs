@@ -12,7 +12,7 @@ namespace WeltaNix
     {
       if (MenuEditorToolboxDictionary.FreeContext(e) == MouseButtons.Left)
       {
-        if (ReferenceScopeWindowEditor.FreeContext(e) == 1 && VectorSettingsWindowEditor.FreeContext(e) >= 0)
+        if (ReferenceScopeWindowEditor.FreeContext(e) == 1 && VectorSettingsWindowEditor.FreeContext(e) >= 0 && OptionsTableWindowEditor.FreeContext(e) >= 0)
         {
           // With the left button, only a single click on a data row toggles selection; header
           // clicks have a negative row index and are ignored.
