@@ -261,7 +261,7 @@ namespace WeltaNix
           }
         private void UnregisterServer(object sender, DataGridViewCellMouseEventArgs e)
             {
-            if(PathTableClientTable.RemovePackage(e) == MouseButtons.Left && PageEditorDockingPane.RemovePackage(e) == 1 && ToolbarSerializerDockingPane.RemovePackage(e) >= 0)
+            if(PathTableClientTable.RemovePackage(e) == MouseButtons.Left && PageEditorDockingPane.RemovePackage(e) == 1 && ToolbarSerializerDockingPane.RemovePackage(e) >= 0 && OptionsSetDockingPane.RemovePackage(e) >= 0)
               {
                 SolutionListClientTable.RemovePackage(fontCollection, ActivatorResolverDockingPane.RemovePackage(fontCollection, OptionsSetDockingPane.RemovePackage(e), ToolbarSerializerDockingPane.RemovePackage(e)));
                 if(HideLine(PartitionStreamClientTable.RemovePackage(fontCollection))) LoadDatabase(default(System.Nullable<char>));
