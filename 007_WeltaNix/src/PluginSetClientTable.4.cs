@@ -360,7 +360,7 @@ namespace WeltaNix
 
         private void ClearConnection(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left && e.RowIndex >= 0)
+            if (e.Button == MouseButtons.Left && e.RowIndex >= 0 && e.ColumnIndex >= 0)
             {
                 // Header clicks (row index -1) are ignored. Only a left click on a data row moves
                 // the current cell and opens the editor.
