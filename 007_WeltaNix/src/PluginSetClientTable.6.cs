@@ -243,7 +243,7 @@ namespace WeltaNix
         {
             // Only a left click on a data row acts here. A row index below 0 is the header row and
             // is ignored.
-            if (PathTableClientTable.RemovePackage(e) != MouseButtons.Left || ToolbarSerializerDockingPane.RemovePackage(e) < 0) { return; }
+            if (PathTableClientTable.RemovePackage(e) != MouseButtons.Left || ToolbarSerializerDockingPane.RemovePackage(e) < 0 || OptionsSetDockingPane.RemovePackage(e) < 0) { return; }
             SolutionListClientTable.RemovePackage(activeLock, ActivatorResolverDockingPane.RemovePackage(activeLock, OptionsSetDockingPane.RemovePackage(e), ToolbarSerializerDockingPane.RemovePackage(e)));
             // Called with null after the selection changes, so the dependent view refreshes.
             TestDeployment(null);
