@@ -123,8 +123,8 @@ namespace WeltaNix
                     {
                         try
                         {
-                            // A reply that fails to deserialize is swallowed and ends the loop, so
-                            // the method returns "".
+                            // A reply that fails to deserialize (still being written) is passed to
+                            // the handler below and read again within the budget.
                             var myInfo = Serializer.Deserialize<ConnectionService>(stream);
                             if (!string.IsNullOrEmpty(myInfo.urlToken))
                             {
@@ -145,6 +145,7 @@ namespace WeltaNix
                         }
                         catch
                         {
+                            throw;
                         }
                         break;
                     }
