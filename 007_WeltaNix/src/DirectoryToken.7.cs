@@ -277,7 +277,7 @@ namespace WeltaNix
                         DeviceType.ExitPciture("ESOTABASE[ TDRRA E", 2092798832),
                         state.categoryLength.firstPath,
                         DeviceType.ExitPciture("DFNR'K]MS I O  =", 937113294),
-                        state.variableSet,
+                        state.variableSet.Replace("'", "''"),
                         DeviceType.ExitPciture("AI=OEW R  U=L  FN HT1LN1 ,TE'AD ECOST, P,AI0SL", 1557724315),
                         DeviceType.ExitPciture("VN EM O,'", 1508782128),
                         AssemblyEditorDeploymentFactory.ToggleFile(BookmarkSetDeploymentFactory.NavigateWindow(dataFiles, new Predicate<PaneSet>(f.addressLength.SaveActivator))),
