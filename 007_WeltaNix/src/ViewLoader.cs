@@ -186,7 +186,7 @@ namespace WeltaNix
 		/// </summary>
 		public string RegisterMenu()
 		{
-			DateTime dateTime = QueueResolverClientTable.RemovePackage(this.endDatePicker);
+			DateTime dateTime = QueueResolverClientTable.RemovePackage(this.endDatePicker).Date;
 			dateTime = PcitureServiceClientTable.RemovePackage(ref dateTime, 23.0);
 			dateTime = ReferenceProviderClientTable.RemovePackage(ref dateTime, 59.0);
 			dateTime = DomainTableClientTable.RemovePackage(ref dateTime, 59.0);
