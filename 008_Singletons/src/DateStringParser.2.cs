@@ -94,7 +94,7 @@ namespace Singletons
                     if (options.UseMatchedGroups())
                     {
                         int year = InstanceHolder1463.Invoke(InstanceHolder0142.Apply(Mooring.Apply(InstanceHolder1473.Apply(date), ConstantPool.GetInt(3380))));
-                        int month = InstanceHolder1463.Invoke(InstanceHolder0142.Apply(Mooring.Apply(InstanceHolder1473.Apply(date), ConstantPool.GetInt(3384)))) * ConstantPool.GetInt(3388);
+                        int month = InstanceHolder1463.Invoke(InstanceHolder0142.Apply(Mooring.Apply(InstanceHolder1473.Apply(date), ConstantPool.GetInt(3384))));
 
                         // This pattern carries no day group, so the day is derived from the year
                         // and month instead of being read from the name.
