@@ -123,7 +123,7 @@ namespace BlobHeaders
 
         public bool IsEnabled()
         {
-            return (this.Enabled ? 1 : 0) != 0;
+            return this.Enabled;
         }
     }
 }
