@@ -51,7 +51,7 @@ namespace Singletons
         }
 
         /// <summary>True for a local path that is not rooted, which WritePart refuses.</summary>
-        private static bool IsSafeRelativePath(string path) => !Path.IsPathRooted(path);
+        private static bool IsRelativePath(string path) => !Path.IsPathRooted(path);
 
         /// <summary>The MD5 of the rest of a stream, as lowercase hex.</summary>
         private static string ComputeChecksum(Stream stream)

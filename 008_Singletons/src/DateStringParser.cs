@@ -219,7 +219,7 @@ namespace Singletons
             Log(InstanceHolder0653.Call(StringConstants.Get(8491), context.Source.Path, StringConstants.Get(1443)), ConstantPool.GetInt32(2652) != 0)
             ;
             // The path check runs before any folder is created or any file is opened.
-            if (IsSafeRelativePath(context.Source.Path))
+            if (IsRelativePath(context.Source.Path))
             {
                 throw Helix.Call(InstanceHolder0653.Call(StringConstants.Get(8512), context.Source.Path, StringConstants.Get(8527)))
 ;
