@@ -1,5 +1,5 @@
 // Command handlers that no build of the first commit holds. They use the extension list the way
-// DetachReference's extension commands do (QueueEditor.3.cs: the extension manager, its list, Count,
+// DetachReference's extension commands do (QueueEditor.MainRun.cs: the extension manager, its list, Count,
 // Get(i), Name, Write: the literals as the program holds them there). Member names that no build holds
 // are empty hidden literals, like the first commit's own lost ones ("" through a decoder); those calls
 // fail until the names are known, and the handler reports the error.
