@@ -28,7 +28,7 @@ namespace WeltaNix
         [ProtoMember(1)]
         public string queryCache = null;
 
-        // DF's builder settings of the record (ConditionInfo.2.cs, Auxiliary_tasks.cs): the tool's
+        // DF's builder settings of the record (ConditionInfo.FillControls.cs, Auxiliary_tasks.cs): the tool's
         // format version (none, -v1, -v2) and the settings passed to ViewInvoker.
         public StoreHelper addressLength;
 

@@ -14,7 +14,7 @@ namespace WeltaNix
     {
         /// <summary>
         /// Which groups of controls apply to the entries being edited; each flag is true when at
-        /// least one entry has that kind (ConditionInfo.2.cs applies the same groups per entry).
+        /// least one entry has that kind (ConditionInfo.FillControls.cs applies the same groups per entry).
         /// </summary>
         private sealed class EntryKinds
         {

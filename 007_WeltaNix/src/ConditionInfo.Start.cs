@@ -231,7 +231,7 @@ namespace WeltaNix
 
         private MethodLoader CopyAspect() => shownLineInitialized;
 
-        /// <summary>The editor whose labels the handlers of ConditionInfo.4.cs update.</summary>
+        /// <summary>The editor whose labels the handlers of ConditionInfo.Closures.cs update.</summary>
         private sealed partial class OutlineEditor
         {
             public ConditionInfo categoryLength;

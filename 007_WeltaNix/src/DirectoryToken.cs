@@ -727,7 +727,7 @@ namespace WeltaNix
             return Version.TryParse(Path.GetFileName(directory), out version);
         }
 
-        /// <summary>The same environment switch DirectoryToken.10.cs tests inline (set to "yes": no fallback, errors stop the run).</summary>
+        /// <summary>The same environment switch DirectoryToken.TestConnection.cs tests inline (set to "yes": no fallback, errors stop the run).</summary>
         private static bool TogglePage()
         {
             return ActionLayout.NavigateWindow(XmlFileTreeDeploymentFactory.NavigateWindow(DeviceType.ExitPciture("ecaUstd-ro1tp-p", 1892917145)), DeviceType.ExitPciture("yes", 1323458474));
@@ -868,7 +868,7 @@ namespace WeltaNix
 
         /// <summary>
         /// The kind tag in a copy's file name: the "[...]" tag the infobase-forms mode appends
-        /// (see the filePrefix of DirectoryToken.3), else the name itself for a plain copy, and an
+        /// (see the filePrefix of DirectoryToken.SaveAndRotate), else the name itself for a plain copy, and an
         /// empty string for an extension copy without a tag.
         /// </summary>
         private static string DisableDialog(string name, bool plain, bool extension)

@@ -170,7 +170,7 @@ namespace WeltaNix {
         public enum ToolboxSite {
             addressLength = 0,
             categoryLength = 1,
-            // The names SolutionScope.2.cs uses for the two modes.
+            // The names SolutionScope.ProgressLog.cs uses for the two modes.
             BackupDatabase = addressLength,
             RestoreDatabase = categoryLength
         }

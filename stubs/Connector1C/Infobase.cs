@@ -59,7 +59,7 @@ namespace Connector1C
             this.index = index;
         }
 
-        // Connector: read once right after creation (QueueEditor.3.cs), then ConnectPlugin's Connect.
+        // Connector: read once right after creation (QueueEditor.MainRun.cs), then ConnectPlugin's Connect.
         public string naisnoMCxotcen => PlatformVersion;
         public object Connect(string connectionString) => new COMConnector(Kind.Connection);
 

@@ -137,7 +137,7 @@ namespace WeltaNix.Tests
 
         /// <summary>
         /// One operation on one infobase as the run starts it: the package settings as the job
-        /// editor makes them for an entry (ConditionInfo.4), the operation of the kind, and the
+        /// editor makes them for an entry (ConditionInfo.Closures), the operation of the kind, and the
         /// backup folder with the number of copies kept as the run's first two parameters.
         /// </summary>
         private DirectoryToken.FormLoader Run(VectorService.BaseOperation kind, FunctionConverter.ProcessEditor infobase, DirectoryToken.DeviceScope scripts = null, string keep = "3", VectorService operation = null)

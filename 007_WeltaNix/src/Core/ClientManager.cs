@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-// Used by DirectoryToken.13 HideComponent.
+// Used by DirectoryToken.ConfigAndPatches HideComponent.
 namespace WeltaNix
 {
     /// <summary>Patches of an update taken from a folder (the infobase's managerMap setting).</summary>

@@ -254,7 +254,7 @@ namespace WeltaNix
             }
         }
 
-        /// <summary>Contents of a dump file read back (see DirectoryToken.8/17): the entries it lists.</summary>
+        /// <summary>Contents of a dump file read back (see DirectoryToken.PostgresRestore and .SqlRestoreSteps): the entries it lists.</summary>
         public sealed class FormTable
         {
             public List<string> addressLength = new List<string>();
@@ -272,12 +272,12 @@ namespace WeltaNix
             public MenuSettings categoryLength;
         }
 
-        /// <summary>Thrown when a file stays locked (DirectoryToken.3/6).</summary>
+        /// <summary>Thrown when a file stays locked (DirectoryToken.SaveAndRotate and .BackupPeriods).</summary>
         public sealed class ToolboxDesigner : Exception
         {
         }
 
-        /// <summary>Thrown to stop an update run that the user cancelled (DirectoryToken.3/13/16).</summary>
+        /// <summary>Thrown to stop an update run that the user cancelled (DirectoryToken.SaveAndRotate, .ConfigAndPatches and .UnlockBase).</summary>
         public sealed class OutlineQueue : Exception
         {
         }

@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 
-// Members of DirectoryToken used by DirectoryToken.cs/.3/.6/.14/.15/.16 that the first commit does not hold.
+// Members of DirectoryToken used by DirectoryToken.cs, .SaveAndRotate, .BackupPeriods, .DataProcessorDownload, .Scripts and .UnlockBase that the first commit does not hold.
 namespace WeltaNix
 {
     public sealed partial class DirectoryToken
     {
         /// <summary>
-        /// The check run before a save (DirectoryToken.3): the platform opens the base with the run's connection and
+        /// The check run before a save (DirectoryToken.SaveAndRotate): the platform opens the base with the run's connection and
         /// closes it again, with the given output and limits ("", -1, -1 for a dry run). A nonzero exit code throws.
         /// </summary>
         private static void QuoteSymbol(ref bool hasErrors, VectorService service, PackageContext context, DeviceScope scope, FunctionConverter.ProcessEditor editor, BitmapResolver log, string argument, DockingPaneConverter cancel, string user, string password, string output, int limit, double timeLimit, bool fromTask)
@@ -110,7 +110,7 @@ namespace WeltaNix
         }
 
         /// <summary>
-        /// Retention filter of DeployMethod (DirectoryToken.6): drops from the list the copies that do not belong
+        /// Retention filter of DeployMethod (DirectoryToken.BackupPeriods): drops from the list the copies that do not belong
         /// to the counted kind. With a tag ("[...]") only names ending in it count; without one, tagged names are dropped.
         /// </summary>
         private sealed class CommandOptions
@@ -139,7 +139,7 @@ namespace WeltaNix
     internal static class XmlFileEventArgs
     {
         /// <summary>
-        /// Portable mode (DirectoryToken.10): a repository folder inside the program's folder is kept relative to
+        /// Portable mode (DirectoryToken.TestConnection): a repository folder inside the program's folder is kept relative to
         /// it, so the copy works from another place; the mirror in categoryLength follows.
         /// </summary>
         internal static void IncreaseDeployment(FunctionConverter.ProcessEditor editor)

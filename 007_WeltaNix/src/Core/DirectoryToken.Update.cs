@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 
-// Members of DirectoryToken used by DirectoryToken.11/.12/.13 that the first commit does not hold.
+// Members of DirectoryToken used by DirectoryToken.RunOperation, .Cleanup and .ConfigAndPatches that the first commit does not hold.
 namespace WeltaNix
 {
     public sealed partial class DirectoryToken

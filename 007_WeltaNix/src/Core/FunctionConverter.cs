@@ -160,7 +160,7 @@ namespace WeltaNix
             public void EnableWindow(string category) => domainCategory = category;
             /// <summary>Updates are switched off until the stored date.</summary>
             public bool PublishEmulator() => categoryLength.uriEnabled > DateTime.Now;
-            /// <summary>Value of the record's own placeholder in an action's text (DirectoryToken.15 fills it in).</summary>
+            /// <summary>Value of the record's own placeholder in an action's text (DirectoryToken.Scripts fills it in).</summary>
             public string PrintConnection;
             // Kept while the program runs, not stored with the record.
             private ClientOptions dbms;

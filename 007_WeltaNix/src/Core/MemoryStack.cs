@@ -31,7 +31,7 @@ namespace WeltaNix
         internal readonly string categorySet;
         /// <summary>Marker of a run by the client kind ClientStack.parentOptions.</summary>
         internal readonly string handlerID;
-        /// <summary>Marker of the other dump kind (DirectoryToken.6 filter).</summary>
+        /// <summary>Marker of the other dump kind (DirectoryToken.BackupPeriods filter).</summary>
         internal readonly string nameInitialized;
         /// <summary>Separator between the parts of a name.</summary>
         internal readonly string nameHeader;

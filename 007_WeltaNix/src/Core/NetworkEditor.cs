@@ -67,7 +67,7 @@ namespace WeltaNix
         }
 
         /// <summary>Deletes the files and folders matching the mask inside a folder, and the folder itself when asked (IsDeleted).
-        /// The last flag (named as DirectoryToken.14 names it; every caller passes true) lets a last failure pass.</summary>
+        /// The last flag (named as DirectoryToken.DataProcessorDownload names it; every caller passes true) lets a last failure pass.</summary>
         internal static void SaveBuilder(string dirPath, int operationnumber, int timeMax, string mask, bool IsDeleted, bool Is_Delete_DirTree)
         {
             Retry(delegate

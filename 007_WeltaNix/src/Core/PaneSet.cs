@@ -4,7 +4,7 @@ using System.Collections.Generic;
 // Own class of the DF version that the first commit uses but does not hold; shape from its callers.
 namespace WeltaNix
 {
-    /// <summary>A file row of the database being restored (DirectoryToken.17 reads LogicalName and Type by column name).</summary>
+    /// <summary>A file row of the database being restored (DirectoryToken.SqlRestoreSteps reads LogicalName and Type by column name).</summary>
     public sealed class PaneSet
     {
         /// <summary>LogicalName column.</summary>

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 // Own class of the DF version that the first commit uses but does not hold; shape from its callers.
 namespace WeltaNix
 {
-    /// <summary>A file of the target database (DirectoryToken.7/17: the logical names and paths the restore gives the backup's files).</summary>
+    /// <summary>A file of the target database (DirectoryToken.Restore and .SqlRestoreSteps: the logical names and paths the restore gives the backup's files).</summary>
     public sealed class PartitionSettings
     {
         /// <summary>LogicalName column.</summary>

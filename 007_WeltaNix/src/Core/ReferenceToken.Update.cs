@@ -1,6 +1,6 @@
 namespace WeltaNix
 {
-    // Member of ReferenceToken used by DirectoryToken.11.
+    // Member of ReferenceToken used by DirectoryToken.RunOperation.
     internal sealed partial class ReferenceToken
     {
         /// <summary>

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 // Own class of the DF version that the first commit uses but does not hold; shape from its callers.
 namespace WeltaNix
 {
-    /// <summary>The report of one operation on one base, dumped as JSON and serialized into the session file (SolutionScope.2).</summary>
+    /// <summary>The report of one operation on one base, dumped as JSON and serialized into the session file (SolutionScope.ProgressLog).</summary>
     public sealed class ReportData
     {
         public string Base;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace WeltaNix
 {
     /// <summary>
-    /// The dialog that asks the user to choose an infobase (ConditionInfo.4.cs): the list of the main
+    /// The dialog that asks the user to choose an infobase (ConditionInfo.Closures.cs): the list of the main
     /// window's entries, OK / Cancel; UpdateSelection gives the chosen entry.
     /// </summary>
     public sealed class TextFileHelper : Form

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 
-// Toolbar.DeployMethod, used by DirectoryToken.3.
+// Toolbar.DeployMethod, used by DirectoryToken.SaveAndRotate.
 namespace WeltaNix
 {
     public sealed partial class Toolbar

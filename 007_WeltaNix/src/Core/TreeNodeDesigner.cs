@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 
-// Used by DirectoryToken.13 HideComponent.
+// Used by DirectoryToken.ConfigAndPatches HideComponent.
 namespace WeltaNix
 {
     /// <summary>Patches of an update taken from the patch service (the infobase's variableInitialized setting).</summary>

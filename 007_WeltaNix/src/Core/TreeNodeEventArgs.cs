@@ -4,7 +4,7 @@ using System.IO;
 using System.Net;
 using System.Text;
 
-// The patch service of the update (DirectoryToken.13 DisposeNetwork / TreeNodeDesigner).
+// The patch service of the update (DirectoryToken.ConfigAndPatches DisposeNetwork / TreeNodeDesigner).
 // Twin: CT ActionDictionaryClientTable (GetPatchList / GetPatchFiles / DownloadPatchFile / CloseOptions): the same requests,
 // written here with the JSON names of its request/answer classes; the request paths are CT's hidden literals, passed through.
 namespace WeltaNix

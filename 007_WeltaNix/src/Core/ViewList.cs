@@ -91,7 +91,7 @@ namespace WeltaNix
         /// <summary>The folder of the cluster agent's session files (cleared by the cleanup).</summary>
         internal static string ConnectSymbol() => Path.Combine(FreeDirectory(NetworkList.addressLength), "Sessions");
 
-        /// <summary>The temporary backup folder a run falls back to when its own folder can't be used (DirectoryToken.17).</summary>
+        /// <summary>The temporary backup folder a run falls back to when its own folder can't be used (DirectoryToken.SqlRestoreSteps).</summary>
         internal static string DisconnectIcon() => Path.Combine(OpenDomain(), DeviceType.ExitPciture("Ttlmspeea", 442015698));
 
         /// <summary>The default folder of the downloaded 1C installers (when the setting names none).</summary>

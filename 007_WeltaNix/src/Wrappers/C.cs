@@ -468,7 +468,7 @@ namespace WeltaNix
                 System.Net.WebRequest.DefaultWebProxy.Credentials = Credentials(proxy);
         }
 
-        /// <summary>The security protocols of the web requests with TLS 1.0-1.2 switched on (SolutionScope.3 before the requests).</summary>
+        /// <summary>The security protocols of the web requests with TLS 1.0-1.2 switched on (SolutionScope.RunParameters before the requests).</summary>
         internal static System.Net.SecurityProtocolType HideReference() => System.Net.ServicePointManager.SecurityProtocol | System.Net.SecurityProtocolType.Tls12 | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls;
 
         internal static void IncreaseDeployment(System.Net.SecurityProtocolType protocols) => System.Net.ServicePointManager.SecurityProtocol = protocols;

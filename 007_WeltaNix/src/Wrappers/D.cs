@@ -586,7 +586,7 @@ namespace WeltaNix
 
         /// <summary>
         /// True for a pg_dump archive in custom format (its first bytes are "PGDMP"), which is restored as
-        /// it is (DirectoryToken.8: pg_restore); other backups are unpacked first or run as SQL.
+        /// it is (DirectoryToken.PostgresRestore: pg_restore); other backups are unpacked first or run as SQL.
         /// </summary>
         internal static bool BatchBuildDisk(string file)
         {
@@ -674,7 +674,7 @@ namespace WeltaNix
         }
     }
 
-    /// <summary>The 1C:Enterprise 8 user folders that the cleanup in DirectoryToken.12.cs prunes.</summary>
+    /// <summary>The 1C:Enterprise 8 user folders that the cleanup in DirectoryToken.Cleanup.cs prunes.</summary>
     internal static class DeviceDictionary
     {
         /// <summary>Roaming user folder of 1C 8 (%APPDATA%\1C\1cv8).</summary>

@@ -90,17 +90,17 @@ namespace WeltaNix
     {
         /// <summary>Name of the file (or folder) kept in an entry's folder: checked, copied, removed, and the temporary log folder.</summary>
         internal static readonly string addressLength;
-        /// <summary>Text written to the file beside a restored or renamed copy (DirectoryToken.5).</summary>
+        /// <summary>Text written to the file beside a restored or renamed copy (DirectoryToken.DumpAndPack).</summary>
         internal static readonly string categoryLength;
         /// <summary>Bold part of the message thrown when the run fails (Auxiliary_tasks).</summary>
         internal static readonly string namesInitialized;
-        /// <summary>Middle part of the path of the platform's program file (DirectoryToken.11, ReferenceToken.5: between two hidden parts).</summary>
+        /// <summary>Middle part of the path of the platform's program file (DirectoryToken.RunOperation, ReferenceToken.EntrySteps: between two hidden parts).</summary>
         internal static readonly string nameInitialized;
         /// <summary>Middle part of the path of the program file checked by NetworkFactory (between two hidden parts).</summary>
         internal static readonly string nameHeader;
-        /// <summary>Message of the error thrown after an upgrade was started (DirectoryToken.13).</summary>
+        /// <summary>Message of the error thrown after an upgrade was started (DirectoryToken.ConfigAndPatches).</summary>
         internal static readonly string reasonMap;
-        /// <summary>Middle part of a log line of the archive step (DirectoryToken.14).</summary>
+        /// <summary>Middle part of a log line of the archive step (DirectoryToken.DataProcessorDownload).</summary>
         internal static readonly string categorySet;
         /// <summary>Names of the two environment variables the pre-update checks read (ReferenceToken.BatchBuildDisk).</summary>
         internal static readonly string windowHeader = "", lastOptions = "";
@@ -116,7 +116,7 @@ namespace WeltaNix
         internal static readonly string handlerID, lastCaption;
 
         /// <summary>
-        /// The failure notice of a run that ends the report and the mail (ReferenceToken.2/.4, inside a
+        /// The failure notice of a run that ends the report and the mail (ReferenceToken.SummaryAndHooks and .ReportMail, inside a
         /// span): a fixed program text no version holds (TD OptionsEditor.ConnectAddin(true) and CT
         /// Component.SortSelection(true) have no body); empty.
         /// </summary>
