@@ -499,16 +499,16 @@ namespace WeltaNix
 				{
 					DeploymentListDeploymentFactory.NavigateWindow(editor.categoryLength.activeFont, new PageTable(ClientEventArgs.namesInitialized));
 				}
-				List<PageTable> pages = editor.categoryLength.activeFont;
-				PageTable firstEntry = ((pages != null) ? DiskResolverDeploymentFactory.RemoveCommand(pages, new Predicate<PageTable>(az.addressLength.EnableConnection)) : null);
-				if (firstEntry == null)
+				if (!DriveTokenDeploymentFactory.NavigateWindow(editor.categoryLength.activeFont, new Predicate<PageTable>(az.addressLength.EnableConnection)))
 				{
-					firstEntry = new PageTable(ClientEventArgs.addressLength);
-					if (pages != null)
-					{
-						DeploymentListDeploymentFactory.NavigateWindow(pages, firstEntry);
-					}
+					DeploymentListDeploymentFactory.NavigateWindow(editor.categoryLength.activeFont, new PageTable(ClientEventArgs.addressLength));
 				}
+				if (!DriveTokenDeploymentFactory.NavigateWindow(editor.categoryLength.activeFont, new Predicate<PageTable>(az.addressLength.InsertAddin)))
+				{
+					DeploymentListDeploymentFactory.NavigateWindow(editor.categoryLength.activeFont, new PageTable(ClientEventArgs.categoryLength));
+				}
+				List<PageTable> pages = editor.categoryLength.activeFont;
+				PageTable firstEntry = ((pages != null) ? DiskResolverDeploymentFactory.RemoveCommand(pages, new Predicate<PageTable>(az.addressLength.EnableConnection)) : null) ?? new PageTable(ClientEventArgs.addressLength);
 				if (variableInitialized.addressLength.HasValue)
 				{
 					firstEntry.categoryLength = (variableInitialized.addressLength == false);
@@ -518,15 +518,7 @@ namespace WeltaNix
 					firstEntry.namesInitialized = (variableInitialized.parentOptions == true);
 				}
 				pages = editor.categoryLength.activeFont;
-				PageTable secondEntry = ((pages != null) ? DiskResolverDeploymentFactory.RemoveCommand(pages, new Predicate<PageTable>(az.addressLength.InsertAddin)) : null);
-				if (secondEntry == null)
-				{
-					secondEntry = new PageTable(ClientEventArgs.categoryLength);
-					if (pages != null)
-					{
-						DeploymentListDeploymentFactory.NavigateWindow(pages, secondEntry);
-					}
-				}
+				PageTable secondEntry = ((pages != null) ? DiskResolverDeploymentFactory.RemoveCommand(pages, new Predicate<PageTable>(az.addressLength.InsertAddin)) : null) ?? new PageTable(ClientEventArgs.categoryLength);
 				if (variableInitialized.categoryLength.HasValue)
 				{
 					secondEntry.categoryLength = (variableInitialized.categoryLength == false);
