@@ -686,7 +686,7 @@ namespace WeltaNix
                 a.versionHeader.messageHandle = reasonList?.BuildFunction()?.ShowAction();
             }
 
-            // The container is created when missing. Two entries are added only when the check for
+            // The container is created when missing. The four entries are added only when the check for
             // them returns false, so repeated saves do not duplicate them.
             if (!dataDisposed.UpdateSolution())
             {
@@ -703,15 +703,19 @@ namespace WeltaNix
                 {
                     DriveSiteWindowEditor.FreeContext(a.versionHeader.nextName, new RegistryScope(PathAttribute.dataEnabled));
                 }
+                if (!NodeDictionaryWindowEditor.FreeContext(a.versionHeader.nextName, BatchBuildPage))
+                {
+                    DriveSiteWindowEditor.FreeContext(a.versionHeader.nextName, new RegistryScope(PathAttribute.windowInstance));
+                }
+                if (!NodeDictionaryWindowEditor.FreeContext(a.versionHeader.nextName, RegisterProject))
+                {
+                    DriveSiteWindowEditor.FreeContext(a.versionHeader.nextName, new RegistryScope(PathAttribute.nextColor));
+                }
 
                 // Each of the four entries is looked up and created with its own PathAttribute
                 // when absent. A flag is written only when its source has a value, so an unset
                 // source keeps the stored flag.
                 var userData = (a.versionHeader.nextName == null ? null : DeviceSettingsToolboxDictionary.ShowAction(a.versionHeader.nextName, BatchBuildPage)) ?? new RegistryScope(PathAttribute.windowInstance);
-                if (a.versionHeader.nextName != null && DeviceSettingsToolboxDictionary.ShowAction(a.versionHeader.nextName, BatchBuildPage) == null)
-                {
-                    DriveSiteWindowEditor.FreeContext(a.versionHeader.nextName, userData);
-                }
 
                 if (DialogDesignerToolboxDictionary.FreeContext(ref dataDisposed.windowInstance))
                 {
@@ -727,10 +731,6 @@ namespace WeltaNix
                 }
 
                 var userMap = (a.versionHeader.nextName == null ? null : DeviceSettingsToolboxDictionary.ShowAction(a.versionHeader.nextName, RegisterProject)) ?? new RegistryScope(PathAttribute.nextColor);
-                if (a.versionHeader.nextName != null && DeviceSettingsToolboxDictionary.ShowAction(a.versionHeader.nextName, RegisterProject) == null)
-                {
-                    DriveSiteWindowEditor.FreeContext(a.versionHeader.nextName, userMap);
-                }
 
                 if (DialogDesignerToolboxDictionary.FreeContext(ref dataDisposed.nextColor))
                 {
