@@ -7,16 +7,25 @@ dotnet build WeltaNix.sln -nologo -v:q || exit 1
 
 packages=${NUGET_PACKAGES:-$HOME/.nuget/packages}
 runner=$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
-tests=()
+run=(timeout -k 10 600 mono "$runner")
+[ -n "${DISPLAY:-}" ] || run=(xvfb-run -a "${run[@]}")
+
+# One runner process a test project. After a project's tests have finished, Mono can deadlock the runner while it
+# unloads the project's AppDomain (its timer thread is aborted in the middle of a sort, and the runner's handler for
+# that exception exits the process); a run that has not ended after 10 minutes is stopped and made once more.
+: > weltanix-tests.log
+status=0
 for project in $(dotnet sln WeltaNix.sln list | grep '^tests/'); do
     name=$(basename "$project" .csproj)
-    tests+=("$(dirname "$project")/bin/Debug/net48/$name.dll")
+    for try in 1 2; do
+        "${run[@]}" "$(dirname "$project")/bin/Debug/net48/$name.dll" -noshadow -parallel none 2>&1 | tee weltanix-run.log
+        code=${PIPESTATUS[0]}
+        [ "$code" -eq 124 ] && [ "$try" -eq 1 ] && echo "$name: the runner did not end; run again" || break
+    done
+    cat weltanix-run.log >> weltanix-tests.log
+    [ "$code" -eq 0 ] || status=$code
 done
-
-run=(mono "$runner" "${tests[@]}" -noshadow -parallel none)
-[ -n "${DISPLAY:-}" ] || run=(xvfb-run -a "${run[@]}")
-"${run[@]}" 2>&1 | tee weltanix-tests.log
-status=${PIPESTATUS[0]}
+rm -f weltanix-run.log
 
 total=0; failed=0
 while read -r t e f s; do
