@@ -565,20 +565,20 @@ namespace Connector1Cx64
 
                         HideOutline(FunctionCollection.UpdateNetwork("олкиз бсб .ссиивдОпаоо", 216067, 321562));
 
-                        UnregisterOutline(ref pages, FunctionCollection.UpdateNetwork("esClsrtu", 57081, 307602));
-
-                        HideOutline(FunctionCollection.UpdateNetwork("отисиок вОкоиесроллас. свдбп", 93869, 183238));
-
-                        ListStore(ref setup, DockingPaneSerializer.ProcessIcon("tCnenotgeioncAn", 36662, 40338), false);
-
-                        HideOutline(DockingPaneSerializer.ShowPackage("садив.лианетг боОо", 636430));
-
                         if (bFound)
                         {
                             break;
                         }
                     }
                 }
+
+                UnregisterOutline(ref pages, FunctionCollection.UpdateNetwork("esClsrtu", 57081, 307602));
+
+                HideOutline(FunctionCollection.UpdateNetwork("отисиок вОкоиесроллас. свдбп", 93869, 183238));
+
+                ListStore(ref setup, DockingPaneSerializer.ProcessIcon("tCnenotgeioncAn", 36662, 40338), false);
+
+                HideOutline(DockingPaneSerializer.ShowPackage("садив.лианетг боОо", 636430));
             }
             finally
             {
