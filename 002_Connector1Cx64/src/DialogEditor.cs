@@ -84,7 +84,7 @@ namespace Connector1Cx64
             using (ControlLoader LsPpsVersion = XmlIncludePkgVersion.DeleteBuilder(ReferenceConverter.ListGroup("", 1666974)))
             using (ControlLoader IRPTAFormVersion = LsPpsVersion?.HideStore(AssistantEventArgs.ProcessLine("ойоттвПлаеьеьПулолчиз", 43, 25007510)))
             {
-                for (int PortalPkgVersion = IRPTAFormVersion.BatchBuildActivator(Store.CopyTemplate("", 990498)), YarsXmlPkgVersion = 0; YarsXmlPkgVersion < PortalPkgVersion; YarsXmlPkgVersion++)
+                for (int PortalPkgVersion = IRPTAFormVersion?.BatchBuildActivator(Store.CopyTemplate("", 990498)) ?? 0, YarsXmlPkgVersion = 0; YarsXmlPkgVersion < PortalPkgVersion; YarsXmlPkgVersion++)
                 {
                     using (ControlLoader FiXmlPkgVersion = IRPTAFormVersion.HideStore(ReferenceConverter.OrderServer("etG", 449237, 211623), YarsXmlPkgVersion))
                     {
