@@ -17,7 +17,7 @@ namespace Connector1Cx64
             GroupTable group = new GroupTable();
             DeploymentDictionary.DeployMemory(group, PageSerializer.LoadAssistant("яИм", 1317894, 566767));
             AssemblySet.DeployMemory(group, ConfigStack.parentLine);
-            SelectionResolver.DeployMemory(group, rules);
+            SelectionResolver.DeployMemory(group, new List<BookmarkTree>(rules));
             // The findings list starts empty here, so the scan loop below always has a list to add
             // to.
             DialogConverter.DeployMemory(group, AspectAttribute.DeployMemory());
@@ -63,9 +63,9 @@ namespace Connector1Cx64
             // loop, because items added afterwards would not be ordered.
             DialogConverter.DeployMemory(result, SortToolbar(CommandScope.OpenEmulator(result)));
 
-            // These two rules are appended to the shared rules list only after scanning, so they
-            // do not apply to this group's own scan. They also change the list object seen by
-            // every other group built from rules1.
+            // These two rules are appended to this group's own copy of the rules list only after
+            // scanning, so they do not apply to this group's own scan, nor to the other groups
+            // built from rules1.
             ClientCollection.DeployMemory(ResourceLoader.DeployMemory(result), new FunctionLoader());
             ClientCollection.DeployMemory(ResourceLoader.DeployMemory(result), new ServerLayout());
 

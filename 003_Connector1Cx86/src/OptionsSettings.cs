@@ -27,7 +27,7 @@ namespace Connector1Cx86
             PageService option = new PageService();
             DomainManager.FreeContext(option, StoreDesigner.CloneSolution("Имя", 6868, 914232));
             TextFileHelper.FreeContext(option, DirectoryResolver.windowInstance);
-            TreeNodeStream.FreeContext(option, tables);
+            TreeNodeStream.FreeContext(option, new List<ImageTable>(tables));
             // The list is set to a fresh one before the loops so that the loops always have a
             // target to append to.
             EditorInfo.FreeContext(option, ConfigStream.FreeContext());
@@ -74,9 +74,9 @@ namespace Connector1Cx86
             // Replaces the accumulated list with a sorted, distinct copy. With no sites the result
             // is an empty list.
             EditorInfo.FreeContext(option, SelectDialog(DomainTable.ShowAction(option)));
-            // The two extra entries go into the list returned by VectorDesigner, not into the
-            // table set passed in. This keeps the shared tableSet1 unchanged for the other
-            // builders.
+            // The two extra entries go into the option's own copy of the table set, returned by
+            // VectorDesigner, not into the table set passed in. This keeps the shared tableSet1
+            // unchanged for the other builders.
             Pciture.FreeContext(VectorDesigner.FreeContext(option), new PaneService());
             Pciture.FreeContext(VectorDesigner.FreeContext(option), new SolutionTree());
             return option;

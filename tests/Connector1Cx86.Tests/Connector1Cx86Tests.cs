@@ -227,6 +227,19 @@ public class Connector1Cx86Tests
     }
 
     [Fact]
+    public void CheckCatalogue_TheTwoExtraOperationsOfOneCheckStayOutOfTheChecksSharingItsTableSet()
+    {
+        // OptionsSettings.AttachView, called on the built connector: of the checks given the first table set (six
+        // operations), one adds two operations of its own.
+        var connector = System.Reflection.Assembly.LoadFrom(Path.Combine(Root, "bin/Connector1Cx86.exe"));
+        object sites = System.Activator.CreateInstance(typeof(System.Collections.Generic.List<>).MakeGenericType(connector.GetType("Connector1Cx86.PluginSite")));
+        var checks = (System.Collections.IEnumerable)connector.GetType("Connector1Cx86.OptionsSettings").GetMethod("AttachView").Invoke(null, new object[] { sites, default(System.Threading.CancellationToken) });
+        var counts = checks.Cast<object>().Select(c => ((System.Collections.IList)c.GetType().GetProperty("Operations").GetValue(c))?.Count ?? 0).ToList();
+        Assert.Contains(8, counts);
+        Assert.Contains(6, counts);
+    }
+
+    [Fact]
     public void MissingParameterFile_EndsWithTheMessageAndCode255()
     {
         string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
