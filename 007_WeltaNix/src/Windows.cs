@@ -11,11 +11,11 @@ namespace WeltaNix
 	/// </summary>
 	internal sealed class WindowDockingPane
 	{
-		// ReSharper disable once UnusedMember.Global
-		internal static readonly WindowDockingPane activeGenerator = colorInitialized;
 		protected internal static readonly WindowDockingPane colorInitialized = new WindowDockingPane
 		{
 		};
+		// ReSharper disable once UnusedMember.Global
+		internal static readonly WindowDockingPane activeGenerator = colorInitialized;
 	}
 
 	#endregion

@@ -844,5 +844,13 @@ namespace WeltaNix.Tests
                 window.Close();
             }
         }
+
+        [Theory]
+        [InlineData("WindowDockingPane")]
+        public void SharedInstanceCopy_HoldsTheSharedInstance(string name)
+        {
+            Type type = Program.GetType("WeltaNix." + name);
+            Assert.Same(type.GetField("colorInitialized", Any).GetValue(null), type.GetField("activeGenerator", Any).GetValue(null));
+        }
     }
 }
