@@ -164,11 +164,11 @@ namespace WeltaNix
 
 	internal sealed class WindowListClientTable
 	{
-		// ReSharper disable once UnusedMember.Global
-		internal static readonly WindowListClientTable activeGenerator = colorInitialized;
 		protected internal static readonly WindowListClientTable colorInitialized = new WindowListClientTable
 		{
 		};
+		// ReSharper disable once UnusedMember.Global
+		internal static readonly WindowListClientTable activeGenerator = colorInitialized;
 	}
 
 	#endregion

@@ -847,6 +847,7 @@ namespace WeltaNix.Tests
 
         [Theory]
         [InlineData("WindowDockingPane")]
+        [InlineData("WindowListClientTable")]
         public void SharedInstanceCopy_HoldsTheSharedInstance(string name)
         {
             Type type = Program.GetType("WeltaNix." + name);
