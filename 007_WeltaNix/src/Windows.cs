@@ -474,12 +474,12 @@ namespace WeltaNix
 	#region class WindowTokenDockingPane
 	internal sealed class WindowTokenDockingPane
 	{
-		// ReSharper disable once UnusedMember.Global
-		protected internal static readonly WindowTokenDockingPane activeGenerator = colorInitialized;
 		// ReSharper disable once MemberCanBePrivate.Global
 		internal static readonly WindowTokenDockingPane colorInitialized = new WindowTokenDockingPane
 		{
 		};
+		// ReSharper disable once UnusedMember.Global
+		protected internal static readonly WindowTokenDockingPane activeGenerator = colorInitialized;
 	}
 	#endregion
 	#region class WindowTreeDockingPane

@@ -848,6 +848,7 @@ namespace WeltaNix.Tests
         [Theory]
         [InlineData("WindowDockingPane")]
         [InlineData("WindowListClientTable")]
+        [InlineData("WindowTokenDockingPane")]
         public void SharedInstanceCopy_HoldsTheSharedInstance(string name)
         {
             Type type = Program.GetType("WeltaNix." + name);
