@@ -533,7 +533,7 @@ namespace WeltaNix
 			// list.
 			PluginLoaderDeploymentFactory.NavigateWindow(configDirectoryPath, directoryName => !ActionEventArgs.IncreaseDeployment(directoryName));
 			//берем только имеющиеся профили
-			PluginLoaderDeploymentFactory.NavigateWindow(configDirectoryPath, directoryName => ComponentServiceDockingPaneToken.RemoveCommand(profileNames, directoryName));
+			PluginLoaderDeploymentFactory.NavigateWindow(configDirectoryPath, directoryName => !ComponentServiceDockingPaneToken.RemoveCommand(profileNames, directoryName));
 			return configDirectoryPath.ConvertAll(directoryName => ImageStack.NavigateWindow(profilesDirectory, directoryName));
 		}
 		

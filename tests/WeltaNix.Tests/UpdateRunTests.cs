@@ -161,5 +161,18 @@ namespace WeltaNix.Tests
             Assert.EndsWith("1.", failed.InnerException.Message);
             Assert.Contains(log, line => line.Contains("not bound to a configuration repository"));
         }
+
+        [Fact]
+        public void ProfileFolders_OfNoListedInfobase_AreNotListed()
+        {
+            // A 1C profile folder (its name a GUID) beside the list of infobases, of no infobase in the list.
+            string list = Path.Combine(dir, "bases.stl");
+            File.WriteAllText(list, Path.Combine(dir, "base") + Environment.NewLine);
+            Directory.CreateDirectory(Path.Combine(dir, Guid.NewGuid().ToString()));
+            FunctionConverter.ProcessEditor server = new FunctionConverter.ProcessEditor(FunctionConverter.DiskSettings.parentOptions, "") { uriSet = true };
+            server.ProcessProcess().windowHeader = list;
+
+            Assert.Empty((List<string>)Call("StubInfo", "ExtractToolbar", server));
+        }
     }
 }
