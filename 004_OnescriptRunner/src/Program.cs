@@ -2,6 +2,7 @@ using ScriptEngine.Environment;
 using ScriptEngine.HostedScript;
 using ScriptEngine.HostedScript.Library;
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using OneScript.DebugServices;
@@ -32,16 +33,21 @@ namespace OnescriptRunner
             {
                 Arguments parameters = new Arguments(args);
                 bool debug = parameters["debug"] != null;
+                // -debug takes no value: with no positional value left, the word the parser gave
+                // it as one is the script path ("-debug script.os").
+                List<string> values = new List<string>(parameters.ValuesWithoutParameters);
+                if (values.Count == 0 && debug && parameters["debug"] != "true")
+                    values.Add(parameters["debug"]);
                 // A non-numeric port makes int.Parse throw, which ends in the catch below with
                 // code 1.
                 int port = !string.IsNullOrEmpty(parameters["port"]) ? int.Parse(parameters["port"]) : 2801;
 
                 // Exactly one positional value, the script path, is accepted; anything else prints
                 // the usage text.
-                if (parameters.ValuesWithoutParameters?.Count != 1)
+                if (values.Count != 1)
                     throw new Exception("Usage:\r\n[-debug] [-port=2801] \"path_to_script.os\" \r\n");
 
-                string path_to_script = parameters.ValuesWithoutParameters[parameters.ValuesWithoutParameters.Count - 1];
+                string path_to_script = values[values.Count - 1];
                 if (!File.Exists(path_to_script))
                     throw new Exception($"File '{path_to_script}' not found!");
                 // Runs only after the argument and file checks pass, so usage errors leave the

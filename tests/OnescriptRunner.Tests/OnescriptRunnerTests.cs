@@ -26,10 +26,12 @@ public class OnescriptRunnerTests
         }
     }
 
-    [Fact]
-    public void Message_IsPrinted()
+    [Theory]
+    [InlineData("hello.os")]
+    [InlineData("-debug hello.os")]
+    public void Message_IsPrinted(string args)
     {
-        Assert.Equal((0, "Hello from the script\n"), Run(Scripts, "hello.os"));
+        Assert.Equal((0, "Hello from the script\n"), Run(Scripts, args));
     }
 
     [Fact]
