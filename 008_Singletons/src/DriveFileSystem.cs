@@ -310,9 +310,12 @@ namespace Singletons
             {
                 string l = array[k];
                 bool m = ConstantPool.Get(1808) != 0;
+                // The children are matched against the folder the segment starts from, not one
+                // found during this scan (a same-named subfolder of it).
+                string n = InstanceHolder0402.Invoke(Parent);
                 foreach (File o in entries)
                 {
-                    if (HasParent(InstanceHolder0013.Invoke(o), InstanceHolder0402.Invoke(Parent)))
+                    if (HasParent(InstanceHolder0013.Invoke(o), n))
                     {
                         if (InstanceHolder0993.Call(Loft.Invoke(Harbor.Invoke(o)), Loft.Invoke(l)))
                         {

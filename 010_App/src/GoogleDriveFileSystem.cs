@@ -341,12 +341,14 @@ namespace App
             foreach (var dir in directories)
             {
                 bool found = false;
+                string parentId = folder.Id;
 
                 // The loop does not stop on a match, so with several same-named children of one
-                // folder the last one in the list wins.
+                // folder the last one in the list wins. Children are matched against the folder
+                // the segment starts from, not one found during this scan.
                 foreach (var currentFile in _allFiles)
                 {
-                    if (IsFileContainsId(currentFile.Parents, folder.Id) && currentFile.Title.ToLower() == dir.ToLower())
+                    if (IsFileContainsId(currentFile.Parents, parentId) && currentFile.Title.ToLower() == dir.ToLower())
                     {
                         folder = currentFile;
                         found = true;

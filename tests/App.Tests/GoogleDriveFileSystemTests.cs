@@ -84,6 +84,21 @@ public class GoogleDriveFileSystemTests : IDisposable
     }
 
     [Fact]
+    public void A_folder_holding_a_same_named_folder_lists_its_own_files()
+    {
+        var base1 = drive.Add("Base1", drive.Add("Backups", drive.RootId).Id);
+        drive.Add("Base1", base1.Id);
+        drive.Add("base1.bak", base1.Id, Encoding.ASCII.GetBytes("backup"));
+        SignIn("tester");
+
+        using (var provider = new GoogleDriveFileSystem { UserName = "tester" })
+        {
+            provider.Initialize("Backups");
+            Assert.Equal(new[] { "/Backups/Base1/base1.bak" }, provider.GetFiles("/Backups/Base1"));
+        }
+    }
+
+    [Fact]
     public void Without_a_stored_sign_in_Initialize_fails_instead_of_waiting_for_a_browser()
     {
         var provider = new GoogleDriveFileSystem { UserName = "nobody" };
