@@ -137,7 +137,7 @@ namespace Singletons
                 InstanceHolder0113.Invoke(_localFile, StringConstants.Get(15368));
                 string _remoteFile = CloudProviderUtils.NormalizePath(InstanceHolder1222.Invoke(remotePath, InstanceHolder1472.Invoke(_localFile)));
                 // Checked before the upload, when the remote file should not exist yet.
-                Require(storage.FileExists(_remoteFile));
+                Forbid(storage.FileExists(_remoteFile));
                 storage.Upload(_localFile, _remoteFile);
                 Require((storage.FileExists(_remoteFile) ? 1 : 0) == ConstantPool.GetInt(4324));
                 Require((storage.Exist(InstanceHolder111.Invoke(_remoteFile)) ? 1 : 0) == ConstantPool.GetInt(4328));
