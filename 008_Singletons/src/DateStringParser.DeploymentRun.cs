@@ -150,7 +150,7 @@ namespace Singletons
                 // After a rename, the old name must be gone and only the new name found;
                 // _remoteFile is then switched to the new name for the steps that follow.
                 storage.Rename(_remoteFile, Quay.Invoke(_remoteFile, StringConstants.Get(13920)));
-                Require(storage.FileExists(_remoteFile));
+                Forbid(storage.FileExists(_remoteFile));
                 _remoteFile = Quay.Invoke(_remoteFile, StringConstants.Get(13920));
                 Require((storage.FileExists(_remoteFile) ? 1 : 0) == ConstantPool.GetInt(4344));
 
@@ -187,7 +187,7 @@ namespace Singletons
                 // After deletion the file must be gone, while its parent folder must still be
                 // there.
                 storage.DeleteFile(_remoteFile);
-                Require(storage.FileExists(_remoteFile));
+                Forbid(storage.FileExists(_remoteFile));
                 Require(storage.Exist(InstanceHolder111.Invoke(_remoteFile)));
 
                 _localFile = InstanceHolder0933.Invoke(tempDir, StringConstants.Get(15395));
@@ -202,7 +202,7 @@ namespace Singletons
                 // After a folder rename, the old folder name must be gone and the new one must
                 // exist.
                 storage.RenameFolder(Quay.Invoke(remotePath, StringConstants.Get(15498)), Quay.Invoke(remotePath, StringConstants.Get(15511)));
-                Require(storage.Exist(Quay.Invoke(remotePath, StringConstants.Get(15498))));
+                Forbid(storage.Exist(Quay.Invoke(remotePath, StringConstants.Get(15498))));
                 Require((storage.Exist(Quay.Invoke(remotePath, StringConstants.Get(15511))) ? 1 : 0) == ConstantPool.GetInt(4356));
 
                 List<string> _folders = storage.GetFolders(remotePath);
@@ -210,7 +210,7 @@ namespace Singletons
                 Require(SingletonHolder123.Invoke(InstanceHolder1023.Call(_folders, ConstantPool.GetInt(4368)), Quay.Invoke(remotePath, StringConstants.Get(14094))));
 
                 storage.DeleteFolder(Quay.Invoke(remotePath, StringConstants.Get(15511)));
-                Require(storage.Exist(Quay.Invoke(remotePath, StringConstants.Get(15511))));
+                Forbid(storage.Exist(Quay.Invoke(remotePath, StringConstants.Get(15511))));
 
                 storage.Upload(_localFile, Quay.Invoke(remotePath, StringConstants.Get(15532)));
                 storage.Upload(_localFile, Quay.Invoke(remotePath, StringConstants.Get(15549)));
@@ -229,7 +229,7 @@ namespace Singletons
                 storage.DeleteFolder(Quay.Invoke(remotePath, StringConstants.Get(14094)));
                 storage.DeleteFolder(Quay.Invoke(remotePath, StringConstants.Get(14166)));
                 storage.DeleteFolder(Quay.Invoke(remotePath, StringConstants.Get(14171)));
-                Require(storage.Exist(Quay.Invoke(remotePath, StringConstants.Get(14094))));
+                Forbid(storage.Exist(Quay.Invoke(remotePath, StringConstants.Get(14094))));
 
                 InstanceHolder0243.Invoke((ConsoleColor)ConstantPool.GetInt(4388));
                 Singleton34.Invoke(StringConstants.Get(11697));
