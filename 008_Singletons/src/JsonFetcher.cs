@@ -36,11 +36,11 @@ namespace Singletons {
 
                 StringBuilder body = new StringBuilder();
                 body.Append(StringConstants.Get(4071));
-                body.Append(StringConstants.Get(17709) + section + StringConstants.Get(1443));
+                body.Append(StringConstants.Get(17709) + Escape(section) + StringConstants.Get(1443));
                 // A null or empty parent id leaves the filter clause out entirely rather than
                 // sending an empty value.
                 if (!string.IsNullOrEmpty(filter)) {
-                    body.Append(StringConstants.Get(17728) + filter + StringConstants.Get(17787));
+                    body.Append(StringConstants.Get(17728) + Escape(filter) + StringConstants.Get(17787));
                 }
                 body.Append(StringConstants.Get(4085));
 
@@ -60,5 +60,11 @@ namespace Singletons {
                 }
             }
         }
+
+        /// <summary>
+        /// The value as the inside of a JSON string: quotes of both kinds, backslashes, control and
+        /// HTML characters escaped, so no quote of it ends the string it is put in.
+        /// </summary>
+        private static string Escape(string value) => JsonConvert.ToString(value, '"', StringEscapeHandling.EscapeHtml).Trim('"');
     }
 }
