@@ -1,9 +1,10 @@
 using Amazon.S3;
 using Amazon.S3.Model;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 
@@ -40,24 +41,51 @@ namespace Singletons
         {
             StartSession();
 
-            if (IsAllowSelfSignedCertificates)
-            {
-                ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback(
-                    delegate (object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
-                    {
-                        return sslPolicyErrors == SslPolicyErrors.None
-                            || sslPolicyErrors == SslPolicyErrors.RemoteCertificateChainErrors;
-                    }
-                );
-            }
-
             var config = new AmazonS3Config()
             {
                 ServiceURL = Port == 0 ? Host : new UriBuilder(Host) { Port = Port }.Uri.ToString(),
                 ForcePathStyle = _forcePathStyle
             };
 
-            _client = new AmazonS3Client(UserName, Password, config);
+            // Self-signed certificates are accepted on this client's own requests only, not on
+            // every HTTPS connection of the process.
+            _client = IsAllowSelfSignedCertificates ? new SelfSignedS3Client(UserName, Password, config) : new AmazonS3Client(UserName, Password, config);
+        }
+
+        /// <summary>
+        /// An S3 client whose requests accept a certificate with no errors or with chain errors
+        /// alone (a self-signed one).
+        /// </summary>
+        private sealed class SelfSignedS3Client : AmazonS3Client
+        {
+            public SelfSignedS3Client(string accessKey, string secretKey, AmazonS3Config config)
+                : base(accessKey, secretKey, config)
+            {
+            }
+
+            protected override void CustomizeRuntimePipeline(RuntimePipeline pipeline)
+            {
+                base.CustomizeRuntimePipeline(pipeline);
+                pipeline.ReplaceHandler<HttpHandler<Stream>>(new HttpHandler<Stream>(new RequestFactory(), this));
+            }
+
+            private sealed class RequestFactory : IHttpRequestFactory<Stream>
+            {
+                public IHttpRequest<Stream> CreateHttpRequest(Uri requestUri)
+                {
+                    var request = new HttpRequest(requestUri);
+                    request.Request.ServerCertificateValidationCallback = delegate (object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
+                    {
+                        return sslPolicyErrors == SslPolicyErrors.None
+                            || sslPolicyErrors == SslPolicyErrors.RemoteCertificateChainErrors;
+                    };
+                    return request;
+                }
+
+                public void Dispose()
+                {
+                }
+            }
         }
 
         private List<Amazon.S3.Model.S3Object> GetObjects(string path)

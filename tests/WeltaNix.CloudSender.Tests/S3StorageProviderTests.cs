@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
 using System.Net.Sockets;
 using Amazon.S3;
 using Singletons;
@@ -14,11 +15,7 @@ public class S3StorageProviderTests
     public void S3_UploadsVerifiesListsMovesAndDeletes()
     {
         int port = FreePort();
-        var moto = Process.Start(new ProcessStartInfo("python3", "-m moto.server -H 127.0.0.1 -p " + port) { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true });
-        moto.ErrorDataReceived += (s, e) => { };
-        moto.OutputDataReceived += (s, e) => { };
-        moto.BeginErrorReadLine();
-        moto.BeginOutputReadLine();
+        var moto = StartMoto(port, "", null);
         string local = Path.GetTempFileName();
         try
         {
@@ -59,6 +56,54 @@ public class S3StorageProviderTests
             File.Delete(local);
             File.Delete(local + ".copy");
         }
+    }
+
+    [Fact]
+    public void S3_WithSelfSignedCertificatesAllowed_AcceptsTheCertificateOnItsOwnRequestsOnly()
+    {
+        string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        Directory.CreateDirectory(folder);
+        Process.Start(new ProcessStartInfo("openssl", "req -x509 -newkey rsa:2048 -nodes -days 1 -subj /CN=127.0.0.1 -addext subjectAltName=IP:127.0.0.1 -keyout key.pem -out cert.pem") { WorkingDirectory = folder, UseShellExecute = false, RedirectStandardError = true }).WaitForExit();
+        int port = FreePort();
+        var moto = StartMoto(port, " -c cert.pem -k key.pem", folder);
+        string url = "https://127.0.0.1:" + port;
+        try
+        {
+            WaitForPort(port, moto);
+            var bucket = (HttpWebRequest)WebRequest.Create(url + "/backups");
+            bucket.Method = "PUT";
+            bucket.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => true;
+            bucket.GetResponse().Dispose();
+            File.WriteAllText(Path.Combine(folder, "base1.dt"), "backup of base1");
+
+            FileProviderBase s3 = new S3StorageProvider("backups", true);
+            s3.Configure(new DeploymentOptions { Host = url, UserName = "test", Password = "test", AllowSelfSignedCertificates = true });
+            s3.Initialize("/Backups");
+            s3.Upload(Path.Combine(folder, "base1.dt"), "/Backups/Base1/base1.dt");
+            Assert.Equal(new[] { "/Backups/Base1/base1.dt" }, s3.GetFiles("/Backups/Base1"));
+
+            // Another HTTPS connection of the process still refuses the certificate.
+            var other = (HttpWebRequest)WebRequest.Create(url + "/backups");
+            other.ConnectionGroupName = "other";
+            Assert.Throws<WebException>(() => other.GetResponse().Dispose());
+        }
+        finally
+        {
+            if (!moto.HasExited)
+                moto.Kill();
+            moto.WaitForExit();
+            Directory.Delete(folder, true);
+        }
+    }
+
+    private static Process StartMoto(int port, string options, string folder)
+    {
+        var moto = Process.Start(new ProcessStartInfo("python3", "-m moto.server -H 127.0.0.1 -p " + port + options) { WorkingDirectory = folder ?? "", UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true });
+        moto.ErrorDataReceived += (s, e) => { };
+        moto.OutputDataReceived += (s, e) => { };
+        moto.BeginErrorReadLine();
+        moto.BeginOutputReadLine();
+        return moto;
     }
 
     private static int FreePort()
