@@ -199,8 +199,8 @@ namespace Singletons
         /// <summary>True if folder contains any contents.</summary>
         protected override bool HasChildren(string h) { return GetFiles(h).Count > 0; }
 
-        /// <summary>Not supported by this backend.</summary>
-        protected override void RemoveEntry(string h) { throw new Exception("--dedupe is not supported for SFTP server"); }
+        /// <summary>Delete a file.</summary>
+        protected override void RemoveEntry(string h) { File.Delete(ToFullPath(h)); }
 
         public override string GetFileId(string h) { return FileIdentity.FromPath(h); }
 

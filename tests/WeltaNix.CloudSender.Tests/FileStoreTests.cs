@@ -36,6 +36,10 @@ public class FileStoreTests
             store.RenameFolder("/Base1", "/Archive/Base1");
             Assert.Equal(new[] { "/Archive" }, store.GetFolders("/"));
             Assert.Equal(2, store.GetFilesRecursive("/").Count);
+
+            // Deleting a folder deletes its files.
+            store.DeleteFolder("/Archive/Base1");
+            Assert.Empty(store.GetFilesRecursive("/"));
         }
         finally
         {
