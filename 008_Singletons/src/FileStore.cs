@@ -95,11 +95,12 @@ namespace Singletons
         /// <summary>Returns the relative paths of the folders within the specified path.</summary>
         protected override List<string> ListFiles(string h) { return ListEntries(h).FindAll(g => g.IsFolder).ConvertAll(g => g.Path); }
 
+        /// <summary>Empty folders left from earlier are pruned before the new one is made, which stays.</summary>
         protected override void CreateDirectory(string h)
         {
             h = ToFullPath(h);
-            Directory.CreateDirectory(h);
             RemoveEmptyFolders();
+            Directory.CreateDirectory(h);
         }
 
         /// <summary>Delete all items within a folder.</summary>

@@ -25,6 +25,8 @@ public class FileStoreTests
             Assert.True(store.FileExists("/Base1/base1.dt"));
             Assert.True(store.FolderExists("/Base1"));
             Assert.False(store.FolderExists("/Base2"));
+            store.CreateFolder("/Base2");
+            Assert.True(store.FolderExists("/Base2"));
 
             // A rename stays inside the root, and refuses an existing target.
             store.Rename("/Base1/base1.dt", "/Base1/base1.old");
