@@ -181,6 +181,7 @@ namespace WeltaNix
                     {
                         try { StreamLoaderToolboxDictionary.FreeContext(dumpPath, false); }
                         catch { }
+                        throw;
                     }
                     try
                     {
