@@ -36,6 +36,7 @@ namespace WeltaNix
                         throw new PaneDesigner.TemplateLayout(RegistryLayoutClientTable.RemovePackage(LineScopeClientTable.UnregisterActivator("s'y'=nassgpa<>l arc", 103057, 303519), name, PcitureLayoutClientTable.CloseQueue("ap><ns/", 75, 7325850)), false);
                     }
                 }
+                throw;
             }
         }
 
