@@ -1945,6 +1945,7 @@ namespace WeltaNix
                         {
                             Exception error = null;
                             worker.WorkerReportsProgress = false;
+                            worker.WorkerSupportsCancellation = true;
                             worker.DoWork += (workerSender, args) =>
                             {
                                 ProjectProvider.IconLoader prepareRequest = new ProjectProvider.IconLoader(request => OptionsEventArgs.CloseOptions(ViewLayout.IncreaseDirectory.urlToken, request));
