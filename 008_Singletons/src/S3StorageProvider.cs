@@ -160,7 +160,7 @@ namespace Singletons
                         result.Add(new StorageEntry()
                         {
                             Key = key,
-                            Path = path + Delimiters.Path + key,
+                            Path = (path == Delimiters.Path ? string.Empty : path) + Delimiters.Path + key,
                             Size = obj.Size,
                             IsDirectory = key.EndsWith(Delimiters.Path)
                         });

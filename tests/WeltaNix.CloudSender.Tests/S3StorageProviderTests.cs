@@ -33,6 +33,7 @@ public class S3StorageProviderTests
             s3.Upload(local, "/Backups/Base1/base1.dt");
             Assert.Equal(new[] { "/Backups/Base1/base1.dt" }, s3.GetFiles("/Backups/Base1"));
             Assert.Equal(new[] { "/Backups/Base1/" }, s3.GetFolders("/Backups"));
+            Assert.Equal(new[] { "/Backups/" }, s3.GetFolders("/"));
             Assert.True(s3.FileExists("/Backups/Base1/base1.dt"));
             Assert.True(s3.FolderExists("/Backups/Base1"));
 
