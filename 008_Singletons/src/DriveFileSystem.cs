@@ -435,6 +435,9 @@ namespace Singletons
                 SetChunkSize(ref ResumableRequestSize, ConstantPool.Get(1824), Crest.Invoke(UploadProgress));
                 Vessel.Invoke(request, ResumableRequestSize);
                 Google.Apis.Upload.IUploadProgress _Progress = SingletonHolder51.Invoke(request);
+                // Upload reports failure through its status instead of throwing.
+                if (_Progress.Status == UploadStatus.Failed)
+                    throw new IOException("The upload to Google Drive failed.", _Progress.Exception);
             }
             // The response body is read after the MediaTransferStream is disposed. The created file is
             // then added to the cache so later lookups can find it without a reload.
@@ -471,7 +474,10 @@ namespace Singletons
                     int ResumableRequestSize = InstanceHolder0372.Invoke(Mesa.Invoke(get));
                     SetChunkSize(ref ResumableRequestSize, ConstantPool.Get(1844), Crest.Invoke(DownloadProgress));
                     Hollow.Invoke(Mesa.Invoke(get), ResumableRequestSize);
-                    InstanceHolder1243.Invoke(get, target);
+                    // Download reports failure through its status instead of throwing.
+                    IDownloadProgress _Progress = InstanceHolder1243.Invoke(get, target);
+                    if (_Progress.Status == DownloadStatus.Failed)
+                        throw new IOException("The download from Google Drive failed.", _Progress.Exception);
                     InstanceHolder062.Invoke(target);
                 }
             }

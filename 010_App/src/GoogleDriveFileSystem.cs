@@ -530,7 +530,11 @@ namespace App
                     SetChunkSize(ref bufferSize, 1048576, DownloadProgress.Name);
                     request.MediaDownloader.ChunkSize = bufferSize;
 
-                    request.Download(downloader);
+                    // Download reports failure through its status instead of throwing, so the
+                    // status is checked explicitly.
+                    var result = request.Download(downloader);
+                    if (result.Status == Google.Apis.Download.DownloadStatus.Failed)
+                        throw new IOException("The download from Google Drive failed.", result.Exception);
                     // Flushes the transfer stream before the file stream is closed so buffered
                     // bytes reach disk.
                     downloader.Flush();

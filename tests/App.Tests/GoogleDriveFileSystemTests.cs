@@ -77,6 +77,10 @@ public class GoogleDriveFileSystemTests : IDisposable
             Assert.Null(drive.Find("2024-01-02.bak"));
             Assert.Equal(new[] { "/Backups/Base1/2024-01-01.old" }, provider.GetFiles("/Backups/Base1"));
 
+            // A download the drive refuses (the file was removed there meanwhile) fails.
+            lock (drive.Items) drive.Items.Remove(drive.Find("2024-01-01.old").Id);
+            Assert.Throws<IOException>(() => provider.Download("/Backups/Base1/2024-01-01.old", local));
+
             provider.DeleteFolder("/Backups/Base1");
             Assert.Null(drive.Find("Base1"));
             Assert.False(provider.Exist("/Backups/Base1"));
